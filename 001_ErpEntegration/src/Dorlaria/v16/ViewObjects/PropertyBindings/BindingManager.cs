@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Linq.Expressions;
+using System.Reflection;
+using ErpEntegration.Dorlaria.v16.Enums;
+
+namespace ErpEntegration.Dorlaria.v16.ViewObjects.PropertyBindings
+{
+    /// <summary>
+    /// Builds bindings from lambda pairs; a view property with no binding keeps its value in
+    /// UndefinedValues.
+    /// </summary>
+    public class BindingManager<TView, TFObj>
+    {
+        public ViewBase View;
+
+        private Dictionary<string, object> UndefinedValues = null;
+
+        public BindingManager(ViewBase view)
+        {
+            View = view;
+            UndefinedValues = new Dictionary<string, object>();
+        }
+
+
+        public void AddSimpleBinding<TKey>(Expression<Func<TView, TKey>> vExp, Expression<Func<TFObj, TKey>> fExp)
+        {
+            PropertyInfo[] vpList = RelationVisitor.FindProperties(vExp);
+            PropertyInfo[] fpList = RelationVisitor.FindProperties(fExp);
+            BaseBinding binding;
+            // DateTime view properties get a DateTimeBinding so the minimum-date rule applies.
+            if (vpList[0].PropertyType == typeof(DateTime))
+                binding = new DateTimeBinding(View, vpList[0], fpList[0]);
+            else
+                binding = new SimpleValueBinding<TKey>(View, vpList[0], fpList[0]);
+            AddBinding(binding);
+        }
+
+        /// <summary>
+        /// Does the same as AddCardBinding.
+        /// </summary>
+        public void AddObjectBinding<TKey>(Expression<Func<TView, TKey>> vExp, Expression<Func<TFObj, TKey>> fExp, Type destObjectType)
+        {
+            PropertyInfo[] vpList = RelationVisitor.FindProperties(vExp);
+            PropertyInfo[] fpList = RelationVisitor.FindProperties(fExp);
+            AddBinding(new CardBinding(View, vpList[0], fpList[0], destObjectType));
+        }
+        public void AddCardBinding<TKey>(Expression<Func<TView, TKey>> vExp, Expression<Func<TFObj, TKey>> fExp, Type destObjectType)
+        {
+            PropertyInfo[] vpList = RelationVisitor.FindProperties(vExp);
+            PropertyInfo[] fpList = RelationVisitor.FindProperties(fExp);
+            AddBinding(new CardBinding(View, vpList[0], fpList[0], destObjectType));
+        }
+
+        /// <summary>
+        /// Only the error event is wired; the binding is not stored, so FindBinding has nothing to
+        /// return.
+        /// </summary>
+        private void AddBinding(BaseBinding baseBinding)
+        {
+            baseBinding.OnValidateError += baseBinding_OnValidateError;
+        }
+
+        private void baseBinding_OnValidateError(object sender, EditorValidateErrorEventArgs e)
+        {
+            View.SendOnEditorValidateError(sender, e);
+        }
+
+
+
+
+
+        /// <summary>
+        /// Always returns null, so GetValue and SetValue always use UndefinedValues.
+        /// </summary>
+        public BaseBinding FindBinding<TKey>(Expression<Func<TView, TKey>> expression)
+        {
+            return null;
+        }
+
+        public string GetValue(Expression<Func<TView, string>> expression)
+        {
+            return GetValue<string>(expression);
+        }
+        public DateTime GetValue(Expression<Func<TView, DateTime>> expression)
+        {
+            return GetValue<DateTime>(expression);
+        }
+        public TKey GetValue<TKey>(Expression<Func<TView, TKey>> expression)
+        {
+            PropertyInfo[] pList = RelationVisitor.FindProperties(expression);
+            BaseBinding binding = FindBinding<TKey>(expression);
+            if (binding != null)
+            {
+                return (TKey)binding.GetValue();
+            }
+            else
+            {
+                if (UndefinedValues.ContainsKey(pList[0].Name))
+                {
+                    return (TKey)UndefinedValues[pList[0].Name];
+                }
+                else
+                {
+                    // An unset property yields default(TKey), for example null for string and the
+                    // zero DateTime.
+                    return default(TKey);
+                }
+            }
+        }
+
+        public void SetValue<TKey>(Expression<Func<TView, TKey>> expression, object value)
+        {
+            PropertyInfo[] pList = RelationVisitor.FindProperties(expression);
+            BaseBinding binding = FindBinding<TKey>(expression);
+            if (binding != null)
+            {
+                binding.SetValue(value);
+            }
+            else
+            {
+                // Only the first value per property name is kept; later sets are silently ignored.
+                if (!UndefinedValues.ContainsKey(pList[0].Name))
+                {
+                    UndefinedValues.Add(pList[0].Name, value);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Mikro.Classes.Db;
+using Mikro.DataObjects.Database;
+using Mikro.FelsefeObjects.BaseObjects;
+using System.CodeDom.Compiler;
+using System.ComponentModel.Design;
+using System.Runtime.CompilerServices;
+
+namespace ErpEntegration.Mikro.v16.FObjects.Work
+{
+    public partial class MyeDeletedrecordsFObj : MikroFObj
+    {
+        /// <summary>
+        /// Binds this wrapper to the table named "mye_DeletedRecords"; each property below maps to
+        /// a column by name.
+        /// </summary>
+        public MyeDeletedrecordsFObj(MikroDbService mikroDbService) : base(mikroDbService, "mye_DeletedRecords") {}
+    }
+}

@@ -1,0 +1,265 @@
+using ErpEntegration.Mikro.v16.FObjects.Work;
+using ErpEntegration.Mikro.v16.Base;
+using ErpEntegration.Validator;
+
+namespace ErpEntegration.Mikro.v16.ViewObjects.CardViews
+{
+    /// <summary>
+    /// Card view over a customer address record. Saving updates an existing address instead of
+    /// inserting when one is found.
+    /// </summary>
+    public class CariHesapAdresleriView : CardView<CariHesapAdresleriFObj>
+    {
+        public CariHesapAdresleriView(MikroAppService mikroAppService)
+            : base(mikroAppService)
+        {
+            // Validators are registered in the constructor rather than in a CreateValidators
+            // override.
+            Vm.NotNull(this, x => x.AdresNo);
+            // The customer code must exist as a customer account record.
+            Vm.ObjectExists(this,x=>x.CariKodu,typeof(CariHesaplarFObj));
+        }
+
+        public string CariKodu
+        {
+            get { return FObj.adr_cari_kod; }
+            set { FObj.adr_cari_kod = value; }
+        }
+
+        public int AdresNo
+        {
+            get { return FObj.adr_adres_no; }
+            set { FObj.adr_adres_no = value; }
+        }
+
+        public bool YaziciyaBasilacakmi 
+        {
+            get { return FObj.adr_aprint_fl; }
+            set { FObj.adr_aprint_fl = value; }
+        }
+
+        public string Cadde
+        {
+            get { return FObj.adr_cadde; }
+            set { FObj.adr_cadde = value; }
+        }
+
+        public string Sokak
+        {
+            get { return FObj.adr_sokak; }
+            set { FObj.adr_sokak = value; }
+        }
+
+        public string PostaKodu
+        {
+            get { return FObj.adr_posta_kodu; }
+            set { FObj.adr_posta_kodu = value; }
+        }
+
+        public string Ilce
+        {
+            get { return FObj.adr_ilce; }
+            set { FObj.adr_ilce = value; }
+        }
+
+        public string Il
+        {
+            get { return FObj.adr_il; }
+            set { FObj.adr_il = value; }
+        }
+
+        public string ulke
+        {
+            get { return FObj.adr_ulke; }
+            set { FObj.adr_ulke = value; }
+        }
+
+        public string AdresKodu
+        {
+            get { return FObj.adr_Adres_kodu; }
+            set { FObj.adr_Adres_kodu = value; }
+        }
+
+        public string ulkeTelefonKodu
+        {
+            get { return FObj.adr_tel_ulke_kodu; }
+            set { FObj.adr_tel_ulke_kodu = value; }
+        }
+
+        public string BolgeTelefonKodu
+        {
+            get { return FObj.adr_tel_bolge_kodu; }
+            set { FObj.adr_tel_bolge_kodu = value; }
+        }
+
+        public string TelefonNo1
+        {
+            get { return FObj.adr_tel_no1; }
+            set { FObj.adr_tel_no1 = value; }
+        }
+
+        public string TelefonNo2
+        {
+            get { return FObj.adr_tel_no2; }
+            set { FObj.adr_tel_no2 = value; }
+        }
+
+        public string FaxNo
+        {
+            get { return FObj.adr_tel_faxno; }
+            set { FObj.adr_tel_faxno = value; }
+        }
+
+        public string ModemNo
+        {
+            get { return FObj.adr_tel_modem; }
+            set { FObj.adr_tel_modem=value; }
+        }
+
+        public string YonKodu
+        {
+            get { return FObj.adr_yon_kodu; }
+            set { FObj.adr_yon_kodu = value; }
+        }
+
+        public short UzaklikKodu
+        {
+            get { return FObj.adr_uzaklik_kodu; }
+            set { FObj.adr_uzaklik_kodu = value; }
+        }
+
+        public string TemsilciKodu
+        {
+            get { return FObj.adr_temsilci_kodu; }
+            set { FObj.adr_temsilci_kodu = value; }
+        }
+
+        public string ozelNot
+        {
+            get { return FObj.adr_ozel_not; }
+            set { FObj.adr_ozel_not = value; }
+        }
+
+
+        /// <summary>
+        /// Stored as a byte, so enum values above 255 would not round-trip.
+        /// </summary>
+        public CariZiyaretPeriyodu Ziyaretperyodu
+        {
+            get { return (CariZiyaretPeriyodu)FObj.adr_ziyaretperyodu; }
+            set { FObj.adr_ziyaretperyodu = (byte)value; }
+        }
+
+
+        public double ZiyaretGunu
+        {
+            get { return FObj.adr_ziyaretgunu; }
+            set { FObj.adr_ziyaretgunu = value; }
+        }
+
+
+        public double GPSEnlem
+        {
+            get { return FObj.adr_gps_enlem; }
+            set { FObj.adr_gps_enlem = value; }
+        }
+
+        
+        public double GPSBoylam
+        {
+            get { return FObj.adr_gps_boylam; }
+            set { FObj.adr_gps_boylam = value; }
+        }
+
+        /// <summary>
+        /// Stored as a byte like Ziyaretperyodu.
+        /// </summary>
+        public CariZiyaretHaftasi ZiyaretHaftasi
+        {
+            get { return (CariZiyaretHaftasi)FObj.adr_ziyarethaftasi; }
+            set { FObj.adr_ziyarethaftasi = (byte)value; }
+        }
+
+
+        public bool ZiyaretGunu2_1
+        {
+            get { return FObj.adr_ziygunu2_1; }
+            set { FObj.adr_ziygunu2_1 = value; }
+        }
+
+
+        public bool ZiyaretGunu2_2
+        {
+            get { return FObj.adr_ziygunu2_2; }
+            set { FObj.adr_ziygunu2_2 = value; }
+        }
+
+
+        public bool ZiyaretGunu2_3
+        {
+            get { return FObj.adr_ziygunu2_3; }
+            set { FObj.adr_ziygunu2_3 = value; }
+        }
+
+        
+        public bool ZiyaretGunu2_4
+        {
+            get { return FObj.adr_ziygunu2_4; }
+            set { FObj.adr_ziygunu2_4 = value; }
+        }
+
+        public bool ZiyaretGunu2_5
+        {
+            get { return FObj.adr_ziygunu2_5; }
+            set { FObj.adr_ziygunu2_5 = value; }
+        }
+
+        public bool ZiyaretGunu2_6
+        {
+            get { return FObj.adr_ziygunu2_6; }
+            set { FObj.adr_ziygunu2_6 = value; }
+        }
+
+        public bool ZiyaretGunu2_7
+        {
+            get { return FObj.adr_ziygunu2_7; }
+            set { FObj.adr_ziygunu2_7 = value; }
+        }
+
+        public string EfaturaAlis
+        {
+            get { return FObj.adr_efatura_alias; }
+            set { FObj.adr_efatura_alias = value; }
+        }
+
+
+        protected internal override void ToDb()
+        {
+            // The lookup is keyed by customer code and AdresNo; the meaning of the trailing
+            // argument 1 is not shown here.
+            CariHesapAdresleriFObj xCariHesapAdresleriFObj = MikroDbService.GetObject<CariHesapAdresleriFObj>(new object[]{CariKodu, AdresNo}, 1);
+            // An empty customer code on the result is treated as "not found" and the record is
+            // inserted through base.ToDb instead.
+            if (xCariHesapAdresleriFObj.adr_cari_kod!="")
+            {
+                xCariHesapAdresleriFObj.adr_cari_kod = CariKodu;
+                // The update path always writes address number 1, regardless of AdresNo.
+                xCariHesapAdresleriFObj.adr_adres_no = 1;
+                // Only street, avenue, country, province and district are copied on update. Phone,
+                // GPS, visit and other fields set on this view are not saved in that case.
+                xCariHesapAdresleriFObj.adr_cadde = Cadde;
+                xCariHesapAdresleriFObj.adr_sokak = Sokak;
+                xCariHesapAdresleriFObj.adr_ulke = ulke;
+                xCariHesapAdresleriFObj.adr_il = Il;
+                xCariHesapAdresleriFObj.adr_ilce = Ilce;
+                MikroDbService.Save(xCariHesapAdresleriFObj);
+            }
+            else
+            {
+                base.ToDb();
+            }
+        }
+    }
+
+
+}

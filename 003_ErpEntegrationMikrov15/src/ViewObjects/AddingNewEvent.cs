@@ -1,0 +1,7 @@
+namespace ErpEntegration.Mikro.v15.ViewObjects
+{
+    /// <summary>
+    /// Raised while a new T is being added, with the details carried in AddingNewEventArgs.
+    /// </summary>
+    public delegate void AddingNewEvent<T>(object sender, AddingNewEventArgs<T> e);
+}

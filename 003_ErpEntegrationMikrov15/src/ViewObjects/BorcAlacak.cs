@@ -1,0 +1,11 @@
+namespace ErpEntegration.Mikro.v15.ViewObjects
+{
+    /// <summary>
+    /// Borc is 0 and Alacak is 1, and these values are stored as codes.
+    /// </summary>
+    public enum BorcAlacak
+    {
+        Borc,
+        Alacak
+    }
+}

@@ -1,0 +1,18 @@
+namespace ErpEntegration.Mikro.v15.ViewObjects
+{
+    /// <summary>
+    /// Numbered from 0 in declaration order. Inserting a member shifts every later code.
+    /// </summary>
+    public enum CariBaglantiTipi
+    {
+        Musteri,
+        Satici,
+        DigerCari,
+        Dagitici,
+        Bayi,
+        HedefMusteri,
+        HedefBayi,
+        AltBayi,
+        BagliOrtaklik
+    }
+}

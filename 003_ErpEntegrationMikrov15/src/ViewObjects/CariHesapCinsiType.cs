@@ -1,0 +1,18 @@
+namespace ErpEntegration.Mikro.v15.ViewObjects
+{
+    /// <summary>
+    /// Starts at 0 with Cari and counts up in declaration order. Do not reorder.
+    /// </summary>
+    public enum CariHesapCinsiType {
+        Cari, //0
+        CariPersonel,
+        Banka,
+        Hizmet,
+        Kasa,
+        Masraf,
+        MuhasebeHesabi,
+        Personel,
+        Demirbas,
+        Ithalat
+    }
+}

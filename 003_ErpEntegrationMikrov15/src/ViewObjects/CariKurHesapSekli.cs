@@ -1,0 +1,10 @@
+namespace ErpEntegration.Mikro.v15.ViewObjects
+{
+    /// <summary>
+    /// Codes run from 0 to 3 in declaration order.
+    /// </summary>
+    public enum CariKurHesapSekli
+    {
+        DovizAlis, DovizSatis, EfektifAlis, EfektifSatis
+    }
+}

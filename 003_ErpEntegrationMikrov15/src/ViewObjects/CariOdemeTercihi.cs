@@ -1,0 +1,9 @@
+namespace ErpEntegration.Mikro.v15.ViewObjects
+{
+    /// <summary>
+    /// Codes run from 0 to 5 in declaration order.
+    /// </summary>
+    public enum CariOdemeTercihi {
+        Nakit, MusteriCeki, FirmaCeki, MusteriSenedi, FirmaSenedi, Havale
+    }
+}

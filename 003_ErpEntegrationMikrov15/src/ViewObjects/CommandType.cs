@@ -1,0 +1,10 @@
+namespace ErpEntegration.Mikro.v15.ViewObjects
+{
+    /// <summary>
+    /// Save is 0, Delete 1 and New 2.
+    /// </summary>
+    public enum CommandType
+    {
+        Save, Delete, New
+    }
+}

@@ -1,0 +1,13 @@
+using ErpEntegration.Mikro.v15.FObjects.Work;
+using ErpEntegration.Mikro.v15.ViewObjects.BusinessViews;
+
+namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews {
+    /// <summary>
+    /// Completion view that only fixes index 4; it adds no defaults or checks.
+    /// </summary>
+    public class OpTamamEvrView : EvrakObjView<UretimOperasyonHareketleriFObj, OpTamamDetail> {
+        public OpTamamEvrView(MikroAppService mikroAppService) : base(mikroAppService, 4) {
+
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ErpEntegration.Mikro.v15.ViewObjects
+{
+    /// <summary>
+    /// Stok is 0, and the others follow in declaration order.
+    /// </summary>
+    public enum KombineSiparisItemType { Stok, Hizmet, Masraf, Demirbas }
+}

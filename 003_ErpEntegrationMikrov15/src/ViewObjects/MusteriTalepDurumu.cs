@@ -1,0 +1,11 @@
+namespace ErpEntegration.Mikro.v15.ViewObjects
+{
+    /// <summary>
+    /// The values are set explicitly, so reordering the members does not change them.
+    /// </summary>
+    public enum MusteriTalepDurumu
+    {
+        Acik = 0,
+        Kapali = 1
+    }
+}

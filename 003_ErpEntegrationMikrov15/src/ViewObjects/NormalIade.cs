@@ -1,0 +1,7 @@
+namespace ErpEntegration.Mikro.v15.ViewObjects
+{
+    /// <summary>
+    /// Normal is 0 and Iade is 1.
+    /// </summary>
+    public enum NormalIade { Normal, Iade }
+}

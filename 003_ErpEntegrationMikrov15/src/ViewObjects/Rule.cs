@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.Linq.Expressions;
+
+namespace ErpEntegration.Mikro.v15.ViewObjects
+{
+    /// <summary>
+    /// Expressions is null until assigned, so AdExp throws until a list is set.
+    /// </summary>
+    public class Rule<T>
+        where T : MikroFObj 
+    {
+        private List<Expression<Func<T, Boolean>>> _expressions;
+        public List<Expression<Func<T, Boolean>>> Expressions
+        {
+            get { return _expressions; }
+            set { _expressions = value; }
+        }
+
+        private string errorMessage;
+        public string ErrorMessage
+        {
+            get { return errorMessage; }
+            set { errorMessage = value; }
+        }
+
+        public void AdExp(Expression<Func<T, Boolean>> exp)
+        {
+            this.Expressions.Add(exp);
+        }
+
+        public Boolean Check(T fObject)
+        {
+            foreach (var exp in this.Expressions)
+            {
+                exp.Compile().Invoke(fObject);
+            }
+
+            return true;
+        }
+    }
+}

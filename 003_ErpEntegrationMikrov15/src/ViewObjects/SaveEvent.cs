@@ -1,0 +1,7 @@
+namespace ErpEntegration.Mikro.v15.ViewObjects
+{
+    /// <summary>
+    /// Raised around saving a T, with the details carried in ObjectSaveEventArgs.
+    /// </summary>
+    public delegate void SaveEvent<T>(object sender, ObjectSaveEventArgs<T> e);
+}

@@ -1,0 +1,7 @@
+namespace ErpEntegration.Mikro.v15.ViewObjects
+{
+    /// <summary>
+    /// MusteriCeki is 0 and KendiCekimiz is 1.
+    /// </summary>
+    public enum SenetCekTipi { MusteriCeki, KendiCekimiz }
+}

@@ -1,0 +1,7 @@
+namespace ErpEntegration.Mikro.v15.ViewObjects
+{
+    /// <summary>
+    /// Stok is 0, Hizmet 1 and Masraf 2.
+    /// </summary>
+    public enum SiparisItemType { Stok, Hizmet, Masraf }
+}

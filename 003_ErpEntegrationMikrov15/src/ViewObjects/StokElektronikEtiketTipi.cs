@@ -1,0 +1,7 @@
+namespace ErpEntegration.Mikro.v15.ViewObjects
+{
+    /// <summary>
+    /// Codes run from 0 to 2 in declaration order.
+    /// </summary>
+    public enum StokElektronikEtiketTipi { StandartEtiket, KucukEtiket, MeyveSebzeEtiket }
+}

@@ -1,0 +1,7 @@
+namespace ErpEntegration.Mikro.v15.ViewObjects
+{
+    /// <summary>
+    /// Codes run from 0 to 7 in declaration order.
+    /// </summary>
+    public enum TalepGelisTipi { Telefon, Elektronikposta, Faks, Ziyaret, Referans, Saha, Fuar, Departmanlararasi }
+}

@@ -1,0 +1,10 @@
+namespace ErpEntegration.Mikro.v15.ViewObjects
+{
+    /// <summary>
+    /// Oran is 0 and Sabit is 1.
+    /// </summary>
+    public enum VergiDegerTipi
+    {
+        Oran, Sabit
+    }
+}

@@ -1,0 +1,10 @@
+namespace ErpEntegration.Mikro.v15.ViewObjects
+{
+    /// <summary>
+    /// VergisiTanimsiz is 0, and the codes run to 6 in declaration order.
+    /// </summary>
+    public enum VergiTipi
+    {
+        VergisiTanimsiz, Yok, Kdv1, Kdv8, Kdv18, Kdv26, OzelMatrah
+    }
+}
