@@ -2,7 +2,7 @@ using System;
 using System.Linq.Expressions;
 using System.Reflection;
 
-namespace ErpEntegration.Mikro.v15
+namespace ErpEntegration.Mikro.v16
 {
 	/// <summary>
 	/// Resolves the member a lambda refers to, so callers can name a property or method without a

@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
-using ErpEntegration.Mikro.v15.ViewObjects.Editors;
+using ErpEntegration.Mikro.v16.ViewObjects.Editors;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects
+namespace ErpEntegration.Mikro.v16.ViewObjects
 {
     /// <summary>
     /// Base for views that wrap a single stored record; ToDb saves that record through the shared

@@ -1,6 +1,6 @@
 using System;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects
+namespace ErpEntegration.Mikro.v16.ViewObjects
 {
     public delegate void EditorValidateError(object sender, EditorValidateErrorEventArgs e);
 

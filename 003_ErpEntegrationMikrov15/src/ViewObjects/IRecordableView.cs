@@ -1,4 +1,4 @@
-namespace ErpEntegration.Mikro.v15.ViewObjects
+namespace ErpEntegration.Mikro.v16.ViewObjects
 {
     /// <summary>
     /// A view that can validate itself and save, either alone or with all of its actions.

@@ -1,6 +1,6 @@
 using System;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects
+namespace ErpEntegration.Mikro.v16.ViewObjects
 {
     /// <summary>
     /// Carries the type that was looked up and the key it was looked up with. No message text is

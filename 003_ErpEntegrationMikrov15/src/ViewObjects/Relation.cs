@@ -1,8 +1,8 @@
 using System;
 using System.Reflection;
-using EmsDb;
+using EmsDbv16;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects
+namespace ErpEntegration.Mikro.v16.ViewObjects
 {
     /// <summary>
     /// Tablolar arasındaki ilişkiyi tanımlamak için kullanılan metoddur.

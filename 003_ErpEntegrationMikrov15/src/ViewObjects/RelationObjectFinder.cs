@@ -1,8 +1,8 @@
 using System.Collections.ObjectModel;
 using System.Linq.Expressions;
-using EmsDb;
+using EmsDbv16;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects
+namespace ErpEntegration.Mikro.v16.ViewObjects
 {
     /// <summary>
     /// Ana tabloya bağlı ilişkileri tutar.

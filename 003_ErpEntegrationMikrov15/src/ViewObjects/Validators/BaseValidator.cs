@@ -1,4 +1,4 @@
-namespace ErpEntegration.Mikro.v15.ViewObjects.Validators
+namespace ErpEntegration.Mikro.v16.ViewObjects.Validators
 {
     /// <summary>
     /// Temel validator nesnesi

@@ -2,9 +2,9 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Text;
-using EmsDb;
+using EmsDbv16;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects.Validators
+namespace ErpEntegration.Mikro.v16.ViewObjects.Validators
 {
     /// <summary>
     /// Propertye karşılık gelen validatorlerde kullanılan yapı
@@ -62,11 +62,11 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.Validators
             var lastProperty = PropertyInfos[PropertyInfos.Count() - 1];
             object value = lastProperty.GetValue(OwnerObject, null);
             // With Nullable set, a default such as 0 or null passes without a database lookup.
-            if(Nullable && EmsDb.TypeHelper.IsDefaultValue(lastProperty.PropertyType,value)) return true;
+            if(Nullable && EmsDbv16.TypeHelper.IsDefaultValue(lastProperty.PropertyType,value)) return true;
             // The lookup uses the whole property path, not just the last value.
             MikroFObj destObj = MikroDbService.FindRelatedObj<object>(OwnerObject, PropertyInfos, DestObjectType);
-            // A found object whose Id is 0 or below counts as missing.
-            return (destObj != null && destObj.Id > 0);
+            // A found object whose Id is Guid.Empty counts as missing.
+            return (destObj != null && destObj.Id != Guid.Empty);
         }
 
         public override string ErrorMessage

@@ -2,7 +2,7 @@ using System;
 using System.Linq.Expressions;
 using System.Reflection;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects.Validators
+namespace ErpEntegration.Mikro.v16.ViewObjects.Validators
 {
     /// <summary>
     /// Propertye karşılık gelen validatorlerde kullanılan yapı

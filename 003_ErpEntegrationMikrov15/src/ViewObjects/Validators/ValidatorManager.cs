@@ -5,7 +5,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects.Validators
+namespace ErpEntegration.Mikro.v16.ViewObjects.Validators
 {
     /// <summary>
     /// Validators are added with chainable calls, because each add method returns this. They run in

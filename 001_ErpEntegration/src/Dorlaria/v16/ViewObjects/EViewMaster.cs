@@ -1,7 +1,7 @@
 using System;
 using EmsDbv16;
 
-namespace ErpEntegration.Dorlaria.v16.ViewObjects
+namespace ErpEntegration.Mikro.v16.ViewObjects
 {
     /// <summary>
     /// Read-only view over the header fields every stored record carries; only the Special1..3
@@ -9,7 +9,7 @@ namespace ErpEntegration.Dorlaria.v16.ViewObjects
     /// </summary>
     public sealed class EViewMaster : EView
     {
-        public EViewMaster(DorlariaFObj dorlariaFObj) : base(dorlariaFObj)
+        public EViewMaster(MikroFObj mikroFObj) : base(mikroFObj)
         {
         }
 

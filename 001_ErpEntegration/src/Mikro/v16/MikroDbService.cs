@@ -1,0 +1,106 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using EmsDbv16;
+
+namespace ErpEntegration.Mikro.v16
+{
+    /// <summary>
+    /// The company database: reads and writes the table records (MikroFObj) by their indexes.
+    /// </summary>
+    public class MikroDbService : DbService
+    {
+        public MikroDbService(string connectionString) : base(connectionString)
+        {
+        }
+
+        /// <summary>
+        /// A record with no Id is inserted under a new Guid, with its file code and dates; one with
+        /// an Id updates its row.
+        /// </summary>
+        public void Save(MikroFObj f)
+        {
+            f.UpdateDate = DateTime.Now;
+            if (f.Id == Guid.Empty)
+            {
+                f.Id = Guid.NewGuid();
+                f.FileId = f.FindFileId();
+                f.CreateDate = f.UpdateDate;
+                Insert(f);
+            }
+            else
+                Update(f);
+        }
+
+        public object GetSampleObject(Type type)
+        {
+            return Activator.CreateInstance(type, this);
+        }
+
+        /// <summary>
+        /// The first record whose leading index fields equal the keys; an empty record (Id
+        /// Guid.Empty) when there is none.
+        /// </summary>
+        public MikroFObj GetObject(Type type, object[] keys, DbIndex index)
+        {
+            var f = (MikroFObj)GetSampleObject(type);
+            Select(f, null, index.FieldNames.Take(keys.Length).ToArray(), keys);
+            return f;
+        }
+
+        public T GetObject<T>(object[] keys, int indexNo) where T : MikroFObj
+        {
+            return (T)GetObject(typeof(T), keys, GetIndex<T>(indexNo));
+        }
+
+        /// <summary>
+        /// Looks the record up by its code index.
+        /// </summary>
+        public T GetObject<T>(object key) where T : MikroFObj
+        {
+            return (T)GetObject(typeof(T), new[] { key }, ((T)GetSampleObject(typeof(T))).KodIndex);
+        }
+
+        public DbIndex GetIndex<T>(int indexNo) where T : MikroFObj
+        {
+            return ((T)GetSampleObject(typeof(T))).DbIndexs[indexNo];
+        }
+
+        /// <summary>
+        /// The highest document sequence (the index's last-but-one field) among the records equal
+        /// to f on the fields before it; 0 when there is none.
+        /// </summary>
+        public int MaxSiraBul(MikroFObj f, DbIndex index)
+        {
+            var fields = index.FieldNames.Take(index.FieldNames.Length - 2).ToArray();
+            return LoadScalarValue<int>("SELECT MAX(" + index.FieldNames[index.FieldNames.Length - 2] + ") FROM " + f.Name +
+                Where(fields), fields.Select(f.FieldValue).ToArray());
+        }
+
+        /// <summary>
+        /// Whether a document with f's values on the index fields, the line number aside, is stored.
+        /// </summary>
+        public bool EvrakVarMi(MikroFObj f, DbIndex index)
+        {
+            var fields = index.FieldNames.Take(index.FieldNames.Length - 1).ToArray();
+            return LoadScalarValue<int>("SELECT COUNT(*) FROM " + f.Name + Where(fields), fields.Select(f.FieldValue).ToArray()) > 0;
+        }
+
+        /// <summary>
+        /// The record of destObjectType whose code equals the value that the property path
+        /// (innermost property last) reads from the owner.
+        /// </summary>
+        public MikroFObj FindRelatedObj<T>(T ownerObject, PropertyInfo[] propertyInfos, Type destObjectType)
+        {
+            object value = ownerObject;
+            for (int i = propertyInfos.Length - 1; i >= 0 && value != null; i--)
+                value = propertyInfos[i].GetValue(value, null);
+            return GetObject(destObjectType, new[] { value }, ((MikroFObj)GetSampleObject(destObjectType)).KodIndex);
+        }
+
+        public string FindObjectName(Type type)
+        {
+            return ((MikroFObj)GetSampleObject(type)).Name;
+        }
+    }
+}
