@@ -1,12 +1,12 @@
-using ErpEntegration.Mikro.v15.ViewObjects;
-using EmsDb;
+using ErpEntegration.Mikro.v16.ViewObjects;
+using EmsDbv16;
 using System.Linq.Expressions;
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using ErpEntegration.Mikro.v15.FObjects.Work;
+using ErpEntegration.Mikro.v16.FObjects.Work;
 
-namespace ErpEntegration.Mikro.v15
+namespace ErpEntegration.Mikro.v16
 {
 
     public abstract class EvrakObjView<TH, TD> : RecordableView<TH>
@@ -64,12 +64,12 @@ namespace ErpEntegration.Mikro.v15
             // Series and sequence identify a saved document; changing them after it has an Id is
             // rejected.
             if (SeriNoField != null && e.PropertyName == SeriNoField)
-                if (Header.Id != 0)
+                if (Header.Id != Guid.Empty)
                     throw new Exception("Açık bir kayıt için bu işlem yapılamaz");
 
             if (SiraNoField != null && e.PropertyName == SiraNoField)
             {
-                if (Header.Id != 0)
+                if (Header.Id != Guid.Empty)
                     throw new Exception("Açık bir kayıt için bu işlem yapılamaz");
 
                 // Setting the sequence marks the view as loaded.
@@ -86,7 +86,7 @@ namespace ErpEntegration.Mikro.v15
             Header.SetFieldValue(SeriNoField, seriNo);
             Header.SetFieldValue(SiraNoField, siraNo);
 
-            var result = LoadByIndex(Header.RecordIndex);
+            var result = LoadByIndex(EvrakIndex);
 
             if (result.IsSuccess)
                 LoadDetails();
@@ -139,9 +139,9 @@ namespace ErpEntegration.Mikro.v15
             // lines start one above it. Example: saved lines 0 and 1, so max 1 becomes 2 and new
             // lines get 2, 3. If no line is saved, numbering starts at the current maximum itself.
             int max = (int)DetailViews.Max(x => x.GetFObj().FindProperty(SatirNoField).GetValue(x.GetFObj(), null));
-            if (DetailViews.Count(x => x.FObj.Id > 0) > 0) max++;
+            if (DetailViews.Count(x => x.FObj.Id != Guid.Empty) > 0) max++;
 
-            foreach (var d in DetailViews.Where(x => x.FObj.Id == 0))
+            foreach (var d in DetailViews.Where(x => x.FObj.Id == Guid.Empty))
             {
                 d.FObj.FindProperty(SatirNoField).SetValue(d.FObj, max++, null);
             }
@@ -190,7 +190,7 @@ namespace ErpEntegration.Mikro.v15
             MikroActionResult<bool> result = new MikroActionResult<bool>(true);
             try
             {
-                if (Header.Id == 0)
+                if (Header.Id == Guid.Empty)
                 {
                     bool evrakVar = MikroAppService.MikroDbService.EvrakVarMi(FObj, EvrakIndex);
                     if (evrakVar)
@@ -248,7 +248,7 @@ namespace ErpEntegration.Mikro.v15
 
             // Description texts are saved only once the header has an Id and at least one of the
             // ten texts is not empty.
-            if (EvrakAciklamalari != null && Header.Id > 0)
+            if (EvrakAciklamalari != null && Header.Id != Guid.Empty)
             {
                 if (EvrakAciklamalari.egk_evracik1 != "" ||
                     EvrakAciklamalari.egk_evracik2 != "" ||

@@ -1,6 +1,6 @@
 using System;
 
-namespace ErpEntegration.Mikro.v15
+namespace ErpEntegration.Mikro.v16
 {
     /// <summary>
     /// Passes the exception that a service operation raised to the listener.

@@ -1,6 +1,6 @@
-using ErpEntegration.Mikro.v15.ViewObjects;
+using ErpEntegration.Mikro.v16.ViewObjects;
 
-namespace ErpEntegration.Mikro.v15
+namespace ErpEntegration.Mikro.v16
 {
     /// <summary>
     /// Holds a number, name and value for one tax entry; all three are fixed at construction.

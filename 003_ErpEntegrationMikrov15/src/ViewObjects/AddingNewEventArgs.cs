@@ -1,6 +1,6 @@
 using System;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects
+namespace ErpEntegration.Mikro.v16.ViewObjects
 {
     /// <summary>
     /// Insert olayında AddNewObj çağrıldığında tetiklene event argümanlarıdır.

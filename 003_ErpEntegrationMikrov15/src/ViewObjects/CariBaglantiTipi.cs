@@ -1,4 +1,4 @@
-namespace ErpEntegration.Mikro.v15.ViewObjects
+namespace ErpEntegration.Mikro.v16.ViewObjects
 {
     /// <summary>
     /// Numbered from 0 in declaration order. Inserting a member shifts every later code.

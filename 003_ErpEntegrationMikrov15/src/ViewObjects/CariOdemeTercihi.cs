@@ -1,4 +1,4 @@
-namespace ErpEntegration.Mikro.v15.ViewObjects
+namespace ErpEntegration.Mikro.v16.ViewObjects
 {
     /// <summary>
     /// Codes run from 0 to 5 in declaration order.

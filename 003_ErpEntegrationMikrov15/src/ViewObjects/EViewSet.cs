@@ -2,12 +2,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using ErpEntegration.Mikro.v15.SqlDataAdapters;
 using System.Reflection;
-using ErpEntegration.Mikro.v15.ViewObjects.Validators;
-using ErpEntegration.Mikro.v15.EntObjects;
-using EmsDb;
-namespace ErpEntegration.Mikro.v15.ViewObjects
+using ErpEntegration.Mikro.v16.ViewObjects.Validators;
+using EmsDbv16;
+namespace ErpEntegration.Mikro.v16.ViewObjects
 {
     /// <summary>
     /// Holds the line views of a document. New lines start as copies of the reference record's
@@ -17,6 +15,14 @@ namespace ErpEntegration.Mikro.v15.ViewObjects
     {
         public MikroFObj RefFObj;
         public IList<T> Objects { get; set; }
+        /// <summary>
+        /// A set with no reference record: new lines start empty.
+        /// </summary>
+        public EViewSet(MikroDbService mikroDbService)
+            : base(mikroDbService)
+        {
+            Objects = new List<T>();
+        }
         public EViewSet(MikroFObj fObj)
             : base(fObj.MikroDbService) 
         {
@@ -42,6 +48,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects
             T detailView = Activator.CreateInstance(typeof(T),this.MikroDbService) as T;
             if (detailView != null)
             {
+                if (RefFObj == null) return detailView;
 
                 // For account movements, lines of type 63 or 0 are not prefilled from the
                 // reference record.
@@ -120,7 +127,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects
              T obj = CreateNewObject();
              return obj.GetPublicProperties();
         }
-        internal override IEnumerable<MikroEntProperty> GetEntProperties()
+        internal override IEnumerable<EntProp> GetEntProperties()
         {
             T obj = CreateNewObject();
             return obj.GetEntProperties();
@@ -146,12 +153,6 @@ namespace ErpEntegration.Mikro.v15.ViewObjects
             return GetEnumerator();
         }
        
-        internal override IEnumerable<MikroEntDataSet> GetSubEDataSets(MikroEntDataSet mainDataSet)
-        {
-            T obj = CreateNewObject();
-            return obj.GetSubEDataSets(mainDataSet);
-        }
-
         public override IList<Exception> Validate()
         {
             return Objects.SelectMany(x => x.Validate()).ToArray();

@@ -2,9 +2,9 @@ using System;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
-using ErpEntegration.Mikro.v15.ViewObjects.Editors;
+using ErpEntegration.Mikro.v16.ViewObjects.Editors;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects
+namespace ErpEntegration.Mikro.v16.ViewObjects
 {
     /// <summary>
     /// Binds view properties to fields of TFObj through editors, and sends every editor's

@@ -1,4 +1,4 @@
-namespace ErpEntegration.Mikro.v15.ViewObjects
+namespace ErpEntegration.Mikro.v16.ViewObjects
 {
     /// <summary>
     /// Every value is set explicitly from 0 to 17, so new members need an unused number. Member

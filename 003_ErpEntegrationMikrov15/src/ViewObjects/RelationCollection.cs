@@ -2,9 +2,9 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Linq.Expressions;
-using EmsDb;
+using EmsDbv16;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects
+namespace ErpEntegration.Mikro.v16.ViewObjects
 {
     /// <summary>
     /// Alt tabloları ilişkilendirmek ve aradaki ilişkileri bulmak için 3 metod bulunmaktadır.
@@ -41,6 +41,18 @@ namespace ErpEntegration.Mikro.v15.ViewObjects
         {
             // Forwards the detail type as a Type object to the non-generic overload.
             AddRelation(mainExp, typeof(TDet));
+        }
+
+        /// <summary>
+        /// The relation leads from the main properties to the detail type's code index, field by
+        /// field in the same order.
+        /// </summary>
+        public void AddRelation(Expression<Func<T, object>> mainExp, Type detType)
+        {
+            var mainProperties = RelationVisitor.FindProperties(mainExp);
+            var sample = (MikroFObj)MainFObject.MikroDbService.GetSampleObject(detType);
+            var destProperties = sample.KodIndex.FieldNames.Take(mainProperties.Length).Select(sample.FindProperty).ToArray();
+            Add(new Relation(typeof(T), mainProperties, detType, destProperties, sample.KodIndex));
         }
 
         #endregion

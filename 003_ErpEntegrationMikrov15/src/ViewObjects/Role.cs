@@ -1,7 +1,7 @@
 using System;
 using System.Linq.Expressions;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects
+namespace ErpEntegration.Mikro.v16.ViewObjects
 {
     public class Role<T>
     {

@@ -1,4 +1,4 @@
-namespace ErpEntegration.Mikro.v15.ViewObjects
+namespace ErpEntegration.Mikro.v16.ViewObjects
 {
     /// <summary>
     /// MusteriCeki is 0 and KendiCekimiz is 1.

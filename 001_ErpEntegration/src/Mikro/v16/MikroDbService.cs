@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using EmsDbv16;
+using ErpEntegration.Mikro.v16.FObjects.Work;
 
 namespace ErpEntegration.Mikro.v16
 {
@@ -48,6 +50,16 @@ namespace ErpEntegration.Mikro.v16
             return f;
         }
 
+        /// <summary>
+        /// The record whose Id is id; an empty record when there is none.
+        /// </summary>
+        public MikroFObj GetObject(Type type, Guid id)
+        {
+            var f = (MikroFObj)GetSampleObject(type);
+            Select(f, null, new[] { f.IdColumnName() }, new object[] { id });
+            return f;
+        }
+
         public T GetObject<T>(object[] keys, int indexNo) where T : MikroFObj
         {
             return (T)GetObject(typeof(T), keys, GetIndex<T>(indexNo));
@@ -59,6 +71,14 @@ namespace ErpEntegration.Mikro.v16
         public T GetObject<T>(object key) where T : MikroFObj
         {
             return (T)GetObject(typeof(T), new[] { key }, ((T)GetSampleObject(typeof(T))).KodIndex);
+        }
+
+        /// <summary>
+        /// Every record of the type whose fields equal the values.
+        /// </summary>
+        public IList<MikroFObj> GetObjects(Type type, string[] fields, object[] values)
+        {
+            return Select((MikroFObj)GetSampleObject(type), () => (MikroFObj)GetSampleObject(type), fields, values);
         }
 
         public DbIndex GetIndex<T>(int indexNo) where T : MikroFObj
@@ -96,6 +116,11 @@ namespace ErpEntegration.Mikro.v16
             for (int i = propertyInfos.Length - 1; i >= 0 && value != null; i--)
                 value = propertyInfos[i].GetValue(value, null);
             return GetObject(destObjectType, new[] { value }, ((MikroFObj)GetSampleObject(destObjectType)).KodIndex);
+        }
+
+        public bool DepoExists(int depoNo)
+        {
+            return GetObject<DepolarFObj>(new object[] { depoNo }, 1).Id != Guid.Empty;
         }
 
         public string FindObjectName(Type type)

@@ -1,6 +1,6 @@
 using System;
 
-namespace ErpEntegration.Dorlaria.v16.ViewObjects
+namespace ErpEntegration.Mikro.v16.ViewObjects
 {
     /// <summary>
     /// Carries the object being saved; it is fixed at construction and cannot be replaced by

@@ -25,13 +25,11 @@ namespace ErpEntegration.Mikro.v16.ViewObjects
         }
 
         /// <summary>
-        /// Builds the validators anew and runs them all.
+        /// Whether the view's validators all pass.
         /// </summary>
         public bool IsValid()
         {
-            Vm.Clear();
-            CreateValidators();
-            return Vm.AllValid();
+            return Validate().Count == 0;
         }
 
         /// <summary>
@@ -41,8 +39,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects
         {
             try
             {
-                if (!IsValid())
-                    return new MikroActionResult(new Exception(string.Join(Environment.NewLine, Vm.AllExceptions().Select(x => x.Message))));
+                var errors = Validate();
+                if (errors.Count > 0)
+                    return new MikroActionResult(new Exception(string.Join(Environment.NewLine, errors.Select(x => x.Message))));
                 ToDb();
                 return new MikroActionResult();
             }

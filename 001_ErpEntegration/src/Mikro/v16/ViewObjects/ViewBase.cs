@@ -1,3 +1,7 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using ErpEntegration.Mikro.v16.ViewObjects.Validators;
 
 namespace ErpEntegration.Mikro.v16.ViewObjects
@@ -18,6 +22,11 @@ namespace ErpEntegration.Mikro.v16.ViewObjects
 
         public ValidatorManager Vm { get; private set; }
 
+        /// <summary>
+        /// Raised with every validation error of the view's editors.
+        /// </summary>
+        public event EditorValidateError OnEditorValidateError;
+
         protected virtual void Conf_Default()
         {
         }
@@ -31,5 +40,45 @@ namespace ErpEntegration.Mikro.v16.ViewObjects
         }
 
         internal abstract MikroFObj GetFObj();
+
+        /// <summary>
+        /// Builds the validators anew and returns what they refuse.
+        /// </summary>
+        public virtual IList<Exception> Validate()
+        {
+            Vm.Clear();
+            CreateValidators();
+            return Vm.AllExceptions();
+        }
+
+        internal virtual PropertyInfo FindProperty(string propertyName)
+        {
+            return GetType().GetProperty(propertyName);
+        }
+
+        internal virtual IEnumerable<PropertyInfo> GetPublicProperties()
+        {
+            return GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public);
+        }
+
+        internal virtual IEnumerable<EntProp> GetEntProperties()
+        {
+            return GetPublicProperties().Where(x => EntProp.IsEntProp(x.PropertyType)).Select(x => (EntProp)x.GetValue(this, null));
+        }
+
+        /// <summary>
+        /// Sets the view's properties of the given names to the values, and returns its record.
+        /// </summary>
+        internal virtual MikroFObj SetData(string[] propertyNames, object[] values)
+        {
+            for (int i = 0; i < propertyNames.Length; i++)
+                FindProperty(propertyNames[i]).SetValue(this, values[i], null);
+            return GetFObj();
+        }
+
+        internal void SendOnEditorValidateError(object sender, EditorValidateErrorEventArgs e)
+        {
+            if (OnEditorValidateError != null) OnEditorValidateError(sender, e);
+        }
     }
 }

@@ -63,15 +63,14 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.Editors
             _fRecProperty = frecProperty;
         }
 
-        public int Value
+        public Guid Value
         {
-            get { return (int)GetValue(); }
+            get { return (Guid)GetValue(); }
             set { SetValue(value); }
         }
 
         /// <summary>
-        /// Returns the Guid Id of the record while Value casts to int, so reading Value throws
-        /// InvalidCastException.
+        /// Returns the Guid Id of the record.
         /// </summary>
         protected override object GetValue()
         {
@@ -101,7 +100,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.Editors
 
         protected override MikroFObj FindDestFObject(object value)
         {
-            return MainFObject.MikroDbService.GetObject(DestFObjectType, (int)value);
+            return MainFObject.MikroDbService.GetObject(DestFObjectType, (Guid)value);
         }
     }
 
