@@ -86,8 +86,7 @@ namespace EmsDbv16
 
         public object DefaultValue(string name)
         {
-            DataColumn column = DataColumns[name];
-            return column.DefaultValue is DBNull ? (column.DataType.IsValueType ? Activator.CreateInstance(column.DataType) : null) : column.DefaultValue;
+            return Buffer.DefaultValue(DataColumns.IndexOf(name));
         }
 
         public PropertyInfo FindProperty(string name)
@@ -116,9 +115,20 @@ namespace EmsDbv16
 
         internal object[] Values { get; private set; }
 
+        /// <summary>
+        /// The column's value; one never set reads as the column's default.
+        /// </summary>
         public object FieldValue(string name)
         {
-            return Values[Table.Columns.IndexOf(name)];
+            int ordinal = Table.Columns.IndexOf(name);
+            return Values[ordinal] ?? DefaultValue(ordinal);
+        }
+
+        internal object DefaultValue(int ordinal)
+        {
+            DataColumn column = Table.Columns[ordinal];
+            if (!(column.DefaultValue is DBNull)) return column.DefaultValue;
+            return column.DataType == typeof(string) ? "" : column.DataType.IsValueType ? Activator.CreateInstance(column.DataType) : null;
         }
     }
 }

@@ -74,18 +74,26 @@ namespace EmsDbv16
             return list;
         }
 
+        /// <summary>
+        /// Writes the row; a column never set is written with its default value.
+        /// </summary>
         public void Insert(BaseFObj obj)
         {
             var columns = obj.Buffer.Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
             ExecuteSql("INSERT INTO " + obj.Name + " (" + string.Join(", ", columns) + ") VALUES (" +
-                string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")", obj.Buffer.Values);
+                string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")", RowValues(obj, columns));
         }
 
         public void Update(BaseFObj obj)
         {
             var columns = obj.Buffer.Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
             ExecuteSql("UPDATE " + obj.Name + " SET " + string.Join(", ", columns.Select((c, i) => c + " = @p" + i)) +
-                " WHERE " + columns[0] + " = @p0", obj.Buffer.Values);
+                " WHERE " + columns[0] + " = @p0", RowValues(obj, columns));
+        }
+
+        private static object[] RowValues(BaseFObj obj, string[] columns)
+        {
+            return columns.Select(obj.Buffer.FieldValue).ToArray();
         }
 
         public void BeginTransaction()

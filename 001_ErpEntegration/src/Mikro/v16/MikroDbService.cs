@@ -118,6 +118,26 @@ namespace ErpEntegration.Mikro.v16
             return GetObject(destObjectType, new[] { value }, ((MikroFObj)GetSampleObject(destObjectType)).KodIndex);
         }
 
+        /// <summary>
+        /// The rate (of type kurTipi) of a currency on the latest day on or before tarih; the local
+        /// currency 0 is 1.
+        /// </summary>
+        public double KurBul(DateTime tarih, byte dovizCinsi, byte kurTipi = 1)
+        {
+            if (dovizCinsi == 0) return 1;
+            return LoadScalarValue<double>("SELECT dov_fiyat" + kurTipi + " FROM DOVIZ_KURLARI WHERE dov_no = @p0 AND dov_tarih <= @p1 ORDER BY dov_tarih DESC LIMIT 1",
+                dovizCinsi, tarih);
+        }
+
+        /// <summary>
+        /// Refuses a user number that KULLANICILAR does not hold.
+        /// </summary>
+        public void KullaniciKontrol(short kullaniciNo)
+        {
+            if (LoadScalarValue<int>("SELECT COUNT(*) FROM KULLANICILAR WHERE User_no = @p0", kullaniciNo) == 0)
+                throw new Exception(kullaniciNo + " nolu kullanıcı bulunamadı.");
+        }
+
         public bool DepoExists(int depoNo)
         {
             return GetObject<DepolarFObj>(new object[] { depoNo }, 1).Id != Guid.Empty;

@@ -1,9 +1,8 @@
-using ErpEntegration.Dorlaria.v16.FObjects.Work;
-using ErpEntegration.Dorlaria.v16.Libraries.Enums;
-using ErpEntegration.Dorlaria.v16.ViewObjects.BusinessViews;
+using ErpEntegration.Mikro.v16.FObjects.Work;
+using ErpEntegration.Mikro.v16.ViewObjects.BusinessViews;
 using System;
 
-namespace ErpEntegration.Dorlaria.v16.ViewObjects.DocumentViews
+namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 {
     /// <summary>
     /// Base view for order documents; the constructor fixes the order type and kind on both the
@@ -137,7 +136,7 @@ namespace ErpEntegration.Dorlaria.v16.ViewObjects.DocumentViews
         /// Description records use file number 21 and copy the order's type and kind, so they stay
         /// linked to this order.
         /// </summary>
-        public SiparisEvrView(DorlariaAppService dorlariaAppService, byte tip, byte cins) : base(dorlariaAppService, 6)
+        public SiparisEvrView(MikroAppService mikroAppService, byte tip, byte cins) : base(mikroAppService, 6)
         {
             Header.sip_tip = tip;
             Header.sip_cins = cins;
@@ -167,7 +166,7 @@ namespace ErpEntegration.Dorlaria.v16.ViewObjects.DocumentViews
             BelgeTarihi = DateTime.Now.Date;
             TeslimTarihi = DateTime.Now.Date;
             Header.sip_cagrilabilir_fl = true;
-            Header.sip_alt_doviz_kuru = DorlariaAppService.DorlariaDbService.KurBul(Tarih, 1, 1);
+            Header.sip_alt_doviz_kuru = MikroAppService.MikroDbService.KurBul(Tarih, 1, 1);
             // The main currency rate starts at 1, so a local-currency order needs no rate lookup.
             Header.sip_doviz_kuru = 1;
             AdresNo = 1; //first adres default
@@ -179,7 +178,7 @@ namespace ErpEntegration.Dorlaria.v16.ViewObjects.DocumentViews
 
             // The company is read once, when validators are created, so it uses the FirmaNo set at
             // that moment; the rule passes only if the stored row number matches.
-            var firma = DorlariaDbService.GetObject<FirmalarFObj>(new object[] { FirmaNo }, 2);
+            var firma = MikroDbService.GetObject<FirmalarFObj>(new object[] { FirmaNo }, 2);
             Vm.Property(this, x => x.FirmaNo, i => FirmaNo == firma.fir_sirano, FirmaNo + " nolu firma bulunamadı.");
         }
 
@@ -189,7 +188,7 @@ namespace ErpEntegration.Dorlaria.v16.ViewObjects.DocumentViews
             // the order is marked as callable.
             if (FObj.sip_OnaylayanKulNo != 0)
             {
-                DorlariaDbService.KullaniciKontrol(FObj.sip_OnaylayanKulNo);
+                MikroDbService.KullaniciKontrol(FObj.sip_OnaylayanKulNo);
                 FObj.sip_cagrilabilir_fl = true;
             }
             else
@@ -202,7 +201,7 @@ namespace ErpEntegration.Dorlaria.v16.ViewObjects.DocumentViews
             // The plan code is first tried as a plan code. If no plan is found, a non-empty code
             // is parsed as a plan number, and a code that is not numeric makes Convert.ToInt32
             // throw.
-            var op = DorlariaDbService.GetObject<OdemePlanlariFObj>(new object[] { _odemeplankodu }, 3);
+            var op = MikroDbService.GetObject<OdemePlanlariFObj>(new object[] { _odemeplankodu }, 3);
             if (op.odp_kodu != "")
                 FObj.sip_opno = op.odp_no;
             else
@@ -216,7 +215,7 @@ namespace ErpEntegration.Dorlaria.v16.ViewObjects.DocumentViews
 
             // A plan found by OdemePlanNo wins over anything resolved from the code, so when both
             // are set the number takes precedence.
-            var opn = DorlariaDbService.GetObject<OdemePlanlariFObj>(new object[] { _odemeplanno }, 2);
+            var opn = MikroDbService.GetObject<OdemePlanlariFObj>(new object[] { _odemeplanno }, 2);
             if (opn.odp_no != 0)
                 FObj.sip_opno = opn.odp_no;
 

@@ -1,0 +1,90 @@
+using System;
+using System.Linq;
+using ErpEntegration.Mikro.v16;
+using ErpEntegration.Mikro.v16.FObjects.Work;
+using ErpEntegration.Mikro.v16.ViewObjects.DocumentViews;
+using Xunit;
+
+namespace ErpEntegration.Tests
+{
+    public class SiparisTests
+    {
+        private static MikroAppService StartWithFirm()
+        {
+            MikroAppService app = TestDatabase.Start();
+            app.MikroDbService.ExecuteSql("INSERT INTO FIRMALAR (fir_Guid, fir_sirano) VALUES (@p0, 1)", Guid.NewGuid());
+            return app;
+        }
+
+        private static SiparisNormalEvrView NewOrder(MikroAppService app)
+        {
+            return new SiparisNormalEvrView(app, 0) { Seri = "A", FirmaNo = 1 };
+        }
+
+        private static int Rows(MikroAppService app, string table)
+        {
+            return app.MikroDbService.LoadScalarValue<int>("SELECT COUNT(*) FROM " + table);
+        }
+
+        [Fact]
+        public void NormalAlinanSiparisIkiSatirlaKaydedilirVeOkunur()
+        {
+            MikroAppService app = StartWithFirm();
+            var older = new SiparislerFObj(app.MikroDbService);
+            older.sip_evrakno_seri = "A";
+            older.sip_evrakno_sira = 5;
+            app.MikroDbService.Save(older);
+
+            var order = NewOrder(app);
+            order.CariKodu = "120.01";
+            var first = order.DetailViews.AddNewObject();
+            first.Kodu = "STK1"; first.Tutar = 100; first.Miktar = 2; first.IskDeger1 = 10; first.Vergi = 4;
+            var second = order.DetailViews.AddNewObject();
+            second.Kodu = "STK2"; second.Tutar = 50; second.Miktar = 1; second.Vergi = 2;
+            order.BelgeNo = "B-77";
+            order.EvrakAciklama1 = "Acil";
+
+            var result = order.SaveAllActionTran();
+            Assert.True(result.IsSuccess, result.Exception?.Message);
+
+            var lines = app.MikroDbService.GetObjects(typeof(SiparislerFObj), new[] { "sip_evrakno_sira" }, new object[] { 6 })
+                .Cast<SiparislerFObj>().OrderBy(x => x.sip_satirno).ToList();
+            Assert.Equal(new[] { 0, 1 }, lines.Select(x => x.sip_satirno));
+            Assert.All(lines, x => Assert.Equal("A", x.sip_evrakno_seri));
+            Assert.All(lines, x => Assert.Equal("120.01", x.sip_musteri_kod));
+            Assert.All(lines, x => Assert.Equal("B-77", x.sip_belgeno));
+            Assert.Equal(16.2, lines[0].sip_vergi, 6);
+            Assert.Equal(0.5, lines[1].sip_vergi, 6);
+            Assert.Equal(lines[0].Id, order.Header.Id);
+            var aciklama = app.MikroDbService.GetObject<EvrakAciklamalariFObj>(new object[] { (byte)21 }, 1);
+            Assert.Equal("Acil", aciklama.egk_evracik1);
+            Assert.Equal(6, aciklama.egk_evr_sira);
+
+            var loaded = new SiparisNormalEvrView(app, 0);
+            Assert.True(loaded.LoadDocument("A", 6).IsSuccess);
+            Assert.Equal(new[] { "STK1", "STK2" }, loaded.DetailViews.Select(x => x.Kodu).OrderBy(x => x));
+            Assert.Equal("120.01", loaded.CariKodu);
+        }
+
+        [Fact]
+        public void SatirsizVeFirmasiOlmayanSiparisReddedilir()
+        {
+            MikroAppService app = StartWithFirm();
+
+            var empty = NewOrder(app);
+            var refused = empty.SaveAllActionTran();
+            Assert.False(refused.IsSuccess);
+            Assert.Equal("Evrak satır sayısı sıfır olamaz", refused.Exception.Message);
+
+            var unknownFirm = NewOrder(app);
+            unknownFirm.FirmaNo = 9;
+            unknownFirm.DetailViews.AddNewObject().Kodu = "STK1";
+            refused = unknownFirm.SaveAllActionTran();
+            Assert.False(refused.IsSuccess);
+            Assert.Contains("9 nolu firma bulunamadı.", refused.Exception.Message);
+
+            Assert.Equal(0, Rows(app, "SIPARISLER"));
+            Assert.Equal(0, Rows(app, "EVRAK_ACIKLAMALARI"));
+        }
+    }
+}
