@@ -1,7 +1,6 @@
 using System;
 using ErpEntegration.Mikro.v16;
 using ErpEntegration.Mikro.v16.FObjects;
-using ErpEntegration.Mikro.v16.SqlBuilders;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

@@ -1,6 +1,4 @@
-using ErpEntegration.Common.v16.Core;
 
-using EmsDb;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

@@ -1,8 +1,6 @@
 using System;
 
-using EmsDb;
 
-using ErpEntegration.Common.v16.Core;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

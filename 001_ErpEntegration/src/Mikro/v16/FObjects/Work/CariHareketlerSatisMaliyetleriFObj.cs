@@ -1,8 +1,6 @@
 using System;
 
-using ErpEntegration.Common.v16.Core;
 
-using EmsDb;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

@@ -1,6 +1,4 @@
-using ErpEntegration.EmsDbv16.Mikro;
 using ErpEntegration.Mikro;
-using ErpEntegration.Mikro.FObjectModel;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

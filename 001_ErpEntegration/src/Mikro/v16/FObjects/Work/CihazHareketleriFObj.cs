@@ -1,7 +1,5 @@
 using System;
-using ErpEntegration.EmsDbv16.Mikro;
 using ErpEntegration.Mikro;
-using ErpEntegration.Mikro.FObjectModel;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

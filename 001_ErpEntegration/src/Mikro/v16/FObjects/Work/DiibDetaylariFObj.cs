@@ -1,4 +1,3 @@
-using ErpEntegration.ERP.Work;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work;
 

@@ -1,8 +1,4 @@
-using TelleraDbv16;
 using ErpEntegration;
-using ErpEntegration.Mikro.v16.FObjects.Cari;
-using ErpEntegration.Mikro.v16.FObjects.Genel;
-using ErpEntegration.Mikro.v16.StoredProcedure;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

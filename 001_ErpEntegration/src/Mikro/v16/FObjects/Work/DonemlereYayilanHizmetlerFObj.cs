@@ -1,4 +1,3 @@
-using ErpEntegration.Mikro.v16.DbContexts;
 using ErpEntegration.Mikro.v16.FObjects;
 using System;
 

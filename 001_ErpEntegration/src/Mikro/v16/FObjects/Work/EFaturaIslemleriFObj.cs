@@ -1,7 +1,5 @@
 using System;
 
-using EmsDbV16;
-using EmsDbV16.DbService;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

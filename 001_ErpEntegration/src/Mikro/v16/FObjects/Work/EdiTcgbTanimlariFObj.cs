@@ -1,4 +1,3 @@
-using ErpEntegration.Mikro.v16.DbContexts;
 using ErpEntegration.Mikro.v16.FObjects;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work

@@ -1,5 +1,3 @@
-using EmsDbV16;
-using EmsDbV16.DbService;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

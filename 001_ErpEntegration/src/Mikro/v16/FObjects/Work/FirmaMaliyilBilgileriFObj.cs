@@ -1,4 +1,3 @@
-using ErpEntegration.Mikro.v16.Base;
 using System;
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

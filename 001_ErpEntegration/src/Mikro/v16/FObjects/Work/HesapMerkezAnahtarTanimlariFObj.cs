@@ -1,9 +1,3 @@
-using ErpEntegration.EkHesaplamalar;
-using EmsDb.Model;
-using ErpEntegration.EMS;
-using ErpEntegration.Mikro.v16.FObjects.EMS;
-using Mikro.Kurumsal.Cari_Hesaplar;
-using Mikro.Tool;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

@@ -1,10 +1,4 @@
 using System;
-using Mikro.Db.Service;
-using Mikro.Service.Model;
-using Mikro.Db.Master;
-using Mikro.RestService.Model.ResponseModels;
-using Mikro.RestService.Model;
-using Mikro.RestService.Model.Common;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

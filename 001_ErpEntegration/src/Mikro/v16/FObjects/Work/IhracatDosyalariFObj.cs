@@ -1,6 +1,5 @@
 using System;
 
-using ErpEntegration.Mikro.v16.Helpers;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

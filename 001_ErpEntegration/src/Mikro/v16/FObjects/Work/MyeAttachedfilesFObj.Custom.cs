@@ -1,6 +1,3 @@
-using Mikro.Classes.Db;
-using Mikro.DataObjects.Database;
-using Mikro.FelsefeObjects.BaseObjects;
 using System.CodeDom.Compiler;
 using System.ComponentModel.Design;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,3 @@
-using ErpEntegration.DbService;
 using System;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work

@@ -1,4 +1,3 @@
-using EmsDb.Mikro;
 using System;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work

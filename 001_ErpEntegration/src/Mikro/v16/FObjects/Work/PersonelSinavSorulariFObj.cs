@@ -1,4 +1,3 @@
-using EmsDb.Mikro;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using DBMedulla.DB;
-using DBMedulla.Mikro;
-using ErpEntegration.Mikro.v16.Tools.Db;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

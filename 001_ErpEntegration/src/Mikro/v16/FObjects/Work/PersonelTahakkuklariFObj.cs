@@ -2,9 +2,6 @@ using System;
 
 
 #region REFERENCED FRAMEWORKS
-	using EMS.Database.Services;
-	using EMS.Database.Services.Entities;
-	using EMS.Database.Services.Helpers;
 #endregion
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work

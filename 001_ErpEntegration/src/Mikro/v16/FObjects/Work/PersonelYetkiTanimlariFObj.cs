@@ -1,6 +1,3 @@
-using EMS.Data;
-using ErpEntegration.FObjects;
-using ErpEntegration.Mikro.v16.DataServices.Mikro;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

@@ -1,7 +1,4 @@
 using System;
-using ErpEntegration.Mikro.v16.Base;
-using ErpEntegration.Services;
-using ErpEntegration.Util;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

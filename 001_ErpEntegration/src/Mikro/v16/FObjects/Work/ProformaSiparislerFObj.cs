@@ -1,5 +1,4 @@
 using System;
-using EmsDb;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work;
 

@@ -1,6 +1,4 @@
 using System;
-using ErpEntegration.Mikro.v16.Db;
-using ErpEntegration.Mikro.v16.EmsDb;
 
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work

@@ -1,6 +1,3 @@
-using ErpEntegration.Mikro.Attributes;
-using ErpEntegration.Mikro.Enums;
-using ErpEntegration.Mikro.Interface;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work;
 
@@ -21,7 +18,6 @@ public class ShopPromosyonKontrolFObj : MikroFObj
     /// <summary>
     /// The only column marked as primary key, so spk_testid alone identifies a row here.
     /// </summary>
-    [PropertyMikro("int", IsPrimary = true, PropertyOrder = 1)]
     public int spk_testid
     {
         // Values are read from and written to the base class's field store rather than a backing
@@ -36,7 +32,6 @@ public class ShopPromosyonKontrolFObj : MikroFObj
     /// The attribute declares a string column while the property is a byte, so the two must be kept
     /// consistent with how the base class converts values.
     /// </summary>
-    [PropertyMikro("string", IsRequired = true, PropertyOrder = 2)]
     public byte spk_datatip
     {
         get => PropertyField<byte>();
@@ -47,28 +42,24 @@ public class ShopPromosyonKontrolFObj : MikroFObj
     /// Length limits the text to 25 characters; the other 25-character codes in this class follow
     /// the same limit.
     /// </summary>
-    [PropertyMikro("string", IsRequired = true, PropertyOrder = 3, Length = 25)]
     public string spk_OrnekKodu
     {
         get => PropertyField<string>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("string", IsRequired = true, PropertyOrder = 4, Length = 25)]
     public string spk_PromosyonKodu
     {
         get => PropertyField<string>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("int", IsRequired = true, PropertyOrder = 5)]
     public int spk_satirno
     {
         get => PropertyField<int>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("string", IsRequired = true, PropertyOrder = 6, Length = 25)]
     public string spk_stok_kod
     {
         get => PropertyField<string>();
@@ -78,21 +69,18 @@ public class ShopPromosyonKontrolFObj : MikroFObj
     /// <summary>
     /// The barcode allows up to 40 characters, more than the other code columns.
     /// </summary>
-    [PropertyMikro("string", IsRequired = true, PropertyOrder = 7, Length = 40)]
     public string spk_stok_barkod
     {
         get => PropertyField<string>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("int", IsRequired = true, PropertyOrder = 8)]
     public int spk_stok_renkID
     {
         get => PropertyField<int>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("int", IsRequired = true, PropertyOrder = 9)]
     public int spk_stok_bedenID
     {
         get => PropertyField<int>();
@@ -102,21 +90,18 @@ public class ShopPromosyonKontrolFObj : MikroFObj
     /// <summary>
     /// Declared as a string column but held as a byte, like spk_datatip and spk_cari_grup_no.
     /// </summary>
-    [PropertyMikro("string", IsRequired = true, PropertyOrder = 10)]
     public byte spk_cari_cinsi
     {
         get => PropertyField<byte>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("string", IsRequired = true, PropertyOrder = 11, Length = 25)]
     public string spk_cari_kodu
     {
         get => PropertyField<string>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("string", IsRequired = true, PropertyOrder = 12)]
     public byte spk_cari_grup_no
     {
         get => PropertyField<byte>();
@@ -127,112 +112,96 @@ public class ShopPromosyonKontrolFObj : MikroFObj
     /// Quantity and the amounts after it are doubles, so sums and comparisons on them can carry
     /// rounding error.
     /// </summary>
-    [PropertyMikro("double", IsRequired = true, PropertyOrder = 13)]
     public double spk_miktar
     {
         get => PropertyField<double>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("double", IsRequired = true, PropertyOrder = 14)]
     public double spk_tutar
     {
         get => PropertyField<double>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("double", IsRequired = true, PropertyOrder = 15)]
     public double spk_iskontoSatir
     {
         get => PropertyField<double>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("double", IsRequired = true, PropertyOrder = 16)]
     public double spk_iskontoGenel
     {
         get => PropertyField<double>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("double", IsRequired = true, PropertyOrder = 17)]
     public double spk_masrafSatir
     {
         get => PropertyField<double>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("double", IsRequired = true, PropertyOrder = 18)]
     public double spk_masrafGenel
     {
         get => PropertyField<double>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("double", IsRequired = true, PropertyOrder = 19)]
     public double spk_vergi
     {
         get => PropertyField<double>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("double", IsRequired = true, PropertyOrder = 20)]
     public double spk_masraf_vergi
     {
         get => PropertyField<double>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("double", IsRequired = true, PropertyOrder = 21)]
     public double spk_otv_vergi
     {
         get => PropertyField<double>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("double", IsRequired = true, PropertyOrder = 22)]
     public double spk_otvtutari
     {
         get => PropertyField<double>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("double", IsRequired = true, PropertyOrder = 23)]
     public double spk_oiv_vergi
     {
         get => PropertyField<double>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("double", IsRequired = true, PropertyOrder = 24)]
     public double spk_oivtutari
     {
         get => PropertyField<double>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("int", IsRequired = true, PropertyOrder = 25)]
     public int spk_OdemeTipi
     {
         get => PropertyField<int>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("int", IsRequired = true, PropertyOrder = 26)]
     public int spk_TaksitTipi
     {
         get => PropertyField<int>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("string", IsRequired = true, PropertyOrder = 27, Length = 25)]
     public string spk_PuanKodu
     {
         get => PropertyField<string>();
         internal set => SetPropertyField(value);
     }
 
-    [PropertyMikro("double", IsRequired = true, PropertyOrder = 28)]
     public double spk_OdemeToplam
     {
         get => PropertyField<double>();
@@ -243,7 +212,6 @@ public class ShopPromosyonKontrolFObj : MikroFObj
     /// The last column in PropertyOrder; the order numbers run from 1 to 29 without gaps and should
     /// stay unique when columns are added.
     /// </summary>
-    [PropertyMikro("bool", IsRequired = true, PropertyOrder = 29)]
     public bool spk_PromoOK
     {
         get => PropertyField<bool>();

@@ -1,6 +1,3 @@
-using ErpEntegration.Mikro.Attributes;
-using ErpEntegration.Mikro.Enums;
-using ErpEntegration.Mikro.Interface;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work;
 
@@ -20,7 +17,6 @@ public class ShopPromosyonSorgulariFObj : MikroFObj
     /// <summary>
     /// Promosyon sorgu Kodu
     /// </summary>
-    [PropertyMikro("string", IsRequired = true, PropertyOrder = 1, Length = 25)]
     public string prq_kodu
     {
         get => PropertyField<string>();
@@ -30,7 +26,6 @@ public class ShopPromosyonSorgulariFObj : MikroFObj
     /// <summary>
     /// Promosyon ismi 
     /// </summary>
-    [PropertyMikro("string", IsRequired = true, PropertyOrder = 2, Length = 40)]
     public string prq_ismi
     {
         get => PropertyField<string>();
@@ -40,7 +35,6 @@ public class ShopPromosyonSorgulariFObj : MikroFObj
     /// <summary>
     /// Bu parametre Promosyon tipini belirler
     /// </summary>
-    [PropertyMikro("string", IsRequired = true, PropertyOrder = 3)]
     public byte prq_tipi
     {
         get => PropertyField<byte>();
@@ -50,7 +44,6 @@ public class ShopPromosyonSorgulariFObj : MikroFObj
     /// <summary>
     /// Bu parametre promosyonun hangi POS tiplerinde kullanılacağını belirler
     /// </summary>
-    [PropertyMikro("string", IsRequired = true, PropertyOrder = 4)]
     public byte prq_pos_tipleri
     {
         get => PropertyField<byte>();
@@ -60,7 +53,6 @@ public class ShopPromosyonSorgulariFObj : MikroFObj
     /// <summary>
     /// Bu parametre promosyon özelliklerini belirtir 
     /// </summary>
-    [PropertyMikro("string", IsRequired = true, PropertyOrder = 5)]
     public byte prq_ozellikler
     {
         get => PropertyField<byte>();

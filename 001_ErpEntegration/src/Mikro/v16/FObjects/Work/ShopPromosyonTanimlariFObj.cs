@@ -1,7 +1,4 @@
-using EMS.DbModelv16.FunctionObject;
-using ErpEntegration.Mikro.v16.Db;
 using System;
-using MikroDbv16.BusinessLogic;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

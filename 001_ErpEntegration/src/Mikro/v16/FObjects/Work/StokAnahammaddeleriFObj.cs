@@ -1,6 +1,3 @@
-using ErpEntegration.Mikro.FObjects;
-using ErpEntegration.Mikro.FObjects.Tables;
-using ErpEntegration.Mikro.FObjects.Work;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

@@ -1,5 +1,3 @@
-using EmsDbv16.Mikro.Utils;
-using ErpEntegration.Mikro.v16.Provider;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using ErpEntegration.Mikro.v16.FObjects.Core;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

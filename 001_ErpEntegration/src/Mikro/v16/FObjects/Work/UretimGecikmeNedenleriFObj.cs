@@ -1,4 +1,3 @@
-using Erp.Dbo.MikroDb.Bll.FObject;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

@@ -1,7 +1,4 @@
 using System;
-using ErpEntegration.Mikro.v16.FObjInfos;
-using ErpEntegration.Mikro.v16.MikroTanimlar;
-using ErpEntegration.Mikro.v16.FObjInfos.CommandBuilders;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

@@ -1,5 +1,4 @@
 using System;
-using EMS_DB;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {

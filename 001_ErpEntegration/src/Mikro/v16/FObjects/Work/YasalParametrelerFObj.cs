@@ -1,5 +1,4 @@
 using System;
-using ErpEntegration.Entity;
 
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work

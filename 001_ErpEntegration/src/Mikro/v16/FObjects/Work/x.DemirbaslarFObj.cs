@@ -1,5 +1,4 @@
 using System;
-using ValnoFen.DbService.Databases;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
