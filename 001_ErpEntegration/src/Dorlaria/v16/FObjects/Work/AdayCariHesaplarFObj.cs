@@ -1,21 +1,21 @@
-using ErpEntegration.Dorlaria.v16;
+using ErpEntegration.Mikro.v16;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed record for the ADAY_CARI_HESAPLAR table (prospective customer accounts). Every
     /// property below holds no state of its own and goes through the shared base record by column
     /// name.
     /// </summary>
-    public class AdayCariHesaplarFObj : DorlariaFObj
+    public class AdayCariHesaplarFObj : MikroFObj
     {
         #region ctor
         /// <summary>
         /// The table name given to the base must match the database table exactly. Every property's
         /// column string is resolved against this table.
         /// </summary>
-        public AdayCariHesaplarFObj(DorlariaDbService dorlariaDbService)
-            : base(dorlariaDbService, "ADAY_CARI_HESAPLAR")
+        public AdayCariHesaplarFObj(MikroDbService mikroDbService)
+            : base(mikroDbService, "ADAY_CARI_HESAPLAR")
         {
 
         }

@@ -1,22 +1,22 @@
-using ErpEntegration.Dorlaria.v16;
+using ErpEntegration.Mikro.v16;
 using System;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed record for the ALINAN_TEKLIFLER table (received purchase quotes). Columns are read and
     /// written through the shared base by name. Unlike the other classes here, the type argument is
     /// given explicitly on every setter.
     /// </summary>
-    public class AlinanTekliflerFObj : DorlariaFObj
+    public class AlinanTekliflerFObj : MikroFObj
     {
         #region ctor
         /// <summary>
         /// The table name must match the database table exactly, because every column string below
         /// is looked up against it.
         /// </summary>
-        public AlinanTekliflerFObj(DorlariaDbService dorlariaDbService)
-            : base(dorlariaDbService, "ALINAN_TEKLIFLER")
+        public AlinanTekliflerFObj(MikroDbService mikroDbService)
+            : base(mikroDbService, "ALINAN_TEKLIFLER")
         {
 
         }

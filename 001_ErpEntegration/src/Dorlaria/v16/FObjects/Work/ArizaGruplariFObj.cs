@@ -1,16 +1,16 @@
-using ErpEntegration.Dorlaria.v16;
+using ErpEntegration.Mikro.v16;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed record for the ARIZA_GRUPLARI table (fault groups). It has two string columns read and
     /// written through the shared base.
     /// </summary>
-    public class ArizaGruplariFObj : DorlariaFObj
+    public class ArizaGruplariFObj : MikroFObj
     {
         #region ctor
-        public ArizaGruplariFObj(DorlariaDbService dorlariaDbService)
-            : base(dorlariaDbService, "ARIZA_GRUPLARI")
+        public ArizaGruplariFObj(MikroDbService mikroDbService)
+            : base(mikroDbService, "ARIZA_GRUPLARI")
         {
 
         }

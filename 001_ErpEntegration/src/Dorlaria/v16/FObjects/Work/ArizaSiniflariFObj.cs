@@ -1,16 +1,16 @@
-using ErpEntegration.Dorlaria.v16;
+using ErpEntegration.Mikro.v16;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed record for the ARIZA_SINIFLARI table (fault classes). It has the same two-column
     /// code-and-name shape as the fault groups.
     /// </summary>
-    public class ArizaSiniflariFObj : DorlariaFObj
+    public class ArizaSiniflariFObj : MikroFObj
     {
         #region ctor
-        public ArizaSiniflariFObj(DorlariaDbService dorlariaDbService)
-            : base(dorlariaDbService, "ARIZA_SINIFLARI")
+        public ArizaSiniflariFObj(MikroDbService mikroDbService)
+            : base(mikroDbService, "ARIZA_SINIFLARI")
         {
 
         }

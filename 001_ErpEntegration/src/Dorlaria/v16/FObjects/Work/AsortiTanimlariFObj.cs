@@ -1,16 +1,16 @@
-using ErpEntegration.Dorlaria.v16;
+using ErpEntegration.Mikro.v16;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed record for the ASORTI_TANIMLARI table (size assortments). Unlike the other tables
     /// here, its column names use mixed case.
     /// </summary>
-    public class AsortiTanimlariFObj : DorlariaFObj
+    public class AsortiTanimlariFObj : MikroFObj
     {
         #region ctor
-        public AsortiTanimlariFObj(DorlariaDbService dorlariaDbService)
-            : base(dorlariaDbService, "ASORTI_TANIMLARI")
+        public AsortiTanimlariFObj(MikroDbService mikroDbService)
+            : base(mikroDbService, "ASORTI_TANIMLARI")
         {
 
         }

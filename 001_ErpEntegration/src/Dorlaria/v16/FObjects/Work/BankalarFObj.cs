@@ -1,20 +1,20 @@
 using EmsDbv16;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Record for the BANKALAR table. Each property reads and writes its value through the base
     /// class's field store, keyed by the calling property's name, so a property name must match its
     /// column name exactly. Renaming one would detach it from its column.
     /// </summary>
-    public class BankalarFObj : DorlariaFObj
+    public class BankalarFObj : MikroFObj
     {
         /// <summary>
         /// The table name passed to the base ties this record to BANKALAR. Changing it breaks the
         /// link to the table while leaving the property names unchanged.
         /// </summary>
-        public BankalarFObj(DorlariaDbService dorlariaDbService)
-            : base(dorlariaDbService, "BANKALAR")
+        public BankalarFObj(MikroDbService mikroDbService)
+            : base(mikroDbService, "BANKALAR")
         {
         }
         /// <summary>

@@ -1,15 +1,15 @@
 using EmsDbv16;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Record for the BARKOD_ETIKET_TANIMLARI table. As with the other records, property names
     /// double as column names.
     /// </summary>
-    public class BarkodEtiketTanimlariFObj : DorlariaFObj
+    public class BarkodEtiketTanimlariFObj : MikroFObj
     {
-        public BarkodEtiketTanimlariFObj(DorlariaDbService dorlariaDbService)
-            : base(dorlariaDbService, "BARKOD_ETIKET_TANIMLARI")
+        public BarkodEtiketTanimlariFObj(MikroDbService mikroDbService)
+            : base(mikroDbService, "BARKOD_ETIKET_TANIMLARI")
         {
         }
         public int BEP_No { get => PropertyField<int>(); internal set => SetPropertyField(value); }

@@ -1,16 +1,16 @@
 using EmsDbv16;
 using System;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Record for the BARKOD_TANIMLARI table. Property names must match the column names exactly
     /// for the base field lookup to work.
     /// </summary>
-    public class BarkodTanimlariFObj : DorlariaFObj
+    public class BarkodTanimlariFObj : MikroFObj
     {
-        public BarkodTanimlariFObj(DorlariaDbService dorlariaDbService)
-            : base(dorlariaDbService, "BARKOD_TANIMLARI")
+        public BarkodTanimlariFObj(MikroDbService mikroDbService)
+            : base(mikroDbService, "BARKOD_TANIMLARI")
         {
         }
         public string bar_kodu { get => PropertyField<string>(); internal set => SetPropertyField(value); }

@@ -1,15 +1,15 @@
 using EmsDbv16;
 using System;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Record for the BEDEN_HAREKETLERI table. Names must match the columns.
     /// </summary>
-    public class BedenHareketleriFObj : DorlariaFObj
+    public class BedenHareketleriFObj : MikroFObj
     {
-        public BedenHareketleriFObj(DorlariaDbService dorlariaDbService)
-            : base(dorlariaDbService, "BEDEN_HAREKETLERI")
+        public BedenHareketleriFObj(MikroDbService mikroDbService)
+            : base(mikroDbService, "BEDEN_HAREKETLERI")
         {
         }
         public byte BdnHar_Tipi { get => PropertyField<byte>(); internal set => SetPropertyField(value); }

@@ -1,15 +1,15 @@
 using EmsDbv16;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Record for the BLOK_TANIMLARI table. It carries only string columns, and names must match
     /// them.
     /// </summary>
-    public class BlokTanimlariFObj : DorlariaFObj
+    public class BlokTanimlariFObj : MikroFObj
     {
-        public BlokTanimlariFObj(DorlariaDbService dorlariaDbService)
-            : base(dorlariaDbService, "BLOK_TANIMLARI")
+        public BlokTanimlariFObj(MikroDbService mikroDbService)
+            : base(mikroDbService, "BLOK_TANIMLARI")
         {
         }
         public string blok_sitekod { get => PropertyField<string>(); internal set => SetPropertyField(value); }

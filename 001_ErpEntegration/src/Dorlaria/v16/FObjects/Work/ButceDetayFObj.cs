@@ -1,15 +1,15 @@
 using EmsDbv16;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Record for the BUTCE_DETAY table. Property names must match the column names for the base
     /// field store.
     /// </summary>
-    public class ButceDetayFObj : DorlariaFObj
+    public class ButceDetayFObj : MikroFObj
     {
-        public ButceDetayFObj(DorlariaDbService dorlariaDbService)
-            : base(dorlariaDbService, "BUTCE_DETAY")
+        public ButceDetayFObj(MikroDbService mikroDbService)
+            : base(mikroDbService, "BUTCE_DETAY")
         {
         }
         /// <summary>

@@ -1,4 +1,4 @@
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed view over one row of the CARI_HESAPLAR table. Every property stores its value through
@@ -6,14 +6,14 @@ namespace ErpEntegration.Dorlaria.v16.FObjects.Work
     /// included, so renaming a property means changing both of its key strings as well. Setters are
     /// internal, so code outside this assembly can read an account but cannot change one.
     /// </summary>
-    public class CariHesaplarFObj : DorlariaFObj
+    public class CariHesaplarFObj : MikroFObj
     {
         /// <summary>
         /// The table name is fixed here rather than taken from the caller, so every instance of
         /// this class is bound to CARI_HESAPLAR.
         /// </summary>
-        public CariHesaplarFObj(DorlariaDbService dorlariaDbService)
-            : base(dorlariaDbService, "CARI_HESAPLAR")
+        public CariHesaplarFObj(MikroDbService mikroDbService)
+            : base(mikroDbService, "CARI_HESAPLAR")
         { }
         /// <summary>
         /// Each property follows the same pattern: the getter and the setter use one identical key,

@@ -1,7 +1,6 @@
-using ErpEntegration.FObjects;
 
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed view of one row of FIRMA_MALIYIL_BEYANNAME_PARAMETRELERI, the per-fiscal-year tax
@@ -10,7 +9,7 @@ namespace ErpEntegration.Dorlaria.v16.FObjects.Work
     /// with the database, not the C# name. Setters are internal, so code outside this assembly can
     /// read these settings but only code inside it can change them.
     /// </summary>
-    public class FirmaMaliyilBeyannameParametreleriFObj : DorlariaFObj
+    public class FirmaMaliyilBeyannameParametreleriFObj : MikroFObj
     {
         /// <summary>
         /// The table name passed to the base constructor must match the database table exactly.
@@ -18,8 +17,8 @@ namespace ErpEntegration.Dorlaria.v16.FObjects.Work
         /// all of them at once.
         /// </summary>
         public FirmaMaliyilBeyannameParametreleriFObj 
-            (DorlariaDbService dorlariaDbService)
-            : base(dorlariaDbService, "FIRMA_MALIYIL_BEYANNAME_PARAMETRELERI")
+            (MikroDbService mikroDbService)
+            : base(mikroDbService, "FIRMA_MALIYIL_BEYANNAME_PARAMETRELERI")
         { }
         /// <summary>
         /// Each accessor pair names its column twice, once in the getter and once in the setter.

@@ -1,18 +1,18 @@
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// One instance stands for one row of the company fiscal-year settings table. It adds only
     /// typed accessors, and all storage and tracking of values stays in the base object built from
     /// the service passed in.
     /// </summary>
-    public class FirmaMaliyilIsletmeTanimlariFObj : DorlariaFObj
+    public class FirmaMaliyilIsletmeTanimlariFObj : MikroFObj
     {
         /// <summary>
         /// The table name handed to the base constructor is the only link between this class and
         /// its table. Every property below reads and writes through the base class by column name,
         /// so this string and those column names must name the same table.
         /// </summary>
-        public FirmaMaliyilIsletmeTanimlariFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "FIRMA_MALIYIL_ISLETME_TANIMLARI")
+        public FirmaMaliyilIsletmeTanimlariFObj(MikroDbService mikroDbService) : base(mikroDbService, "FIRMA_MALIYIL_ISLETME_TANIMLARI")
         {
 
         }

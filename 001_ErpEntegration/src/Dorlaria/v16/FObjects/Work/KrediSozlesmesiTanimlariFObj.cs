@@ -1,19 +1,19 @@
 using System;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Accessor over one row of the KREDI_SOZLESMESI_TANIMLARI table. Every property reads and
     /// writes the base class field store by column name, so each string literal must match the
     /// column name exactly. A typo compiles but fails only when the field is looked up.
     /// </summary>
-    public class KrediSozlesmesiTanimlariFObj : DorlariaFObj
+    public class KrediSozlesmesiTanimlariFObj : MikroFObj
     {
         /// <summary>
         /// The table name passed to the base constructor decides which table this object maps to.
         /// Renaming it here would point every property at a different table.
         /// </summary>
-        public KrediSozlesmesiTanimlariFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "KREDI_SOZLESMESI_TANIMLARI") { }
+        public KrediSozlesmesiTanimlariFObj(MikroDbService mikroDbService) : base(mikroDbService, "KREDI_SOZLESMESI_TANIMLARI") { }
 
         public string krsoz_kodu
         {

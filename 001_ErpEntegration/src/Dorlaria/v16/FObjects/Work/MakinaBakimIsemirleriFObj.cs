@@ -1,14 +1,14 @@
 using System;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Accessor over one row of MAKINA_BAKIM_ISEMIRLERI. Column names are bound as string literals,
     /// so each must match the table exactly.
     /// </summary>
-    public class MakinaBakimIsemirleriFObj : DorlariaFObj
+    public class MakinaBakimIsemirleriFObj : MikroFObj
     {
-        public MakinaBakimIsemirleriFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "MAKINA_BAKIM_ISEMIRLERI") { }
+        public MakinaBakimIsemirleriFObj(MikroDbService mikroDbService) : base(mikroDbService, "MAKINA_BAKIM_ISEMIRLERI") { }
 
         public string makisem_kod
         {

@@ -1,12 +1,12 @@
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Accessor over MAKINA_GRUPLARI, a code and a description. The column names are bound by
     /// string.
     /// </summary>
-    public class MakinaGruplariFObj : DorlariaFObj
+    public class MakinaGruplariFObj : MikroFObj
     {
-        public MakinaGruplariFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "MAKINA_GRUPLARI") { }
+        public MakinaGruplariFObj(MikroDbService mikroDbService) : base(mikroDbService, "MAKINA_GRUPLARI") { }
 
         public string makg_kodu
         {

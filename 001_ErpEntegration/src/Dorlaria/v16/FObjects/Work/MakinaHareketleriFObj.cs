@@ -1,14 +1,14 @@
 using System;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Accessor over MAKINA_HAREKETLERI. Column names use mixed case, such as mkh_Evrno_Sira next
     /// to mkh_mak_kodu. The literals must keep that exact casing.
     /// </summary>
-    public class MakinaHareketleriFObj : DorlariaFObj
+    public class MakinaHareketleriFObj : MikroFObj
     {
-        public MakinaHareketleriFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "MAKINA_HAREKETLERI") { }
+        public MakinaHareketleriFObj(MikroDbService mikroDbService) : base(mikroDbService, "MAKINA_HAREKETLERI") { }
 
         public string mkh_Evrno_seri
         {

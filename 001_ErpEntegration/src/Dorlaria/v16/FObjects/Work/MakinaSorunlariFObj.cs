@@ -1,11 +1,11 @@
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Accessor over MAKINA_SORUNLARI, a code and a name. The columns are bound by string.
     /// </summary>
-    public class MakinaSorunlariFObj : DorlariaFObj
+    public class MakinaSorunlariFObj : MikroFObj
     {
-        public MakinaSorunlariFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "MAKINA_SORUNLARI") { }
+        public MakinaSorunlariFObj(MikroDbService mikroDbService) : base(mikroDbService, "MAKINA_SORUNLARI") { }
 
         public string mks_kod
         {

@@ -1,13 +1,13 @@
 using System;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Accessor over MAKINALAR. Every property maps by its column-name string.
     /// </summary>
-    public class MakinalarFObj : DorlariaFObj
+    public class MakinalarFObj : MikroFObj
     {
-        public MakinalarFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "MAKINALAR") { }
+        public MakinalarFObj(MikroDbService mikroDbService) : base(mikroDbService, "MAKINALAR") { }
 
         public string mak_kod
         {

@@ -1,11 +1,11 @@
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Accessor over MALI_TABLOLAR. The table number and sequence number identify a line.
     /// </summary>
-    public class MaliTablolarFObj : DorlariaFObj
+    public class MaliTablolarFObj : MikroFObj
     {
-        public MaliTablolarFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "MALI_TABLOLAR") { }
+        public MaliTablolarFObj(MikroDbService mikroDbService) : base(mikroDbService, "MALI_TABLOLAR") { }
 
         public byte mt_Tablo
         {

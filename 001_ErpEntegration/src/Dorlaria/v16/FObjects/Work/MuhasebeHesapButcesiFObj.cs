@@ -1,6 +1,6 @@
 using EmsDbv16;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed view of one row of the MUHASEBE_HESAP_BUTCESI table. Every property reads and writes
@@ -8,14 +8,14 @@ namespace ErpEntegration.Dorlaria.v16.FObjects.Work
     /// changing its string literal breaks the column mapping, and changing only the literal
     /// silently points the property at another column.
     /// </summary>
-    public class MuhasebeHesapButcesiFObj : DorlariaFObj
+    public class MuhasebeHesapButcesiFObj : MikroFObj
     {
         /// <summary>
         /// The table name is handed to the base class as a verbatim literal; it must match the
         /// database table name exactly, because the base class is given no other way to find the
         /// table.
         /// </summary>
-        public MuhasebeHesapButcesiFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, @"MUHASEBE_HESAP_BUTCESI")
+        public MuhasebeHesapButcesiFObj(MikroDbService mikroDbService) : base(mikroDbService, @"MUHASEBE_HESAP_BUTCESI")
         {
         }
         /// <summary>

@@ -1,17 +1,17 @@
 using EmsDbv16;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed view of one row of the MUHASEBE_HESAP_GRUPLARI table. It holds a code and a
     /// description, each mapped by its exact column name.
     /// </summary>
-    public class MuhasebeHesapGruplariFObj : DorlariaFObj
+    public class MuhasebeHesapGruplariFObj : MikroFObj
     {
         /// <summary>
         /// The table name literal must match the database table exactly.
         /// </summary>
-        public MuhasebeHesapGruplariFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, @"MUHASEBE_HESAP_GRUPLARI")
+        public MuhasebeHesapGruplariFObj(MikroDbService mikroDbService) : base(mikroDbService, @"MUHASEBE_HESAP_GRUPLARI")
         {
         }
         /// <summary>

@@ -1,17 +1,17 @@
 using EmsDbv16;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed view of one row of the MUHASEBE_HESAP_PLANI table. Each property maps to the column of
     /// the same name, and the generic type argument must match that column's stored type.
     /// </summary>
-    public class MuhasebeHesapPlaniFObj : DorlariaFObj
+    public class MuhasebeHesapPlaniFObj : MikroFObj
     {
         /// <summary>
         /// The table name literal must match the database table exactly.
         /// </summary>
-        public MuhasebeHesapPlaniFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, @"MUHASEBE_HESAP_PLANI")
+        public MuhasebeHesapPlaniFObj(MikroDbService mikroDbService) : base(mikroDbService, @"MUHASEBE_HESAP_PLANI")
         {
         }
         /// <summary>

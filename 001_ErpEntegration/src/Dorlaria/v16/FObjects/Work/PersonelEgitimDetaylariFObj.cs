@@ -1,19 +1,18 @@
-using EMS.DbClasses;
-using static ErpEntegration.Dorlaria.v16.DorlariaFObj;
+using static ErpEntegration.Mikro.v16.MikroFObj;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed view of one PERSONEL_EGITIM_DETAYLARI row; every property reads and writes the column
     /// of the same name through the base class field store.
     /// </summary>
-    public class PersonelEgitimDetaylariFObj : DorlariaFObj
+    public class PersonelEgitimDetaylariFObj : MikroFObj
     {
         /// <summary>
         /// The table name passed to the base constructor must match the database table exactly,
         /// since all column access is keyed by it.
         /// </summary>
-        public PersonelEgitimDetaylariFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "PERSONEL_EGITIM_DETAYLARI")
+        public PersonelEgitimDetaylariFObj(MikroDbService mikroDbService) : base(mikroDbService, "PERSONEL_EGITIM_DETAYLARI")
         {
         }
 

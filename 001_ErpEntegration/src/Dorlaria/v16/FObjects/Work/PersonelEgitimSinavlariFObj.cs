@@ -1,15 +1,14 @@
-using EMS.DbClasses;
-using static ErpEntegration.Dorlaria.v16.DorlariaFObj;
+using static ErpEntegration.Mikro.v16.MikroFObj;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed view of one PERSONEL_EGITIM_SINAVLARI row, with columns read and written by name
     /// through the base class.
     /// </summary>
-    public class PersonelEgitimSinavlariFObj : DorlariaFObj
+    public class PersonelEgitimSinavlariFObj : MikroFObj
     {
-        public PersonelEgitimSinavlariFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "PERSONEL_EGITIM_SINAVLARI")
+        public PersonelEgitimSinavlariFObj(MikroDbService mikroDbService) : base(mikroDbService, "PERSONEL_EGITIM_SINAVLARI")
         {
         }
 

@@ -1,16 +1,15 @@
 using System;
-using EMS.DbClasses;
-using static ErpEntegration.Dorlaria.v16.DorlariaFObj;
+using static ErpEntegration.Mikro.v16.MikroFObj;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed view of one PERSONEL_EGITIM_TALEPLERI row: a training request by a staff member, read
     /// and written by column name.
     /// </summary>
-    public class PersonelEgitimTalepleriFObj : DorlariaFObj
+    public class PersonelEgitimTalepleriFObj : MikroFObj
     {
-        public PersonelEgitimTalepleriFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "PERSONEL_EGITIM_TALEPLERI")
+        public PersonelEgitimTalepleriFObj(MikroDbService mikroDbService) : base(mikroDbService, "PERSONEL_EGITIM_TALEPLERI")
         {
         }
 

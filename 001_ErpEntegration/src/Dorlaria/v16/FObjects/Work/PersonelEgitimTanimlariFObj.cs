@@ -1,19 +1,18 @@
 using System;
-using EMS.DbClasses;
-using static ErpEntegration.Dorlaria.v16.DorlariaFObj;
+using static ErpEntegration.Mikro.v16.MikroFObj;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed view of one PERSONEL_EGITIM_TANIMLARI row, the training definition that requests,
     /// details and exams point to by code.
     /// </summary>
-    public class PersonelEgitimTanimlariFObj : DorlariaFObj
+    public class PersonelEgitimTanimlariFObj : MikroFObj
     {
         /// <summary>
         /// All the properties below go through the base field store keyed by this table name.
         /// </summary>
-        public PersonelEgitimTanimlariFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "PERSONEL_EGITIM_TANIMLARI")
+        public PersonelEgitimTanimlariFObj(MikroDbService mikroDbService) : base(mikroDbService, "PERSONEL_EGITIM_TANIMLARI")
         {
         }
 

@@ -1,15 +1,14 @@
-using EMS.DbClasses;
-using static ErpEntegration.Dorlaria.v16.DorlariaFObj;
+using static ErpEntegration.Mikro.v16.MikroFObj;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed view of one PERSONEL_EGITIM_YERI_TANIMLARI row; its pey_kod is the code training
     /// definitions use to name a location.
     /// </summary>
-    public class PersonelEgitimYeriTanimlariFObj : DorlariaFObj
+    public class PersonelEgitimYeriTanimlariFObj : MikroFObj
     {
-        public PersonelEgitimYeriTanimlariFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "PERSONEL_EGITIM_YERI_TANIMLARI")
+        public PersonelEgitimYeriTanimlariFObj(MikroDbService mikroDbService) : base(mikroDbService, "PERSONEL_EGITIM_YERI_TANIMLARI")
         {
         }
 

@@ -1,14 +1,13 @@
-using EMS.DbClasses;
-using static ErpEntegration.Dorlaria.v16.DorlariaFObj;
+using static ErpEntegration.Mikro.v16.MikroFObj;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed view of one PERSONEL_EGITMENLERI row, one trainer, read and written by column name.
     /// </summary>
-    public class PersonelEgitmenleriFObj : DorlariaFObj
+    public class PersonelEgitmenleriFObj : MikroFObj
     {
-        public PersonelEgitmenleriFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "PERSONEL_EGITMENLERI")
+        public PersonelEgitmenleriFObj(MikroDbService mikroDbService) : base(mikroDbService, "PERSONEL_EGITMENLERI")
         {
         }
 

@@ -1,15 +1,14 @@
-using EMS.DbClasses;
-using static ErpEntegration.Dorlaria.v16.DorlariaFObj;
+using static ErpEntegration.Mikro.v16.MikroFObj;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed view of one PERSONEL_EKKAZANC_TANIMLARI row, an extra-earning definition; its column
     /// names use PEK_ in mixed case.
     /// </summary>
-    public class PersonelEkkazancTanimlariFObj : DorlariaFObj
+    public class PersonelEkkazancTanimlariFObj : MikroFObj
     {
-        public PersonelEkkazancTanimlariFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "PERSONEL_EKKAZANC_TANIMLARI")
+        public PersonelEkkazancTanimlariFObj(MikroDbService mikroDbService) : base(mikroDbService, "PERSONEL_EKKAZANC_TANIMLARI")
         {
         }
 

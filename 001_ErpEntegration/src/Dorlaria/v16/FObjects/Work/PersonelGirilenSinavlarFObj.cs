@@ -1,16 +1,15 @@
 using System;
-using EMS.DbClasses;
-using static ErpEntegration.Dorlaria.v16.DorlariaFObj;
+using static ErpEntegration.Mikro.v16.MikroFObj;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed view of one PERSONEL_GIRILEN_SINAVLAR row, an exam a staff member took, read and
     /// written by column name.
     /// </summary>
-    public class PersonelGirilenSinavlarFObj : DorlariaFObj
+    public class PersonelGirilenSinavlarFObj : MikroFObj
     {
-        public PersonelGirilenSinavlarFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "PERSONEL_GIRILEN_SINAVLAR")
+        public PersonelGirilenSinavlarFObj(MikroDbService mikroDbService) : base(mikroDbService, "PERSONEL_GIRILEN_SINAVLAR")
         {
         }
 

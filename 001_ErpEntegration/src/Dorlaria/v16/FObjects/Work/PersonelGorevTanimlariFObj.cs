@@ -1,15 +1,14 @@
-using EMS.DbClasses;
-using static ErpEntegration.Dorlaria.v16.DorlariaFObj;
+using static ErpEntegration.Mikro.v16.MikroFObj;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed view of one PERSONEL_GOREV_TANIMLARI row: a job title code and its name, read and
     /// written by column name.
     /// </summary>
-    public class PersonelGorevTanimlariFObj : DorlariaFObj
+    public class PersonelGorevTanimlariFObj : MikroFObj
     {
-        public PersonelGorevTanimlariFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "PERSONEL_GOREV_TANIMLARI")
+        public PersonelGorevTanimlariFObj(MikroDbService mikroDbService) : base(mikroDbService, "PERSONEL_GOREV_TANIMLARI")
         {
         }
 

@@ -1,20 +1,20 @@
 using System;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed view of one row of the STOK_HAREKETLERI table. Each property reads and writes the
     /// column whose name matches the property name exactly, so renaming a property without also
     /// changing its column string would split the property from its column.
     /// </summary>
-    public class StokHareketleriFObj : DorlariaFObj
+    public class StokHareketleriFObj : MikroFObj
     {
         /// <summary>
         /// The table name passed to the base class picks the table this object loads from and saves
         /// to. It must match the database table name, or every column lookup below targets the
         /// wrong table.
         /// </summary>
-        public StokHareketleriFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "STOK_HAREKETLERI")
+        public StokHareketleriFObj(MikroDbService mikroDbService) : base(mikroDbService, "STOK_HAREKETLERI")
         {
 
         }

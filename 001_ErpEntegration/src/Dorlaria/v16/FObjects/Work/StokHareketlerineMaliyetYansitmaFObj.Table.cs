@@ -1,15 +1,15 @@
 using System;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Typed view of a row in STOK_HAREKETLERINE_MALIYET_YANSITMA. Its series, sequence and line
     /// number fields follow the stock movement's evrakno_seri, evrakno_sira and satirno fields, and
     /// it also carries a row Guid in shmy_har_uid.
     /// </summary>
-    public class StokHareketlerineMaliyetYansitmaFObj : DorlariaFObj
+    public class StokHareketlerineMaliyetYansitmaFObj : MikroFObj
     {
-        public StokHareketlerineMaliyetYansitmaFObj(DorlariaDbService dorlariaDbService) : base(dorlariaDbService, "STOK_HAREKETLERINE_MALIYET_YANSITMA")
+        public StokHareketlerineMaliyetYansitmaFObj(MikroDbService mikroDbService) : base(mikroDbService, "STOK_HAREKETLERINE_MALIYET_YANSITMA")
         {
 
         }
