@@ -1,4 +1,4 @@
-namespace ErpEntegration.Mikro.v15.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Record for one row of rb_folder, a report-designer folder. parent_id links each folder to

@@ -1,6 +1,6 @@
 using System;
 
-namespace ErpEntegration.Mikro.v15.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>
     /// Record for one row of rb_item, a stored report template inside the folder given by
