@@ -206,17 +206,7 @@ CREATE TABLE SIPARISLER (
     sip_onodeme_evrak_seri NVARCHAR(50),
     sip_onodeme_evrak_sira INT,
     sip_rezervasyon_miktari FLOAT,
-    sip_rezerveden_teslim_edilen FLOAT,
-    sip_prosiprecDbId SMALLINT,
-    sip_prosiprecrecI INT,
-    sip_stalRecId_DBCno SMALLINT,
-    sip_stalRecId_RECno INT,
-    sip_teklifRecId_DBCno SMALLINT,
-    sip_teklifRecId_RECno INT,
-    sip_RezRecId_DBCno SMALLINT,
-    sip_RezRecId_RECno INT,
-    sip_yetkili_recid_dbcno SMALLINT,
-    sip_yetkili_recid_recno INT
+    sip_rezerveden_teslim_edilen FLOAT
 );
 CREATE INDEX SIPARISLER_00 ON SIPARISLER (sip_Guid);
 CREATE INDEX SIPARISLER_01 ON SIPARISLER (sip_tip, sip_cins, sip_evrakno_seri, sip_evrakno_sira, sip_satirno);

@@ -1,10 +1,8 @@
 using System;
-using ErpEntegration.Dorlaria.v16.Enums;
-using ErpEntegration.Utilities.Collections;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
-    public partial class AvmkiraTanimlariFObj : DorlariaFObj
+    public partial class AvmkiraTanimlariFObj : MikroFObj
     {
 		#region instance Properties
 

@@ -1,9 +1,8 @@
-using ErpEntegration.Dorlaria.v16.SObjects;
 using System;
 
-namespace ErpEntegration.Dorlaria.v16.FObjects.Work
+namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
-    public partial class AvmkiraTanimlariFObj : DorlariaFObj
+    public partial class AvmkiraTanimlariFObj : MikroFObj
     {
 
         /// <summary>
