@@ -64,6 +64,11 @@ namespace ErpEntegration.Tests
             Assert.True(loaded.LoadDocument("A", 6).IsSuccess);
             Assert.Equal(new[] { "STK1", "STK2" }, loaded.DetailViews.Select(x => x.Kodu).OrderBy(x => x));
             Assert.Equal("120.01", loaded.CariKodu);
+
+            loaded.DetailViews.AddNewObject().Kodu = "STK3";
+            Assert.True(loaded.SaveAllActionTran().IsSuccess);
+            var again = app.MikroDbService.GetObjects(typeof(SiparislerFObj), new[] { "sip_evrakno_sira" }, new object[] { 6 }).Cast<SiparislerFObj>();
+            Assert.Equal(new[] { "STK1:0", "STK2:1", "STK3:2" }, again.Select(x => x.sip_stok_kod + ":" + x.sip_satirno).OrderBy(x => x));
         }
 
         [Fact]

@@ -71,14 +71,14 @@ namespace ErpEntegration.Mikro.v16.ViewObjects
             return null;
         }
         /// <summary>
-        /// Copies every readable and writable property with the same name, including non-public
+        /// Copies every readable and writable property with the same name but the record Id, including non-public
         /// ones. Properties that are missing or fail to copy are skipped without error.
         /// </summary>
         private void CopyFromReferansObj(T detayView)
         {
             PropertyInfo fpr;
             foreach (PropertyInfo pr in this.RefFObj.GetType().GetProperties
-                 (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Where(x => x.CanRead && x.CanWrite))
+                 (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Where(x => x.CanRead && x.CanWrite && x.Name != nameof(MikroFObj.Id)))
             {
                 try
                 {
