@@ -1,11 +1,9 @@
 using System;
-using ErpEntegration.Dorlaria.v16.FObjects.Base;
-using ErpEntegration.Dorlaria.v16.FObjects.Work;
-using ErpEntegration.Dorlaria.Base;
+using ErpEntegration.Mikro.v16.FObjects.Work;
 using ErpEntegration;
-using ErpEntegration.Dorlaria.v16.ViewObjects.BusinessViews;
+using ErpEntegration.Mikro.v16.ViewObjects.BusinessViews;
 
-namespace ErpEntegration.Dorlaria.v16.ViewObjects.DocumentViews
+namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 {
     public class GenelAmacliVirmanDekontuView : EvrakObjView<CariHesapHareketleriFObj, GenelAmacliVirmanDekontuDetailView>
     {
@@ -16,8 +14,8 @@ namespace ErpEntegration.Dorlaria.v16.ViewObjects.DocumentViews
         public DateTime BelgeTarihi { get { return FObj.cha_belge_tarih; } set { FObj.cha_belge_tarih = value; } }
 
 
-        public GenelAmacliVirmanDekontuView(DorlariaAppService dorlariaAppService, byte evrtip, byte cins)
-            : base(dorlariaAppService, 4)
+        public GenelAmacliVirmanDekontuView(MikroAppService mikroAppService, byte evrtip, byte cins)
+            : base(mikroAppService, 4)
         {
             // Set after the base constructor has run, so the caller's type and kind stay on the
             // header.

@@ -72,7 +72,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             {
                 Vm.NotNull(this, (x => x.KasaBankaPer));
                 if (acikKapali == FaturaAcikKapali.BankadanKapanacak)
-                    Vm.ObjectExists<CariHareketEvrView, string>(this, (x => x.kasaBankaPer), typeof(BankalarFObj), true);
+                    Vm.ObjectExists<CariHareketEvrView, string>(this, (x => x.KasaBankaPer), typeof(BankalarFObj), true);
                 else if (acikKapali == FaturaAcikKapali.KasadanKapanacak)
                     Vm.ObjectExists<CariHareketEvrView, string>(this, (x => x.KasaBankaPer), typeof(KasalarFObj), true);
                 else if (acikKapali == FaturaAcikKapali.CariPersoneldenKapanacak)

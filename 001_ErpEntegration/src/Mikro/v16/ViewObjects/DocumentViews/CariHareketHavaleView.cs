@@ -1,7 +1,6 @@
 using System;
 using ErpEntegration.Mikro.v16.FObjects.Work;
 using ErpEntegration.Mikro.v16.ViewObjects.BusinessViews;
-using Mikro_Framework;
 
 namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 {

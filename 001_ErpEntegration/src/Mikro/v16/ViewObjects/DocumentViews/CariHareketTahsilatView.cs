@@ -1,7 +1,6 @@
 using System;
 using ErpEntegration.Mikro.v16.FObjects.Work;
 using ErpEntegration.Mikro.v16.ViewObjects.BusinessViews;
-using Mikro_Framework;
 
 namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 {
@@ -23,7 +22,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         public string CariHesapKodu { get { return FObj.cha_kod; } set { FObj.cha_kod = value; } }
         public byte DovizCinsi { get { return FObj.cha_karsidcinsi; } set { FObj.cha_karsidcinsi = value; } }
         public string SorumlulukMerkezi { get { return FObj.cha_karsisrmrkkodu; } set { FObj.cha_karsisrmrkkodu = value; } }
-        public string Sorumlu { get { return FObj.cha_karsisrmrkkodu; } set { FObj.cha_karsisrmrkkodu = value; } }
+        public string Sorumlu { get { return FObj.cha_satici_kodu; } set { FObj.cha_satici_kodu = value; } }
 
         protected override void Conf_Default()
         {

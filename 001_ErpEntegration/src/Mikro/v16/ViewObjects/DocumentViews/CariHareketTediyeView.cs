@@ -2,7 +2,6 @@ using System;
 using System.Linq.Expressions;
 using ErpEntegration.Mikro.v16;
 using EmsDbv16;
-using EmsDbv16.Sql;
 using ErpEntegration.Mikro.v16.FObjects.Work;
 using ErpEntegration.Mikro.v16.ViewObjects.BusinessViews;
 
@@ -30,7 +29,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         public string CariHesapKodu { get { return this.FObj.cha_kod; } set { this.FObj.cha_kod = value; } }
         public byte DovizCinsi { get { return this.FObj.cha_karsidcinsi; } set { this.FObj.cha_karsidcinsi=value; } }
         public string SorumlulukMerkezi { get { return this.FObj.cha_karsisrmrkkodu; } set { this.FObj.cha_karsisrmrkkodu = value; } }
-        public string Sorumlu { get { return this.FObj.cha_karsisrmrkkodu; } set { this.FObj.cha_karsisrmrkkodu = value; } }
+        public string Sorumlu { get { return this.FObj.cha_satici_kodu; } set { this.FObj.cha_satici_kodu = value; } }
 
         protected override void Conf_Default()
         {

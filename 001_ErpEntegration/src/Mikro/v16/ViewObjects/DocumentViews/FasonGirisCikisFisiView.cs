@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Linq.Expressions;
-using ErpEntegration.Models;
 using ErpEntegration.Mikro.v16.FObjects.Work;
 using ErpEntegration.Mikro.v16.ViewObjects.BusinessViews;
 
@@ -61,7 +60,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             Header.sth_malkbl_sevk_tarihi = DateTime.Now.Date;
             Header.sth_tarih = DateTime.Now.Date;
             Header.sth_belge_tarih = DateTime.Now.Date;
-            Header.sth_har_doviz_cinsi = (short)0;
+            Header.sth_har_doviz_cinsi = (byte)0;
             Header.sth_stok_doviz_kuru = 1;
             Header.sth_har_doviz_kuru = 1;
             Header.sth_alt_doviz_kuru = 1;
@@ -157,7 +156,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     {
                         BdnHar_BedenNo = (short)MikroDbService.FindBedenNo(item.RenkKodu, item.BedenKodu),
                         BdnHar_HarGor = item.FObj.sth_miktar,
-                        BdnHar_Tipi = 11
+                        BdnHar_Tipi = 11,
+                        BdnHar_Har_uid = item.FObj.Id
                     };
                     MikroDbService.Save(bedenHareket);
                 }

@@ -180,7 +180,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             if (FObj.cha_tpoz == 1)
             {
                 if (acikKapali == FaturaAcikKapali.BankadanKapanacak)
-                    Vm.ObjectExists(this, x => x._kasaBankaPer, typeof (BankalarFObj), true);
+                    Vm.ObjectExists(this, x => x.KasaBankaPer, typeof (BankalarFObj), true);
                 else if (acikKapali == FaturaAcikKapali.KasadanKapanacak)
                     Vm.ObjectExists(this, x => x.KasaBankaPer, typeof (KasalarFObj), true);
                 else if (acikKapali == FaturaAcikKapali.CariPersoneldenKapanacak)
@@ -339,7 +339,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             var stokHaraketleri = new Dictionary<StokHareketleriFObj, BedenHareketleriFObj>();
             foreach (var view in DetailViews)
             {
-                if ((FaturaCinsType)view.Cinsi==FaturaCinsType.Urun)
+                if ((FaturaCinsType)view.Cinsi==FaturaCinsType.Stok)
                 {
                     DefaultValueStokHar(view.GetFObj() as StokHareketleriFObj);
                     // Header movement type 1 gives stock document type 3; any other value gives 4.

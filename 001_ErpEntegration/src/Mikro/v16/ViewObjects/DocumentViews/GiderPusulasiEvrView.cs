@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using ErpIntegration.Business.Common;
 using ErpEntegration.Mikro.v16.FObjects.Work;
 using ErpEntegration.Mikro.v16.ViewObjects.BusinessViews;
 

@@ -56,7 +56,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         private FaturaAcikKapali acikKapali;
 
         /// <summary>
-        /// Setting this also sets cha_tpoz (0 for Açık, 1 for anything else) and cha_cari_cins.
+        /// Setting this also sets cha_tpoz (0 for AcikHesap, 1 for anything else) and cha_cari_cins.
         /// ToDb reads cha_tpoz to choose each line's account code, so this setter is what decides
         /// between CariKodu and KasaBankaPer.
         /// </summary>
@@ -69,7 +69,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             set
             {
                 acikKapali = value;
-                Header.cha_tpoz = (byte)(value == FaturaAcikKapali.Açık ? 0 : 1);
+                Header.cha_tpoz = (byte)(value == FaturaAcikKapali.AcikHesap ? 0 : 1);
                 Header.cha_cari_cins = MikroDbService.FindAcikKapaliHesapType(value);
             }
         }
@@ -598,8 +598,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 
             foreach (var ch in cariHareketleri)
             {
-                // Açık (tpoz 0) posts to CariKodu. Any other value posts to the cash/bank code.
-                ch.cha_kod = Header.cha_tpoz == (byte)FaturaAcikKapali.Açık ? CariKodu : this._kasaBankaPer;
+                // AcikHesap (tpoz 0) posts to CariKodu. Any other value posts to the cash/bank code.
+                ch.cha_kod = Header.cha_tpoz == (byte)FaturaAcikKapali.AcikHesap ? CariKodu : this._kasaBankaPer;
                 ch.cha_ciro_cari_kodu = Header.cha_ciro_cari_kodu;
                 ch.cha_normal_Iade = Header.cha_normal_Iade;
                 ch.cha_evrakno_seri = Header.cha_evrakno_seri;

@@ -24,9 +24,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             set
             {
                 FObj.cha_tarihi = value;
-                // cha_vade is set to the current day as a yyyyMMdd integer, not to the value being
-                // assigned.
-                FObj.cha_vade = Convert.ToInt32(DateTime.Now.Date.ToString("yyyyMMdd"));
+                // cha_vade takes the assigned date in its integer form.
+                FObj.cha_vade = MikroAppService.ToOpInteger(value);
             }
         }
         public DateTime BelgeTarihi

@@ -1,6 +1,5 @@
 using System;
 using ErpEntegration.Mikro.v16.FObjects.Work;
-using Ems.Db.Helpers;
 using ErpEntegration.Mikro.v16.ViewObjects.BusinessViews;
 
 
@@ -158,7 +157,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                         BdnHar_BedenNo = (short)bdnNo,
                         BdnHar_HarGor = det.Miktar,
                         BdnHar_Tipi = 4,
-                        BdnHar_Har_uid = Guid.Empty
+                        BdnHar_Har_uid = det.FObj.Id
                     };
                     MikroDbService.Save(beden);
                 }

@@ -5,9 +5,6 @@ using ErpEntegration.Mikro.v16;
 using ErpEntegration.Mikro.v16.FObjects.Work;
 using ErpEntegration.Mikro.v16.ViewObjects.BusinessViews;
 using ErpEntegration.Mikro.v16.ViewObjects.Validators;
-using FObjects.Base;
-using GenericRepository;
-using User = ErpEntegration.Mikro.v16.ViewObjects.Users.User;
 
 namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 {
@@ -68,12 +65,11 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         public string CariKodu { get { return FObj.sip_musteri_kod; } set {
                 FObj.sip_musteri_kod = value;
                 // Only for type 0 with kind 3 is the export file read. The seller found there is
-                // assigned to the local parameter only, so the stored customer code stays as
-                // given.
+                // assigned to the order's salesperson code.
                 if (FObj.sip_tip == 0 && FObj.sip_cins == 3)
                 {
                     var ihracatDosyalari = MikroAppService.MikroDbService.GetObject<IhracatDosyalariFObj>(new object[] { (object)FObj.sip_Exp_Imp_Kodu }, 2);
-                    value = ihracatDosyalari.ihr_Satici;
+                    FObj.sip_satici_kod = ihracatDosyalari.ihr_Satici;
                 }                
             } }
         public int FirmaNo { get { return FObj.sip_firmano; } set { FObj.sip_firmano = value; } }

@@ -3,7 +3,6 @@ using System.Linq;
 using ErpEntegration.Mikro.v16.FObjects.Work;
 using ErpEntegration.Mikro.v16.ViewObjects.BusinessViews;
 using ErpEntegration.Mikro.v16.ViewObjects.Validators;
-using GenericRepository;
 
 namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 {

@@ -1,6 +1,4 @@
 using System;
-using ErpEntegration.Mikro.v16.FObjects.App;
-using ErpEntegration.Mikro.v16.FObjects.Business;
 using ErpEntegration.Mikro.v16.FObjects.Work;
 using ErpEntegration.Mikro.v16.ViewObjects.BusinessViews;
 

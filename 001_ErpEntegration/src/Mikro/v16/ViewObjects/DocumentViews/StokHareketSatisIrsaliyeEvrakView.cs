@@ -203,7 +203,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     BedenHareketleriFObj bdnhrktSiparisObj = new BedenHareketleriFObj(MikroDbService)
                     {
                         BdnHar_Tipi = 11,
-                        BdnHar_Har_uid = Guid.Empty,
+                        BdnHar_Har_uid = shfObj.Id,
                         BdnHar_HarGor = _x.Miktar,
                         BdnHar_BedenNo = (short)MikroDbService.FindBedenNo(_x.RenkKodu, _x.BedenKodu)
                     };

@@ -163,7 +163,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                         BdnHar_BedenNo = (short)MikroDbService.FindBedenNo(detail.RenkKodu, detail.BedenKodu),
                         BdnHar_HarGor = detail.FObj.sth_miktar,
                         BdnHar_Tipi = 11,
-                        BdnHar_Har_uid = Guid.Empty
+                        BdnHar_Har_uid = detail.FObj.Id
                     };
 
 
