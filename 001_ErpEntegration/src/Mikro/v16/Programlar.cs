@@ -38,7 +38,7 @@ namespace ErpEntegration.Mikro.v16
         {
             return new SiparisNormalEvrView(
                 mikroAppService: MikroAppService,
-                fisBelgeTipi: 0);
+                0);
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace ErpEntegration.Mikro.v16
         {
             return new SiparisNormalEvrView(
                 mikroAppService: MikroAppService,
-                fisBelgeTipi: 0);
+                0);
         }
 
         /// <summary>
@@ -62,8 +62,8 @@ namespace ErpEntegration.Mikro.v16
         {
             return new SiparisKonsinyeEvrView(
                 mikroAppService: MikroAppService,
-                fisBelgeTipi: 0,
-                fisTuru: 1);
+                0,
+                1);
         }
 
         [ConfigurationInfo(Id = 31170, Name = "İhracat alınan sipariş fişi", GroupName = "Sipariş")]
@@ -71,7 +71,7 @@ namespace ErpEntegration.Mikro.v16
         {
             return new SiparisYurtDisiEvrView(
                 mikroAppService: MikroAppService,
-                fisBelgeTipi: 0);
+                0);
         }
 
         /// <summary>
@@ -83,8 +83,8 @@ namespace ErpEntegration.Mikro.v16
         {
             return new IthalatIhracatSiparisEvrakView(
                 mikroAppService: MikroAppService,
-                cariHesapTipi: 1,
-                fisBelgeTipi: 3);
+                1,
+                3);
         }
 
         [ConfigurationInfo(Id = 23015, Name = "Fason sipariş fişi", GroupName = "Sipariş")]
@@ -92,7 +92,7 @@ namespace ErpEntegration.Mikro.v16
         {
             return new FasonSiparisEvrView(
                 mikroAppService: MikroAppService,
-                cariHesapTipi: 1);
+                1);
         }
 
         [ConfigurationInfo(Id = 22200, Name = "Normal mal kabul verilen sipariş fişi", GroupName = "Sipariş")]
@@ -100,7 +100,7 @@ namespace ErpEntegration.Mikro.v16
         {
             return new SiparisNormalEvrView(
                 mikroAppService: MikroAppService,
-                fisBelgeTipi: 1);
+                1);
         }
 
         /// <summary>
@@ -112,8 +112,8 @@ namespace ErpEntegration.Mikro.v16
         {
             return new SiparisKonsinyeEvrView(
                 mikroAppService: MikroAppService,
-                fisBelgeTipi: 1,
-                fisTuru: 1);
+                1,
+                1);
         }
 
         [ConfigurationInfo(Id = 31120, Name = "Konsinye alınan sipariş fişi", GroupName = "Sipariş")]
@@ -121,8 +121,8 @@ namespace ErpEntegration.Mikro.v16
         {
             return new SiparisKonsinyeEvrView(
                 mikroAppService: MikroAppService,
-                fisBelgeTipi: 0,
-                fisTuru: 1);
+                0,
+                1);
         }
 
         #endregion
@@ -133,7 +133,7 @@ namespace ErpEntegration.Mikro.v16
         {
             return new ProformaSiparisEvrView(
                 mikroAppService: MikroAppService,
-                fisBelgeTipi: 0);
+                0);
         }
 
         [ConfigurationInfo(Id = 22600, Name = "Proforma mal kabul verilen sipariş fişi", GroupName = "Proforma Sipariş")]
@@ -141,7 +141,7 @@ namespace ErpEntegration.Mikro.v16
         {
             return new ProformaSiparisEvrView(
                 mikroAppService: MikroAppService,
-                fisBelgeTipi: 1);
+                1);
         }
 
         #endregion
@@ -188,27 +188,27 @@ namespace ErpEntegration.Mikro.v16
         {
             return new StokHareketDahiliEvrView(
                 mikroAppService: MikroAppService,
-                fisTuru: 0,
-                fisBelgeTipi: 1,
-                hareketTipi: 5);
+                0,
+                1,
+                5);
         }
         [ConfigurationInfo(Id = 12160, Name = "Sayım çıkışı ambar fişi", GroupName = "Dahili stok hareket")]
         public StokHareketDahiliEvrView Conf_12160()
         {
             return new StokHareketDahiliEvrView(
                 mikroAppService: MikroAppService,
-                fisTuru: 0,
-                fisBelgeTipi: 1,
-                hareketTipi: 10);
+                0,
+                1,
+                10);
         }
         [ConfigurationInfo(Id = 12250, Name = "Sayım girişi ambar fişi", GroupName = "Dahili stok hareket")]
         public StokHareketDahiliEvrView Conf_12250()
         {
             return new StokHareketDahiliEvrView(
                 mikroAppService: MikroAppService,
-                fisTuru: 12,
-                fisBelgeTipi: 0,
-                hareketTipi: 10);
+                12,
+                0,
+                10);
         }
         /// <summary>
         /// Mirror of 12180, with the same hareketTipi 11 and the fisTuru and fisBelgeTipi pair of
@@ -219,18 +219,18 @@ namespace ErpEntegration.Mikro.v16
         {
             return new StokHareketDahiliEvrView(
                 mikroAppService: MikroAppService,
-                fisTuru: 12,
-                fisBelgeTipi: 0,
-                hareketTipi: 11);
+                12,
+                0,
+                11);
         }
         [ConfigurationInfo(Id = 12180, Name = "Devir çıkışı ambar fişi", GroupName = "Dahili stok hareket")]
         public StokHareketDahiliEvrView Conf_12180()
         {
             return new StokHareketDahiliEvrView(
                 mikroAppService: MikroAppService,
-                fisTuru: 0,
-                fisBelgeTipi: 1,
-                hareketTipi: 11);
+                0,
+                1,
+                11);
         }
 
         #endregion
@@ -245,18 +245,18 @@ namespace ErpEntegration.Mikro.v16
         {
             return new FasonGirisCikisFisiView(
                 mikroAppService: MikroAppService,
-                fisTuru: 1,
-                fisBelgeTipi: 0,
-                hareketTipi: 8);
+                1,
+                0,
+                8);
         }
         [ConfigurationInfo(Id = 233410, Name = "Fasondan giriş fişi", GroupName = "Dahili stok hareket")]
         public FasonGirisCikisFisiView Conf_233410()
         {
             return new FasonGirisCikisFisiView(
                 mikroAppService: MikroAppService,
-                fisTuru: 0,
-                fisBelgeTipi: 12,
-                hareketTipi: 8);
+                0,
+                12,
+                8);
         }
 
         #endregion
@@ -271,18 +271,18 @@ namespace ErpEntegration.Mikro.v16
         {
             return new StokHareketUretimView(
                 mikroAppService: MikroAppService,
-                fisTuru: 1,
-                fisBelgeTipi: 0,
-                hareketTipi: 7);
+                1,
+                0,
+                7);
         }
         [ConfigurationInfo(Id = 233210, Name = "Ürün giriş fişi", GroupName = "Dahili stok hareket")]
         public StokHareketUrunGirisView Conf_233210()
         {
             return new StokHareketUrunGirisView(
                 mikroAppService: MikroAppService,
-                fisTuru: 0,
-                fisBelgeTipi: 12,
-                hareketTipi: 7);
+                0,
+                12,
+                7);
         }
 
         #endregion
@@ -303,9 +303,9 @@ namespace ErpEntegration.Mikro.v16
         {
             return new KonsinyeEvrakView(
                 mikroAppService: MikroAppService,
-                cariHesapTipi: 1,
-                fisTuru: 1,
-                fisBelgeTipi: 0);
+                1,
+                1,
+                0);
         }
         /// <summary>
         /// The consignment return reverses every value of the dispatch 12130: cariHesapTipi goes
@@ -316,9 +316,9 @@ namespace ErpEntegration.Mikro.v16
         {
             return new KonsinyeEvrakView(
                 mikroAppService: MikroAppService,
-                cariHesapTipi: 0,
-                fisTuru: 13,
-                fisBelgeTipi: 1);
+                0,
+                13,
+                1);
         }
 
         #endregion
@@ -334,27 +334,27 @@ namespace ErpEntegration.Mikro.v16
         {
             return new FaturaEvrView(
                 mikroAppService: MikroAppService,
-                fisTuru: 63,
-                fisBelgeTipi: 0,
-                faturaTuru: 6);
+                63,
+                0,
+                6);
         }
         [ConfigurationInfo(Id = 66111, Name = "Açık Hizmet Satış Faturası", GroupName = "Fatura")]
         public HizmetFaturaEvrView Conf_66111()
         {
             return new HizmetFaturaEvrView(
                 mikroAppService: MikroAppService,
-                fisTuru: 63,
-                fisBelgeTipi: 0,
-                faturaTuru: 8);
+                63,
+                0,
+                8);
         }
         [ConfigurationInfo(Id = 62205, Name = "Alış faturası", GroupName = "Fatura")]
         public FaturaEvrView Conf_62205()
         {
             return new FaturaEvrView(
                 mikroAppService: MikroAppService,
-                fisTuru: 0,
-                fisBelgeTipi: 1,
-                faturaTuru: 6);
+                0,
+                1,
+                6);
         }
         /// <summary>
         /// The arguments are the same as for the purchase invoice 62205. Only the Id tells a
@@ -365,9 +365,9 @@ namespace ErpEntegration.Mikro.v16
         {
             return new FaturaEvrView(
                 mikroAppService: MikroAppService,
-                fisTuru: 0,
-                fisBelgeTipi: 1,
-                faturaTuru: 6);
+                0,
+                1,
+                6);
         }
         /// <summary>
         /// The only invoice view here that passes fisTuru 61 and faturaTuru 26.
@@ -377,9 +377,9 @@ namespace ErpEntegration.Mikro.v16
         {
             return new GiderPusulasiEvrView(
                 mikroAppService: MikroAppService,
-                fisTuru: 61,
-                fisBelgeTipi: 1,
-                faturaTuru: 26);
+                61,
+                1,
+                26);
         }
 
         #endregion
@@ -395,16 +395,16 @@ namespace ErpEntegration.Mikro.v16
         {
             return new CariHareketHavaleView(
                 mikroAppService: MikroAppService,
-                finansHareketFisTuru: 34,
-                cariHesapTipi: 1);
+                34,
+                1);
         }
         [ConfigurationInfo(Id = 42410, Name = "Giden Havale", GroupName = "Finans")]
         public CariHareketHavaleView Conf_42410()
         {
             return new CariHareketHavaleView(
                 mikroAppService: MikroAppService,
-                finansHareketFisTuru: 35,
-                cariHesapTipi: 0);
+                35,
+                0);
         }
         /// <summary>
         /// Debit and credit notes use finansHareketFisTuru 31 and 32, each paired with the
@@ -415,16 +415,16 @@ namespace ErpEntegration.Mikro.v16
         {
             return new CariHareketDekontView(
                 mikroAppService: MikroAppService,
-                finansHareketFisTuru: 31,
-                cariHesapTipi: 0);
+                31,
+                0);
         }
         [ConfigurationInfo(Id = 43200, Name = "Alacak Dekontu", GroupName = "Finans")]
         public CariHareketDekontView Conf_43200()
         {
             return new CariHareketDekontView(
                 mikroAppService: MikroAppService,
-                finansHareketFisTuru: 32,
-                cariHesapTipi: 1);
+                32,
+                1);
         }
         /// <summary>
         /// The cheque slips pass only a cekSenetFisTuru and a side. Those that also move cash or a
@@ -436,34 +436,34 @@ namespace ErpEntegration.Mikro.v16
         {
             return new CariHareketCekSenetView(
                 mikroAppService: MikroAppService,
-                cekSenetFisTuru: 67,
-                cariHesapTipi: 0);
+                67,
+                0);
         }
         [ConfigurationInfo(Id = 72310, Name = "Çek giriş bordrosu", GroupName = "Finans")]
         public CariHareketCekSenetView Conf_72310()
         {
             return new CariHareketCekSenetView(
                 mikroAppService: MikroAppService,
-                cekSenetFisTuru: 4,
-                cariHesapTipi: 1);
+                4,
+                1);
         }
         [ConfigurationInfo(Id = 73410, Name = "Portföydeki çek karşılığı nakit kasa tahsilat makbuzu", GroupName = "Finans")]
         public CariHareketCekSenetTahsilatOdemeView Conf_73410()
         {
             return new CariHareketCekSenetTahsilatOdemeView(
                 mikroAppService: MikroAppService,
-                cekSenetFisTuru: 5,
-                cariHesapTipi: 0,
-                finansHareketFisTuru: 1);
+                5,
+                0,
+                1);
         }
         [ConfigurationInfo(Id = 42500, Name = "Verilen firma çeki ödeme bordrosu", GroupName = "Finans")]
         public CariHareketCekSenetTahsilatOdemeView Conf_42500()
         {
             return new CariHareketCekSenetTahsilatOdemeView(
                 mikroAppService: MikroAppService,
-                cekSenetFisTuru: 38,
-                cariHesapTipi: 0,
-                finansHareketFisTuru: 3);
+                38,
+                0,
+                3);
         }
         /// <summary>
         /// Both return-cheque entries, 72315 and 72430, are incoming (cariHesapTipi 1) and differ
@@ -474,25 +474,25 @@ namespace ErpEntegration.Mikro.v16
         {
             return new CariHareketCekSenetView(
                 mikroAppService: MikroAppService,
-                cekSenetFisTuru: 43,
-                cariHesapTipi: 1);
+                43,
+                1);
         }
         [ConfigurationInfo(Id = 72430, Name = "Karşılıksız iade çek giriş bordrosu", GroupName = "Finans")]
         public CariHareketCekSenetView Conf_72430()
         {
             return new CariHareketCekSenetView(
                 mikroAppService: MikroAppService,
-                cekSenetFisTuru: 40,
-                cariHesapTipi: 1);
+                40,
+                1);
         }
         [ConfigurationInfo(Id = 72710, Name = "Tahsile çek çıkış bordrosu", GroupName = "Finans")]
         public CariHareketCekSenetTahsilView Conf_72710()
         {
             return new CariHareketCekSenetTahsilView(
                 mikroAppService: MikroAppService,
-                cekSenetFisTuru: 11,
-                cariHesapTipi: 0,
-                finansHareketFisTuru: 1);
+                11,
+                0,
+                1);
         }
         /// <summary>
         /// The collection receipt and the payment receipt share one view type. They are told apart
@@ -503,16 +503,16 @@ namespace ErpEntegration.Mikro.v16
         {
             return new CariHareketTahsilatView(
                 mikroAppService: MikroAppService,
-                finansHareketFisTuru: 1,
-                cariHesapTipi: 1);
+                1,
+                1);
         }
         [ConfigurationInfo(Id = 42210, Name = "Tediye makbuzu", GroupName = "Finans")]
         public CariHareketTahsilatView Conf_42210()
         {
             return new CariHareketTahsilatView(
                 mikroAppService: MikroAppService,
-                finansHareketFisTuru: 64,
-                cariHesapTipi: 0);
+                64,
+                0);
         }
         /// <summary>
         /// This is the only finance view given fisKalemTuru, set to 5, and it takes no
@@ -523,8 +523,8 @@ namespace ErpEntegration.Mikro.v16
         {
             return new GenelAmacliVirmanDekontuView(
                 mikroAppService: MikroAppService,
-                finansHareketFisTuru: 33,
-                fisKalemTuru: 5);
+                33,
+                5);
         }
         /// <summary>
         /// Cash payment and cash collection share a view type. Each passes its own fisTuru and
@@ -535,16 +535,16 @@ namespace ErpEntegration.Mikro.v16
         {
             return new KasaOdemeFisiEvrakView(
                 mikroAppService: MikroAppService,
-                fisTuru: 65,
-                fisBelgeTipi: 0);
+                65,
+                0);
         }
         [ConfigurationInfo(Id = 51100, Name = "Kasa Tahsilat Fişi", GroupName = "Finans")]
         public KasaOdemeFisiEvrakView Conf_51100()
         {
             return new KasaOdemeFisiEvrakView(
                 mikroAppService: MikroAppService,
-                fisTuru: 2,
-                fisBelgeTipi: 1);
+                2,
+                1);
         }
 
         #endregion
@@ -586,24 +586,24 @@ namespace ErpEntegration.Mikro.v16
         {
             return new SiparisKombineEvrView(
                 mikroAppService: MikroAppService,
-                fisBelgeTipi: 0,
-                cariHesapTipi: 0);
+                0,
+                0);
         }
         [ConfigurationInfo(Id = 22250, Name = "Kombine Normal Mal Kabul Verilen Sipariş Fişi", GroupName = "Sipariş")]
         public SiparisKombineEvrView Conf_22250()
         {
             return new SiparisKombineEvrView(
                 mikroAppService: MikroAppService,
-                fisBelgeTipi: 1,
-                cariHesapTipi: 0);
+                1,
+                0);
         }
         [ConfigurationInfo(Id = 31177, Name = "Kombine İhracat Alınan Sipariş Fişi", GroupName = "Sipariş")]
         public SiparisKombineIhracatIthalatEvrView Conf_31177()
         {
             return new SiparisKombineIhracatIthalatEvrView(
                 mikroAppService: MikroAppService,
-                fisBelgeTipi: 0,
-                cariHesapTipi: 3);
+                0,
+                3);
         }
 
         #endregion
@@ -632,8 +632,8 @@ namespace ErpEntegration.Mikro.v16
         {
             return new StokVirmanEvrView(
                 mikroAppService: MikroAppService,
-                fisTuru: 3,
-                fisBelgeTipi: 6);
+                3,
+                6);
         }
 
         #endregion
@@ -648,7 +648,7 @@ namespace ErpEntegration.Mikro.v16
         {
             return new ProformaSiparisEvrView(
                 mikroAppService: MikroAppService,
-                fisBelgeTipi: 0);
+                0);
         }
         #endregion
         #region [ Personel Avans Talep Dökümanları                                                                                       ]
@@ -668,8 +668,8 @@ namespace ErpEntegration.Mikro.v16
         {
             return new AvansOdemeMakbuzuView(
                 mikroAppService: MikroAppService,
-                finansHareketFisTuru: 99,
-                cariHesapTipi: 0);
+                99,
+                0);
         }
 
         #endregion
