@@ -88,6 +88,9 @@ namespace ErpEntegration.Mikro.v16
             return (T)GetObject(typeof(T), keys, index);
         }
 
+        /// <summary>
+        /// Whether a column of the type takes the value: the same type, or both numbers.
+        /// </summary>
         private static bool Uyar(Type kolonTipi, object deger)
         {
             return deger == null || kolonTipi == deger.GetType() || Sayi(kolonTipi) && Sayi(deger.GetType());
@@ -117,7 +120,7 @@ namespace ErpEntegration.Mikro.v16
 
         /// <summary>
         /// Every record of T the condition selects: equalities between a record property (cast or
-        /// not) and a value, joined with &&.
+        /// not) and a value, joined with &amp;&amp;.
         /// </summary>
         public IList<T> FindObjects<T>(Expression<Func<T, bool>> kosul) where T : MikroFObj
         {
@@ -153,6 +156,9 @@ namespace ErpEntegration.Mikro.v16
             return m != null && m.Expression is ParameterExpression ? m.Member.Name : null;
         }
 
+        /// <summary>
+        /// Every record of T whose fields equal the values.
+        /// </summary>
         private IList<T> Kayitlar<T>(string[] fields, object[] values) where T : MikroFObj
         {
             return Select((T)GetSampleObject(typeof(T)), () => (T)GetSampleObject(typeof(T)), fields, values);
@@ -263,6 +269,9 @@ namespace ErpEntegration.Mikro.v16
             return new ResultQuery(this);
         }
 
+        /// <summary>
+        /// The raw-SQL handle: its DbService runs the statements.
+        /// </summary>
         public class ResultQuery
         {
             internal ResultQuery(DbService dbService)
