@@ -8,7 +8,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
     /// Business view over one voucher line of account movements; properties map straight onto the
     /// underlying record's fields.
     /// </summary>
-    public class CariHareketDekontDetailView : ErpEntegration.EView<CariHesapHareketleriFObj>
+    public class CariHareketDekontDetailView : EView<CariHesapHareketleriFObj>
     {
         public CariHareketDekontDetailView(CariHesapHareketleriFObj fView) : base(fView) { }
 
@@ -88,10 +88,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
         }
 
         /// <summary>
-        /// Reads and writes the exchange rate field, not the currency kind; the currency kind is
-        /// set in ToDb.
+        /// Reads and writes the exchange rate field; the currency kind is set in ToDb.
         /// </summary>
-        public double DovizCinsi
+        public double DovizKuru
         {
             get
             {

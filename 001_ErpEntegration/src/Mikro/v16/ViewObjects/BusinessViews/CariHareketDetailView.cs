@@ -8,7 +8,6 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
     /// Detail line of an account movement whose own code is looked up in the stock, service or
     /// expense table chosen by Cinsi.
     /// </summary>
-    [ViewDefinition(typeof(CariHesapHareketleriFObj), MikroDbManagerType.Mikro)]
     public class CariHareketDetailView : EView<CariHesapHareketleriFObj>
     {
         /// <summary>

@@ -8,7 +8,6 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
     /// Transfer detail line; the account code is checked against the table that matches the account
     /// kind, and currencies are filled in just before saving.
     /// </summary>
-    [ViewDefinition(typeof(CariHesapHareketleriFObj), MikroDbManagerType.Mikro)]
     public class CariHareketHavaleDetailView : EView<CariHesapHareketleriFObj>
     {
         public CariHareketHavaleDetailView(CariHesapHareketleriFObj fView)

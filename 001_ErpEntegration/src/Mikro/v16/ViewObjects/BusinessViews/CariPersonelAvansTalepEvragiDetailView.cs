@@ -7,7 +7,6 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
     /// Advance request detail line; it only passes month, amount, note and status through to the
     /// record, with no validation.
     /// </summary>
-    [ViewDefinition(typeof(PersonelAvansTalepleriFObj))]
     public class CariPersonelAvansTalepEvragiDetailView : EView<PersonelAvansTalepleriFObj>
     {
         public CariPersonelAvansTalepEvragiDetailView(PersonelAvansTalepleriFObj fView) : base(fView)

@@ -7,7 +7,6 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
     /// Inter-warehouse order line; the stock code may be empty, but the quantity must be above
     /// zero.
     /// </summary>
-    [ViewDefinition(typeof(DepolarArasiSiparislerFObj))]
     public class DepolarArasiSiparisDetailView : EView<DepolarArasiSiparislerFObj>
     {
         public DepolarArasiSiparisDetailView(DepolarArasiSiparislerFObj fView)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ErpEntegration.Mikro.v16.FObjects.Work;
-using ErpEntegration.Mikro.v16.Validation;
 
 namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
 {
@@ -307,7 +306,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
 
 
 
-        internal override FObjects.MikroFObj GetFObj()
+        internal override MikroFObj GetFObj()
         {
             // The stock record is returned for stock lines and the account record for every other
             // kind, so only one of them is used for a line.
@@ -367,7 +366,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
                 // The consignment lookup runs only for a non-empty id; with Guid.Empty no check is
                 // added.
                 var konsinye = MikroDbService.GetObject<FObjects.Work.KonsinyeHareketleriFObj>(new object[] { KonsinyeUid}, (int)INDEX_NO.KONSINYE_HAREKETLERI_UID);
-                Vm.Property(this,x=>x.KonsinyeUid,i=>KonsinyeUid == Guid.Empty, $"{KonsinyeUid} ID'sine ait konsinye hareketi bulunamadı.");
+                Vm.Property(this,x=>x.KonsinyeUid,i=>konsinye.Id != Guid.Empty, $"{KonsinyeUid} ID'sine ait konsinye hareketi bulunamadı.");
             }
         }
     }

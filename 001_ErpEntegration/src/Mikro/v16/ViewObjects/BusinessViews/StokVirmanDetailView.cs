@@ -1,7 +1,5 @@
-using ErpEntegration.Mikro.v16.Base;
 using ErpEntegration.Mikro.v16.FObjects.Work;
 using ErpEntegration;
-using ErpEntegration.Validator;
 
 namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
 {

@@ -1,8 +1,6 @@
 using System;
-using ErpEntegration.Mikro.v16.Base;
 using ErpEntegration.Mikro.v16.FObjects.Work;
 using ErpEntegration;
-using ErpEntegration.Validator;
 
 namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
 {

@@ -1,7 +1,5 @@
 using System;
 using ErpEntegration.Mikro.v16.FObjects.Work;
-using ErpEntegration.Mikro.v16.Base;
-using ErpEntegration.Validator;
 
 namespace ErpEntegration.Mikro.v16.ViewObjects.CardViews
 {

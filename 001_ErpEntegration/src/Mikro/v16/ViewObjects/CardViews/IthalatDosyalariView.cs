@@ -202,8 +202,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.CardViews
             // currency as it is.
             if (SaticiKodu != "")
             {
-                // The current currency is passed along with the supplier code to the lookup.
-                var Sc = this.MikroDbService.GetObject<CariHesaplarFObj>(SaticiKodu, FObj.ith_dovizcinsi);
+                // The supplier account is looked up by its code.
+                var Sc = this.MikroDbService.GetObject<CariHesaplarFObj>(new object[] { SaticiKodu }, 2);
                 // The supplier account's currency replaces whatever currency was entered for the
                 // import file.
                 FObj.ith_dovizcinsi = Sc.cari_doviz_cinsi;

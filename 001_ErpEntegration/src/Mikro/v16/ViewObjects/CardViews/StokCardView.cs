@@ -1,5 +1,3 @@
-using ErpEntegration.Core.Data.FObjectFields;
-using ErpEntegration.Core.Data.Validation;
 using ErpEntegration.Mikro.v16.FObjects.Work;
 
 namespace ErpEntegration.Mikro.v16.ViewObjects.CardViews
@@ -405,11 +403,10 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.CardViews
         {
             base.CreateValidators();
 
-            // The code and the name are required; the card is rejected when either is null. An
-            // empty string still passes a null check, and an empty code on save is treated as "not
-            // found" by ToDb.
-            this.NotNull(x => x.Kodu);
-            this.NotNull(x => x.Ismi);
+            // The code and the name are required; the card is rejected when either is null or
+            // empty.
+            Vm.NotNull(this, x => x.Kodu);
+            Vm.NotNull(this, x => x.Ismi);
         }
 
         #endregion
