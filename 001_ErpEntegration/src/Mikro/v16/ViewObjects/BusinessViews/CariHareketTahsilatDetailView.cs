@@ -103,7 +103,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
         protected internal override void ToDb()
         {
             // Cash kinds point the counter account at kind 4; the bank kind uses kind 2 with group
-            // 7 and position 2; note and cheque kinds then get group 0 and position 0.
+            // 7 and position 2.
             if (FObj.cha_cinsi == 0 || FObj.cha_cinsi == 1 || FObj.cha_cinsi == 2)
             {
                 FObj.cha_kasa_hizmet = 4;
@@ -113,7 +113,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
                 FObj.cha_karsidgrupno = 7;
                 FObj.cha_sntck_poz = 2;
             }
-            if (FObj.cha_cinsi == 1 || FObj.cha_cinsi == 2)
+            else if (FObj.cha_cinsi == 1 || FObj.cha_cinsi == 2)
             {
                 FObj.cha_karsidgrupno = 0;
                 FObj.cha_sntck_poz = 0;
