@@ -8,7 +8,6 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
     /// Payment detail line; it keeps the same kind mapping, box checks and save steps as the
     /// receipt line.
     /// </summary>
-    [ViewDefinition(typeof(CariHesapHareketleriFObj))]
     public class CariHareketTediyeDetailView : EView<CariHesapHareketleriFObj>
     {
         public CariHareketTediyeDetailView(CariHesapHareketleriFObj fView)
