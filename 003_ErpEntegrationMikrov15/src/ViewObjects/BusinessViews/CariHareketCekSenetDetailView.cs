@@ -1,10 +1,10 @@
 using System;
 using System.Linq.Expressions;
 
-using ErpEntegration.Mikro.v15.FObjects.Work;
-using ErpEntegration.Mikro.v15.ViewObjects.Validators;
+using ErpEntegration.Mikro.v16.FObjects.Work;
+using ErpEntegration.Mikro.v16.ViewObjects.Validators;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects.BusinessViews
+namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
 {
     /// <summary>
     /// Entry view for cheque and promissory-note movements on a current account.

@@ -1,9 +1,9 @@
 using System;
 
-using ErpEntegration.Mikro.v15.FObjects.Work;
-using ErpEntegration.Mikro.v15.ViewObjects.Validators;
+using ErpEntegration.Mikro.v16.FObjects.Work;
+using ErpEntegration.Mikro.v16.ViewObjects.Validators;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects.BusinessViews
+namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
 {
     /// <summary>
     /// Collection view for a cheque or note; it records the cash or bank account that receives the

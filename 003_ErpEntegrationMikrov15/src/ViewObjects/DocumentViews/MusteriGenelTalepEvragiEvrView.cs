@@ -1,9 +1,9 @@
 using System;
 using System.Linq.Expressions;
-using ErpEntegration.Mikro.v15.FObjects.Work;
-using ErpEntegration.Mikro.v15.ViewObjects.BusinessViews;
+using ErpEntegration.Mikro.v16.FObjects.Work;
+using ErpEntegration.Mikro.v16.ViewObjects.BusinessViews;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
+namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 {
     /// <summary>
     /// Customer request document view. It has no customer or warehouse existence checks, only a
@@ -19,11 +19,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
         public string Aciklama { get { return FObj.ktlp_aciklama; } set { FObj.ktlp_aciklama = value; } }
         public int TalepGelisTipi { get { return FObj.ktlp_talep_gelis_sekli; } set { FObj.ktlp_talep_gelis_sekli = (Byte)value; } }
         public string TemsilciKodu { get { return FObj.ktlp_temsilci_kodu; } set { FObj.ktlp_temsilci_kodu = value; } }
-        public int YetkiliRecidRecno { get { return FObj.ktlp_yetkili_recid_recno; } set { FObj.ktlp_yetkili_recid_recno = value; } }
-        /// <summary>
-        /// The value is narrowed to Int16, so inputs outside the short range are truncated.
-        /// </summary>
-        public int YetkiliRecidDbcno { get { return FObj.ktlp_yetkili_recid_dbcno; } set { FObj.ktlp_yetkili_recid_dbcno = (Int16)value; } }
+        public Guid YetkiliUid { get { return FObj.ktlp_yetkili_uid; } set { FObj.ktlp_yetkili_uid = value; } }
         public string EvrakAciklama1 { get { return EvrakAciklamalari.egk_evracik1; } set { EvrakAciklamalari.egk_evracik1 = value; } }
         public string EvrakAciklama2 { get { return EvrakAciklamalari.egk_evracik2; } set { EvrakAciklamalari.egk_evracik2 = value; } }
         public string EvrakAciklama3 { get { return EvrakAciklamalari.egk_evracik3; } set { EvrakAciklamalari.egk_evracik3 = value; } }
@@ -68,8 +64,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
                 // When no contact is found, the existing contact ids are left unchanged.
                 if(yetkili!=null)
                 {
-                    FObj.ktlp_yetkili_recid_dbcno = yetkili.DbcId;
-                    FObj.ktlp_yetkili_recid_recno = yetkili.RecId;
+                    FObj.ktlp_yetkili_uid = yetkili.Id;
                 }
             }
             base.ToDb();

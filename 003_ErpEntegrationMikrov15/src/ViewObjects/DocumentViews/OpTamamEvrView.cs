@@ -1,7 +1,7 @@
-using ErpEntegration.Mikro.v15.FObjects.Work;
-using ErpEntegration.Mikro.v15.ViewObjects.BusinessViews;
+using ErpEntegration.Mikro.v16.FObjects.Work;
+using ErpEntegration.Mikro.v16.ViewObjects.BusinessViews;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews {
+namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews {
     /// <summary>
     /// Completion view that only fixes index 4; it adds no defaults or checks.
     /// </summary>

@@ -1,8 +1,8 @@
 using System;
-using ErpEntegration.Mikro.v15.FObjects.Work;
-using ErpEntegration.Mikro.v15.ViewObjects.BusinessViews;
+using ErpEntegration.Mikro.v16.FObjects.Work;
+using ErpEntegration.Mikro.v16.ViewObjects.BusinessViews;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews {
+namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews {
     /// <summary>
     /// Proforma order view with ten free-text description fields stored in a separate description
     /// record.

@@ -1,8 +1,8 @@
 using System;
-using ErpEntegration.Mikro.v15.FObjects.Work;
-using ErpEntegration.Mikro.v15.ViewObjects.BusinessViews;
+using ErpEntegration.Mikro.v16.FObjects.Work;
+using ErpEntegration.Mikro.v16.ViewObjects.BusinessViews;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews {
+namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews {
     /// <summary>
     /// Purchase request view; dates are cut to the date part when set.
     /// </summary>

@@ -1,10 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using ErpEntegration.Mikro.v15.FObjects.Work;
-using ErpEntegration.Mikro.v15.ViewObjects.BusinessViews;
-using ErpEntegration.Mikro.v15.ViewObjects.Validators;
+using ErpEntegration.Mikro.v16.FObjects.Work;
+using ErpEntegration.Mikro.v16.ViewObjects.BusinessViews;
+using ErpEntegration.Mikro.v16.ViewObjects.Validators;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
+namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 {
     /// <summary>
     /// Count sheet header for one counting run; inventory slot codes and unit pointer get fixed
@@ -17,13 +17,10 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
         {
         }
 
-        [ValObj(DbField = "sym_tarihi")]//SayimTarihi
         public DateTime SayimTarihi { get { return Header.sym_tarihi; } set { Header.sym_tarihi = value; } }
 
-        [ValObj(DbField = "sym_depono")]//DepoNo
         public int DepoNo { get { return Header.sym_depono; } set { Header.sym_depono = value; } }
 
-        [ValObj(DbField = "sym_evrakno")]//SayimEvrakNo
         public int SayimEvrakNo { get { return Header.sym_evrakno; } set { Header.sym_evrakno = value; } }
 
         /// <summary>

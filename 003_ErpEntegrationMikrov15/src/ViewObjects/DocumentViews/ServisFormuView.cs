@@ -1,10 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using ErpEntegration.Mikro.v15.FObjects.Work;
-using ErpEntegration.Mikro.v15.ViewObjects.BusinessViews;
-using ErpEntegration.Mikro.v15.ViewObjects.Validators;
+using ErpEntegration.Mikro.v16.FObjects.Work;
+using ErpEntegration.Mikro.v16.ViewObjects.BusinessViews;
+using ErpEntegration.Mikro.v16.ViewObjects.Validators;
 
-namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
+namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 {
     [XmlInclude(typeof(ServisFormuDetail))]
     public class ServisFormuView : EvrakObjView<ServisHareketleriFObj, ServisFormuDetail>
@@ -26,90 +26,75 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
         /// <summary>
         /// Servis Tarihi
         /// </summary>
-        [ValObj(DbField = "srvh_tarih")]//Tarih
         public DateTime Tarih { get { return FObj.srvh_tarih; } set { FObj.srvh_tarih = value; } }
         /// <summary>
         /// İsemri No
         /// </summary>
-        [ValObj]//isemri_no
         public string IsEmriNo { get { return _isEmriNo; } set { _isEmriNo = value; } }
         /// <summary>
         /// Yapılan işlemler
         /// </summary>
-        [ValObj(DbField = "srvh_yapilan_islemler1")]//YapilanIslemler1
         public string YapilanIslemler1 { get { return FObj.srvh_yapilan_islemler1; } set { FObj.srvh_yapilan_islemler1 = value; } }
 
         /// <summary>
         /// Yapılan işlemler
         /// </summary>
-        [ValObj(DbField = "srvh_yapilan_islemler2")]//YapilanIslemler2
         public string YapilanIslemler2 { get { return FObj.srvh_yapilan_islemler2; } set { FObj.srvh_yapilan_islemler2 = value; } }
 
         /// <summary>
         /// Yapılan işlemler
         /// </summary>
-        [ValObj(DbField = "srvh_yapilan_islemler3")]//YapilanIslemler3
         public string YapilanIslemler3 { get { return FObj.srvh_yapilan_islemler3; } set { FObj.srvh_yapilan_islemler3 = value; } }
 
         /// <summary>
         /// Çalışma Saati
         /// </summary>
-        [ValObj(DbField = "srvh_calisma_saati")]//CalismaSaati
         public int CalismaSaati { get { return FObj.srvh_calisma_saati; } set { FObj.srvh_calisma_saati = value; } }
 
         /// <summary>
         /// Başlama Saati
         /// </summary>
-        [ValObj(DbField = "srvh_baslama_saati")]//BaslamaTarihi
         public DateTime BaslamaTarihi { get { return FObj.srvh_baslama_saati; } set { FObj.srvh_baslama_saati = value; } }
 
         /// <summary>
         /// Başlama Saati
         /// </summary>
-        [ValObj]//BaslamaSaati
         public DateTime BaslamaSaati { get; set; }
 
         /// <summary>
         /// Bitiş Saati
         /// </summary>
-        [ValObj(DbField = "srvh_bitis_saati")]//BitisTarihi
         public DateTime BitisTarihi { get { return FObj.srvh_bitis_saati; } set { FObj.srvh_bitis_saati = value; } }
 
         /// <summary>
         /// Bitiş Saati
         /// </summary>
-        [ValObj]//BitisSaati
         public DateTime BitisSaati { get; set; }
 
         /// <summary>
         /// Toplam Yol
         /// </summary>
-        [ValObj(DbField = "srvh_toplam_yol")]//Yol
         public double Yol { get { return FObj.srvh_toplam_yol; } set { FObj.srvh_toplam_yol = value; } }
 
         /// <summary>
         /// Depo
         /// </summary>
-        [ValObj(DbField = "srvh_depo_no")]//Depo
         public int Depo { get { return FObj.srvh_depo_no; } set { FObj.srvh_depo_no = value; } }
 
         /// <summary>
         /// Sorumluluk Merkezi
         /// </summary>
-        [ValObj(DbField = "srvh_sormerk")]//SorumlulukMerkezi
         public string SorumlulukMerkezi { get { return FObj.srvh_sormerk; } set { FObj.srvh_sormerk = value; } }
 
         /// <summary>
         /// Proje Kodu
         /// </summary>
-        [ValObj(DbField = "srvh_projekodu")]
         public string ProjeKodu { get { return FObj.srvh_projekodu; } set { FObj.srvh_projekodu = value; } }
 
         /// <summary>
-        /// Yetkili RecNo
+        /// Yetkili Uid
         /// </summary>
-        [ValObj(DbField = "srvh_yetkili_recid_recno")]
-        public int YetkiliRecno { get { return FObj.srvh_yetkili_recid_recno; } set { FObj.srvh_yetkili_recid_recno = value; } }
+        public Guid YetkiliUid { get { return FObj.srvh_yetkili_uid; } set { FObj.srvh_yetkili_uid = value; } }
 
 
         /// <summary>
@@ -162,10 +147,9 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
                     IsEmriNo
                 }, CacheOpType.Document);
 
-            // The work order is stored by its database and record ids, not by its code, so the
+            // The work order is stored by its record id, not by its code, so the
             // lookup must succeed here.
-            FObj.srvh_isemri_recid_dbcno = iskod.DbcId;
-            FObj.srvh_isemri_recid_recno = iskod.RecId;
+            FObj.srvh_isemri_uid = iskod.Id;
             // Date part of BaslamaTarihi plus time part of BaslamaSaati, joined as text and parsed
             // back with the current culture; for example a date of 5 March and a time of 14:30:00
             // give 5 March 14:30:00.

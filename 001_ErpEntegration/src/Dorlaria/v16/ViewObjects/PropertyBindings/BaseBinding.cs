@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using EmsDbv16;
 
-namespace ErpEntegration.Dorlaria.v16.ViewObjects.PropertyBindings
+namespace ErpEntegration.Mikro.v16.ViewObjects.PropertyBindings
 {
     /// <summary>
     /// Links one view property to one field of the view's record and checks that field's value.
@@ -44,7 +44,7 @@ namespace ErpEntegration.Dorlaria.v16.ViewObjects.PropertyBindings
         /// <summary>
         /// Resolved through View on every access, so it always refers to the view's current record.
         /// </summary>
-        protected DorlariaFObj MainFObject
+        protected MikroFObj MainFObject
         {
             get
             {

@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using EmsDbv16;
 
-namespace ErpEntegration.Dorlaria.v16.ViewObjects.PropertyBindings
+namespace ErpEntegration.Mikro.v16.ViewObjects.PropertyBindings
 {
     /// <summary>
     /// A binding whose field holds a key that must match an existing record of DestFObjectType.
@@ -11,8 +11,8 @@ namespace ErpEntegration.Dorlaria.v16.ViewObjects.PropertyBindings
     {
         protected Type DestFObjectType;
 
-        private DorlariaFObj _destFObject;
-        protected DorlariaFObj DestFObject
+        private MikroFObj _destFObject;
+        protected MikroFObj DestFObject
         {
             get
             {
@@ -21,9 +21,9 @@ namespace ErpEntegration.Dorlaria.v16.ViewObjects.PropertyBindings
             }
         }
 
-        protected abstract DorlariaFObj FindDestFObject();
+        protected abstract MikroFObj FindDestFObject();
 
-        protected abstract DorlariaFObj FindDestFObject(object value);
+        protected abstract MikroFObj FindDestFObject(object value);
 
         protected BaseObjBinding(ViewBase view, PropertyInfo vProperty, PropertyInfo fProperty, Type destFObjectType)
             : base(view, vProperty, fProperty)

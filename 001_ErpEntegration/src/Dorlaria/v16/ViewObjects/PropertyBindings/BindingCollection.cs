@@ -1,7 +1,7 @@
 using System.Collections.ObjectModel;
 using EmsDbv16;
 
-namespace ErpEntegration.Dorlaria.v16.ViewObjects.PropertyBindings
+namespace ErpEntegration.Mikro.v16.ViewObjects.PropertyBindings
 {
     /// <summary>
     /// The view is kept only to hand to the binding managers it creates.

@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Reflection;
-using ErpEntegration.Dorlaria.v16.Enums;
 
-namespace ErpEntegration.Dorlaria.v16.ViewObjects.PropertyBindings
+namespace ErpEntegration.Mikro.v16.ViewObjects.PropertyBindings
 {
     /// <summary>
     /// Builds bindings from lambda pairs; a view property with no binding keeps its value in

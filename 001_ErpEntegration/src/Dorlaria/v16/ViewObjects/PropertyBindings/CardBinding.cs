@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using EmsDbv16;
 
-namespace ErpEntegration.Dorlaria.v16.ViewObjects.PropertyBindings
+namespace ErpEntegration.Mikro.v16.ViewObjects.PropertyBindings
 {
     /// <summary>
     /// Binds a string code field, looked up through the destination type's KodIndex.
@@ -35,17 +35,17 @@ namespace ErpEntegration.Dorlaria.v16.ViewObjects.PropertyBindings
             FProperty.SetValue(MainFObject, value, null);
         }
 
-        protected override DorlariaFObj FindDestFObject(object value)
+        protected override MikroFObj FindDestFObject(object value)
         {
             // A sample instance is made only to read which index holds the code; a type that
-            // yields no DorlariaFObj gives null, which counts as not found.
-            var sampleObj = MainFObject.DorlariaDbService.GetSampleObject(DestFObjectType) as DorlariaFObj;
+            // yields no MikroFObj gives null, which counts as not found.
+            var sampleObj = MainFObject.MikroDbService.GetSampleObject(DestFObjectType) as MikroFObj;
             if (sampleObj == null)
                 return null;
-            return MainFObject.DorlariaDbService.GetObject(DestFObjectType, new[] { value }, sampleObj.KodIndex);
+            return MainFObject.MikroDbService.GetObject(DestFObjectType, new[] { value }, sampleObj.KodIndex);
         }
 
-        protected override DorlariaFObj FindDestFObject()
+        protected override MikroFObj FindDestFObject()
         {
             return FindDestFObject(Value);
         }

@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using EmsDbv16;
 
-namespace ErpEntegration.Dorlaria.v16.ViewObjects.PropertyBindings
+namespace ErpEntegration.Mikro.v16.ViewObjects.PropertyBindings
 {
     /// <summary>
     /// Reads and writes the record field by name through FieldValue and SetFieldValue, not through
