@@ -8,7 +8,6 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
     /// Receipt detail line for cash, cheque, note or bank; a kind value of 5 is stored as 19, the
     /// bank kind.
     /// </summary>
-    [ViewDefinition(typeof(CariHesapHareketleriFObj))]
     public class CariHareketTahsilatDetailView : EView<CariHesapHareketleriFObj>
     {
         public CariHareketTahsilatDetailView(CariHesapHareketleriFObj fView)
