@@ -115,7 +115,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             var iskod = MikroDbService.GetObject<ServisIsemirleriFObj>(new object[]
                 {
                     IsEmriNo
-                }, CacheOpType.Document);
+                }, 2);
 
             Vm.Property(this, t => t.IsEmriNo, i => IsEmriNo == iskod.sis_kodu, IsEmriNo + " nolu servis işemri bulunamadı.");
         }
@@ -145,7 +145,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             var iskod = MikroDbService.GetObject<ServisIsemirleriFObj>(new object[]
                 {
                     IsEmriNo
-                }, CacheOpType.Document);
+                }, 2);
 
             // The work order is stored by its record id, not by its code, so the
             // lookup must succeed here.
