@@ -150,11 +150,10 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             // The work order is stored by its record id, not by its code, so the
             // lookup must succeed here.
             FObj.srvh_isemri_uid = iskod.Id;
-            // Date part of BaslamaTarihi plus time part of BaslamaSaati, joined as text and parsed
-            // back with the current culture; for example a date of 5 March and a time of 14:30:00
-            // give 5 March 14:30:00.
-            FObj.srvh_baslama_saati = Convert.ToDateTime(BaslamaTarihi.Date.ToString("D") + BaslamaSaati.ToString("T"));
-            FObj.srvh_bitis_saati = Convert.ToDateTime(BitisTarihi.Date.ToString("D") + BitisSaati.ToString("T"));
+            // Date part of BaslamaTarihi plus time part of BaslamaSaati; for example a date of
+            // 5 March and a time of 14:30:00 give 5 March 14:30:00.
+            FObj.srvh_baslama_saati = BaslamaTarihi.Date + BaslamaSaati.TimeOfDay;
+            FObj.srvh_bitis_saati = BitisTarihi.Date + BitisSaati.TimeOfDay;
             base.ToDb();
         }
 
