@@ -1,6 +1,5 @@
 using ErpEntegration.Mikro.v16;
 using ErpEntegration.Mikro.v16.FObjects.Work;
-using ErpEntegration.Mikro.v16.ViewObjects.CardViews;
 using Xunit;
 
 namespace ErpEntegration.Tests
@@ -11,7 +10,9 @@ namespace ErpEntegration.Tests
         public void StokAnaGrupKartiKaydedilirVeGuncellenir()
         {
             MikroAppService app = TestDatabase.Start();
-            var view = new StokAnaGruplariView(app) { Kodu = "GRP1", Ismi = "Gıda" };
+            var view = app.Programlar.Conf_11100();
+            view.Kodu = "GRP1";
+            view.Ismi = "Gıda";
 
             Assert.True(view.Save().IsSuccess);
             var saved = app.MikroDbService.GetObject<StokAnaGruplariFObj>("GRP1");
@@ -29,13 +30,16 @@ namespace ErpEntegration.Tests
         {
             MikroAppService app = TestDatabase.Start();
 
-            var empty = new DepoveSatisNoktalariTanimlariView(app) { DepoNo = 2 };
+            var empty = app.Programlar.Conf_92200();
+            empty.DepoNo = 2;
             var refused = empty.SaveAllActionTran();
             Assert.False(refused.IsSuccess);
             Assert.Contains("DepoAdi", refused.Exception.Message);
             Assert.Equal(0, app.MikroDbService.LoadScalarValue<int>("SELECT COUNT(*) FROM DEPOLAR"));
 
-            var view = new DepoveSatisNoktalariTanimlariView(app) { DepoNo = 1, DepoAdi = "Merkez Depo" };
+            var view = app.Programlar.Conf_92200();
+            view.DepoNo = 1;
+            view.DepoAdi = "Merkez Depo";
             Assert.True(view.SaveAllActionTran().IsSuccess);
             var saved = app.MikroDbService.GetObject<DepolarFObj>(new object[] { 1 }, 1);
             Assert.Equal("Merkez Depo", saved.dep_adi);

@@ -18,7 +18,10 @@ namespace ErpEntegration.Tests
 
         private static SiparisNormalEvrView NewOrder(MikroAppService app)
         {
-            return new SiparisNormalEvrView(app, 0) { Seri = "A", FirmaNo = 1 };
+            var order = app.Programlar.Conf_31110();
+            order.Seri = "A";
+            order.FirmaNo = 1;
+            return order;
         }
 
         private static int Rows(MikroAppService app, string table)
@@ -60,7 +63,7 @@ namespace ErpEntegration.Tests
             Assert.Equal("Acil", aciklama.egk_evracik1);
             Assert.Equal(6, aciklama.egk_evr_sira);
 
-            var loaded = new SiparisNormalEvrView(app, 0);
+            var loaded = app.Programlar.Conf_31110();
             Assert.True(loaded.LoadDocument("A", 6).IsSuccess);
             Assert.Equal(new[] { "STK1", "STK2" }, loaded.DetailViews.Select(x => x.Kodu).OrderBy(x => x));
             Assert.Equal("120.01", loaded.CariKodu);

@@ -5,16 +5,22 @@ namespace ErpEntegration.Mikro.v16
 {
     /// <summary>
     /// The library's entry: created with the company database's connection string, it opens the
-    /// database service that every view works through.
+    /// database service that every view works through and the registry that hands out the views.
     /// </summary>
     public class MikroAppService
     {
         public MikroAppService(string connectionString)
         {
             MikroDbService = new MikroDbService(connectionString);
+            Programlar = new Programlar(this);
         }
 
         public MikroDbService MikroDbService { get; private set; }
+
+        /// <summary>
+        /// The registry: every program (document or card view) by its number.
+        /// </summary>
+        public Programlar Programlar { get; private set; }
 
         /// <summary>
         /// The tax on an amount at the rate its tax pointer names (Kdv1 1 %, Kdv8 8 %, Kdv18 18 %,
