@@ -41,13 +41,19 @@ namespace ErpEntegration.Mikro.v16.ViewObjects
 
         internal abstract MikroFObj GetFObj();
 
+        private bool _validatorsCreated;
+
         /// <summary>
-        /// Builds the validators anew and returns what they refuse.
+        /// Runs the view's validators (CreateValidators adds its own on the first call, beside any
+        /// the constructor added) and returns what they refuse.
         /// </summary>
         public virtual IList<Exception> Validate()
         {
-            Vm.Clear();
-            CreateValidators();
+            if (!_validatorsCreated)
+            {
+                CreateValidators();
+                _validatorsCreated = true;
+            }
             return Vm.AllExceptions();
         }
 
