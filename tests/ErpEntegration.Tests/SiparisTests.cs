@@ -37,13 +37,15 @@ namespace ErpEntegration.Tests
             older.sip_evrakno_seri = "A";
             older.sip_evrakno_sira = 5;
             app.MikroDbService.Save(older);
+            app.MikroDbService.ExecuteSql("INSERT INTO DOVIZ_KURLARI (dov_no, dov_tarih, dov_fiyat1) VALUES (1, @p0, 30.5), (1, @p1, 31)",
+                DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
 
             var order = NewOrder(app);
             order.CariKodu = "120.01";
             var first = order.DetailViews.AddNewObject();
             first.Kodu = "STK1"; first.Tutar = 100; first.Miktar = 2; first.IskDeger1 = 10; first.Vergi = 4;
             var second = order.DetailViews.AddNewObject();
-            second.Kodu = "STK2"; second.Tutar = 50; second.Miktar = 1; second.Vergi = 2;
+            second.Kodu = "STK2"; second.Tutar = 50; second.Miktar = 1; second.Vergi = 2; second.DovizCinsi = 1;
             order.BelgeNo = "B-77";
             order.EvrakAciklama1 = "Acil";
 
@@ -58,6 +60,7 @@ namespace ErpEntegration.Tests
             Assert.All(lines, x => Assert.Equal("B-77", x.sip_belgeno));
             Assert.Equal(16.2, lines[0].sip_vergi, 6);
             Assert.Equal(0.5, lines[1].sip_vergi, 6);
+            Assert.Equal(new[] { 1d, 30.5 }, lines.Select(x => x.sip_doviz_kuru));
             Assert.Equal(lines[0].Id, order.Header.Id);
             var aciklama = app.MikroDbService.GetObject<EvrakAciklamalariFObj>(new object[] { (byte)21 }, 1);
             Assert.Equal("Acil", aciklama.egk_evracik1);
