@@ -126,11 +126,11 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
             }
         }
 
-        public KarsiHesapCinsiType KarsiHesapCinsi
+        public HesapCinsiType KarsiHesapCinsi
         {
             get
             {
-                return (KarsiHesapCinsiType)FObj.cha_kasa_hizmet;
+                return (HesapCinsiType)FObj.cha_kasa_hizmet;
             }
             set
             {
