@@ -161,7 +161,7 @@ namespace ErpEntegration.Mikro.v16
         /// </summary>
         private IList<T> Kayitlar<T>(string[] fields, object[] values) where T : MikroFObj
         {
-            return Select((T)GetSampleObject(typeof(T)), () => (T)GetSampleObject(typeof(T)), fields, values);
+            return GetObjects(typeof(T), fields, values).Cast<T>().ToList();
         }
 
         /// <summary>
