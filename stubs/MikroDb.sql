@@ -3689,8 +3689,7 @@ CREATE TABLE KULLANICILAR (
     User_no SMALLINT PRIMARY KEY,
     User_name NVARCHAR(50)
 );
--- Tables whose table class names the table with a verbatim string (@"..."), which the generator
--- does not read: built in the same layout from their classes (MUHASEBE_FISLERI's class has no column).
+-- Tables whose table class names the table with a verbatim string (@"..."), in the same layout.
 CREATE TABLE MUHASEBE_HESAP_PLANI (
     muh_Guid UNIQUEIDENTIFIER PRIMARY KEY,
     muh_DbcId SMALLINT,
@@ -3977,6 +3976,50 @@ CREATE TABLE URETIM_OPERASYON_GECIKMELERI (
 );
 CREATE INDEX URETIM_OPERASYON_GECIKMELERI_00 ON URETIM_OPERASYON_GECIKMELERI (opg_Guid);
 CREATE INDEX URETIM_OPERASYON_GECIKMELERI_01 ON URETIM_OPERASYON_GECIKMELERI (opg_OpTamam_uid);
+CREATE TABLE URETIM_MALZEME_PLANLAMA (
+    upl_Guid UNIQUEIDENTIFIER PRIMARY KEY,
+    upl_DbcId SMALLINT,
+    upl_SpecRecNo INT,
+    upl_Iptal BIT,
+    upl_FileId SMALLINT,
+    upl_Hidden BIT,
+    upl_Kilitli BIT,
+    upl_Degisti BIT,
+    upl_CheckSum INT,
+    upl_CreateUser SMALLINT,
+    upl_CreateDate DATETIME,
+    upl_UpdateUser SMALLINT,
+    upl_UpdateDate DATETIME,
+    upl_Special1 NVARCHAR(4),
+    upl_Special2 NVARCHAR(4),
+    upl_Special3 NVARCHAR(4),
+    upl_isemri NVARCHAR(50),
+    upl_satirno INT,
+    upl_uretim_tuket TINYINT,
+    upl_kodu NVARCHAR(50),
+    upl_fasoncukod NVARCHAR(50),
+    upl_har_tarih DATETIME,
+    upl_miktar FLOAT,
+    upl_aciklama NVARCHAR(50),
+    upl_depno INT,
+    upl_urstokkod NVARCHAR(50),
+    upl_uret_miktar FLOAT,
+    upl_parti_kod NVARCHAR(50),
+    upl_lotno INT,
+    upl_sarfturu TINYINT,
+    upl_sarfmiktari FLOAT,
+    upl_safhano SMALLINT,
+    upl_PlanlamaTipi TINYINT,
+    upl_nereden TINYINT,
+    upl_hesap_tipi TINYINT,
+    upl_gecerlilik_tarihi DATETIME,
+    upl_rezervasyon_miktari FLOAT,
+    upl_rezerveden_teslim_edilen FLOAT,
+    upl_recete_tanim_kodu NVARCHAR(50),
+    upl_recete_cinsi TINYINT
+);
+CREATE INDEX URETIM_MALZEME_PLANLAMA_00 ON URETIM_MALZEME_PLANLAMA (upl_Guid);
+CREATE INDEX URETIM_MALZEME_PLANLAMA_01 ON URETIM_MALZEME_PLANLAMA (upl_isemri, upl_satirno);
 CREATE TABLE MUHASEBE_FISLERI (
     fis_Guid UNIQUEIDENTIFIER PRIMARY KEY,
     fis_DbcId SMALLINT,
@@ -3993,8 +4036,9 @@ CREATE TABLE MUHASEBE_FISLERI (
     fis_UpdateDate DATETIME,
     fis_Special1 NVARCHAR(4),
     fis_Special2 NVARCHAR(4),
-    fis_Special3 NVARCHAR(4)
+    fis_Special3 NVARCHAR(4),
+    fis_hesap_kod NVARCHAR(50)
 );
 CREATE INDEX MUHASEBE_FISLERI_00 ON MUHASEBE_FISLERI (fis_Guid);
 CREATE INDEX MUHASEBE_FISLERI_01 ON MUHASEBE_FISLERI (fis_Guid);
-CREATE INDEX MUHASEBE_FISLERI_02 ON MUHASEBE_FISLERI (fis_Guid);
+CREATE INDEX MUHASEBE_FISLERI_02 ON MUHASEBE_FISLERI (fis_hesap_kod);

@@ -76,9 +76,17 @@ namespace ErpEntegration.Mikro.v16
                 IsLoaded = true;
             }
 
-            // Every header field change is copied to all detail lines so they share the document
-            // key.
+            // Every header field change is copied to the detail lines whose record has that
+            // column, so they share the document key.
             ToDetailView(e.PropertyName);
+        }
+
+        /// <summary>
+        /// The header's checks, then those of every line.
+        /// </summary>
+        public override IList<Exception> Validate()
+        {
+            return base.Validate().Concat(DetailViews.Validate()).ToList();
         }
 
         public MikroActionResult LoadDocument(string seriNo, int siraNo)
@@ -174,7 +182,7 @@ namespace ErpEntegration.Mikro.v16
             var value = Header.FieldValue(propertyName);
             try
             {
-                foreach (var d in DetailViews)
+                foreach (var d in DetailViews.Where(x => x.FObj.Column(propertyName) != null))
                     d.FObj.SetFieldValue(propertyName, value);
             }
             catch { throw; }

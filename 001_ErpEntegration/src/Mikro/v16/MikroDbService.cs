@@ -49,7 +49,7 @@ namespace ErpEntegration.Mikro.v16
         public MikroFObj GetObject(Type type, object[] keys, DbIndex index)
         {
             var f = (MikroFObj)GetSampleObject(type);
-            Select(f, null, index.FieldNames.Take(keys.Length).ToArray(), keys);
+            Select(f, () => (MikroFObj)GetSampleObject(type), index.FieldNames.Take(keys.Length).ToArray(), keys);
             return f;
         }
 
@@ -203,15 +203,13 @@ namespace ErpEntegration.Mikro.v16
         }
 
         /// <summary>
-        /// The record of destObjectType whose code equals the value that the property path
-        /// (innermost property last) reads from the owner.
+        /// The record of destObjectType whose code index fields equal, in order, the values the
+        /// owner's properties hold.
         /// </summary>
         public MikroFObj FindRelatedObj<T>(T ownerObject, PropertyInfo[] propertyInfos, Type destObjectType)
         {
-            object value = ownerObject;
-            for (int i = propertyInfos.Length - 1; i >= 0 && value != null; i--)
-                value = propertyInfos[i].GetValue(value, null);
-            return GetObject(destObjectType, new[] { value }, ((MikroFObj)GetSampleObject(destObjectType)).KodIndex);
+            var keys = propertyInfos.Select(p => p.GetValue(ownerObject, null)).ToArray();
+            return GetObject(destObjectType, keys, ((MikroFObj)GetSampleObject(destObjectType)).KodIndex);
         }
 
         /// <summary>

@@ -41,20 +41,18 @@ namespace ErpEntegration.Mikro.v16.ViewObjects
 
         internal abstract MikroFObj GetFObj();
 
-        private bool _validatorsCreated;
+        private int _constructorValidators = -1;
 
         /// <summary>
-        /// Runs the view's validators (CreateValidators adds its own on the first call, beside any
-        /// the constructor added) and returns what they refuse.
+        /// Runs the validators the constructor added and those CreateValidators adds anew on each
+        /// call, so every check sees the view as it is now; a message given twice is shown once.
         /// </summary>
         public virtual IList<Exception> Validate()
         {
-            if (!_validatorsCreated)
-            {
-                CreateValidators();
-                _validatorsCreated = true;
-            }
-            return Vm.AllExceptions();
+            if (_constructorValidators < 0) _constructorValidators = Vm.Count;
+            while (Vm.Count > _constructorValidators) Vm.RemoveAt(Vm.Count - 1);
+            CreateValidators();
+            return Vm.AllExceptions().GroupBy(x => x.Message).Select(x => x.First()).ToList();
         }
 
         internal virtual PropertyInfo FindProperty(string propertyName)
