@@ -20,8 +20,8 @@ namespace ErpEntegration.Mikro.v16
         }
 
         /// <summary>
-        /// A record with no Id is inserted under a new Guid, with its file code and dates; one with
-        /// an Id updates its row.
+        /// A record with no Id is inserted under a new Guid, with its dates and its file code (where
+        /// its table has one; else the record's own); one with an Id updates its row.
         /// </summary>
         public void Save(MikroFObj f)
         {
@@ -29,7 +29,8 @@ namespace ErpEntegration.Mikro.v16
             if (f.Id == Guid.Empty)
             {
                 f.Id = Guid.NewGuid();
-                f.FileId = f.FindFileId();
+                short fileId = f.FindFileId();
+                if (fileId != 0) f.FileId = fileId;
                 f.CreateDate = f.UpdateDate;
                 Insert(f);
             }
@@ -77,29 +78,11 @@ namespace ErpEntegration.Mikro.v16
         }
 
         /// <summary>
-        /// Looks the record up by the first index whose leading fields take the keys' kinds of
-        /// value (a number, text, a Guid ...); an empty record when there is none.
+        /// Looks the record up by its record index; an empty record when there is none.
         /// </summary>
         public T GetObject<T>(object[] keys) where T : MikroFObj
         {
-            var sample = (T)GetSampleObject(typeof(T));
-            var index = sample.DbIndexs.First(i => i.FieldNames.Length >= keys.Length &&
-                keys.Select((key, n) => Uyar(sample.Column(i.FieldNames[n]).DataType, key)).All(x => x));
-            return (T)GetObject(typeof(T), keys, index);
-        }
-
-        /// <summary>
-        /// Whether a column of the type takes the value: the same type, or both numbers.
-        /// </summary>
-        private static bool Uyar(Type kolonTipi, object deger)
-        {
-            return deger == null || kolonTipi == deger.GetType() || Sayi(kolonTipi) && Sayi(deger.GetType());
-        }
-
-        private static bool Sayi(Type tip)
-        {
-            var kod = Type.GetTypeCode(tip);
-            return kod >= TypeCode.SByte && kod <= TypeCode.Decimal;
+            return (T)GetObject(typeof(T), keys, ((T)GetSampleObject(typeof(T))).RecordIndex);
         }
 
         /// <summary>
@@ -219,7 +202,7 @@ namespace ErpEntegration.Mikro.v16
         public double KurBul(DateTime tarih, byte dovizCinsi, byte kurTipi = 1)
         {
             if (dovizCinsi == 0) return 1;
-            return LoadScalarValue<double>("SELECT dov_fiyat" + kurTipi + " FROM DOVIZ_KURLARI WHERE dov_no = @p0 AND dov_tarih <= @p1 ORDER BY dov_tarih DESC LIMIT 1",
+            return LoadScalarValue<double>("SELECT TOP 1 dov_fiyat" + kurTipi + " FROM DOVIZ_KURLARI WHERE dov_no = @p0 AND dov_tarih <= @p1 ORDER BY dov_tarih DESC",
                 dovizCinsi, tarih);
         }
 
