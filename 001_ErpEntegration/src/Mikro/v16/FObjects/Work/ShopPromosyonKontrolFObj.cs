@@ -15,9 +15,6 @@ public class ShopPromosyonKontrolFObj : MikroFObj
     }
 
     
-    /// <summary>
-    /// The only column marked as primary key, so spk_testid alone identifies a row here.
-    /// </summary>
     public int spk_testid
     {
         // Values are read from and written to the base class's field store rather than a backing
@@ -28,20 +25,12 @@ public class ShopPromosyonKontrolFObj : MikroFObj
         internal set => SetPropertyField(value);
     }
 
-    /// <summary>
-    /// The attribute declares a string column while the property is a byte, so the two must be kept
-    /// consistent with how the base class converts values.
-    /// </summary>
     public byte spk_datatip
     {
         get => PropertyField<byte>();
         internal set => SetPropertyField(value);
     }
 
-    /// <summary>
-    /// Length limits the text to 25 characters; the other 25-character codes in this class follow
-    /// the same limit.
-    /// </summary>
     public string spk_OrnekKodu
     {
         get => PropertyField<string>();
@@ -66,9 +55,6 @@ public class ShopPromosyonKontrolFObj : MikroFObj
         internal set => SetPropertyField(value);
     }
 
-    /// <summary>
-    /// The barcode allows up to 40 characters, more than the other code columns.
-    /// </summary>
     public string spk_stok_barkod
     {
         get => PropertyField<string>();
@@ -87,9 +73,6 @@ public class ShopPromosyonKontrolFObj : MikroFObj
         internal set => SetPropertyField(value);
     }
 
-    /// <summary>
-    /// Declared as a string column but held as a byte, like spk_datatip and spk_cari_grup_no.
-    /// </summary>
     public byte spk_cari_cinsi
     {
         get => PropertyField<byte>();
@@ -208,10 +191,6 @@ public class ShopPromosyonKontrolFObj : MikroFObj
         internal set => SetPropertyField(value);
     }
 
-    /// <summary>
-    /// The last column in PropertyOrder; the order numbers run from 1 to 29 without gaps and should
-    /// stay unique when columns are added.
-    /// </summary>
     public bool spk_PromoOK
     {
         get => PropertyField<bool>();

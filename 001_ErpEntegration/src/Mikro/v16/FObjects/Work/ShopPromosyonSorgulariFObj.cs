@@ -7,8 +7,7 @@ namespace ErpEntegration.Mikro.v16.FObjects.Work;
 public class ShopPromosyonSorgulariFObj : MikroFObj
 {
     /// <summary>
-    /// Binds this object to the SHOP_PROMOSYON_SORGULARI table. No property is marked IsPrimary,
-    /// unlike the check table.
+    /// Binds this object to the SHOP_PROMOSYON_SORGULARI table.
     /// </summary>
     public ShopPromosyonSorgulariFObj(MikroDbService mikroDbService) : base(mikroDbService, "SHOP_PROMOSYON_SORGULARI")
     {
