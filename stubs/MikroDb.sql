@@ -582,8 +582,7 @@ CREATE TABLE STOKLAR (
     sto_pasif_fl BIT,
     sto_kasa_tarti_fl BIT,
     sto_eksiyedusebilir_fl BIT,
-    sto_webe_gonderilecek_fl BIT,
-    sto_calisan_vi_gecerli BIT
+    sto_webe_gonderilecek_fl BIT
 );
 CREATE INDEX STOKLAR_00 ON STOKLAR (sto_Guid);
 CREATE INDEX STOKLAR_01 ON STOKLAR (sto_kod);

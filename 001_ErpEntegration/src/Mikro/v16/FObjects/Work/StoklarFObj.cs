@@ -152,6 +152,5 @@ namespace ErpEntegration.Mikro.v16.FObjects.Work
         public bool sto_kasa_tarti_fl { get { return PropertyField<bool>("sto_kasa_tarti_fl"); } internal set { SetPropertyField("sto_kasa_tarti_fl", value); } }
         public bool sto_eksiyedusebilir_fl { get { return PropertyField<bool>("sto_eksiyedusebilir_fl"); } internal set { SetPropertyField("sto_eksiyedusebilir_fl", value); } }
         public bool sto_webe_gonderilecek_fl { get { return PropertyField<bool>("sto_webe_gonderilecek_fl"); } internal set { SetPropertyField("sto_webe_gonderilecek_fl", value); } }
-        public bool sto_calisan_vi_gecerli { get { return PropertyField<bool>("sto_calisan_vi_gecerli"); } internal set { SetPropertyField("sto_calisan_vi_gecerli", value); } }
     }
 }
