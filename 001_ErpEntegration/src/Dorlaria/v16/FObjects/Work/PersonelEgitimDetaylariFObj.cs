@@ -1,5 +1,3 @@
-using static ErpEntegration.Mikro.v16.MikroFObj;
-
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
     /// <summary>

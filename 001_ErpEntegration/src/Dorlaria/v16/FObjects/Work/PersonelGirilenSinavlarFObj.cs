@@ -1,5 +1,4 @@
 using System;
-using static ErpEntegration.Mikro.v16.MikroFObj;
 
 namespace ErpEntegration.Mikro.v16.FObjects.Work
 {
