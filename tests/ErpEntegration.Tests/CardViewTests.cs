@@ -1,11 +1,51 @@
+using System;
+using System.Linq;
 using ErpEntegration.Mikro.v16;
 using ErpEntegration.Mikro.v16.FObjects.Work;
+using ErpEntegration.Mikro.v16.ViewObjects;
 using Xunit;
 
 namespace ErpEntegration.Tests
 {
     public class CardViewTests
     {
+        /// <summary>
+        /// A master row: the Guid column first in kolonlar, then the columns the values fill.
+        /// </summary>
+        private static void Ekle(MikroAppService app, string tablo, string kolonlar, params object[] degerler)
+        {
+            var hepsi = new object[] { Guid.NewGuid() }.Concat(degerler).ToArray();
+            app.MikroDbService.ExecuteSql("INSERT INTO " + tablo + " (" + kolonlar + ") VALUES (" +
+                string.Join(", ", hepsi.Select((d, i) => "@p" + i)) + ")", hepsi);
+        }
+
+        /// <summary>
+        /// Saves the card, changes it and saves it again; returns the one row its table then holds.
+        /// </summary>
+        private static T IkiKezKaydet<T>(MikroAppService app, RecordableView<T> view, Action degistir) where T : MikroFObj
+        {
+            var result = view.SaveAllActionTran();
+            Assert.True(result.IsSuccess, result.Exception?.Message);
+            Guid id = view.FObj.Id;
+            degistir();
+            result = view.SaveAllActionTran();
+            Assert.True(result.IsSuccess, result.Exception?.Message);
+            var row = Assert.Single(app.MikroDbService.GetObjects(typeof(T), null, null));
+            Assert.Equal(id, row.Id);
+            return (T)row;
+        }
+
+        /// <summary>
+        /// The card is refused with a message naming the field, and its table stays empty.
+        /// </summary>
+        private static void Reddedilir<T>(MikroAppService app, RecordableView<T> view, string alan) where T : MikroFObj
+        {
+            var refused = view.SaveAllActionTran();
+            Assert.False(refused.IsSuccess);
+            Assert.Contains(alan, refused.Exception.Message);
+            Assert.Empty(app.MikroDbService.GetObjects(typeof(T), null, null));
+        }
+
         [Fact]
         public void StokAnaGrupKartiKaydedilirVeGuncellenir()
         {
@@ -44,6 +84,167 @@ namespace ErpEntegration.Tests
             var saved = app.MikroDbService.GetObject<DepolarFObj>(new object[] { 1 }, 1);
             Assert.Equal("Merkez Depo", saved.dep_adi);
             Assert.Equal(view.Tipi, saved.dep_tipi);
+        }
+
+        [Fact]
+        public void BarkodKaydedilirVeAyniSatirGuncellenir()
+        {
+            MikroAppService app = TestDatabase.Start();
+            var view = app.Programlar.Conf_11500();
+            view.Kodu = "8690000000011";
+            view.StokKodu = "STK1";
+
+            var saved = IkiKezKaydet(app, view, () => view.StokKodu = "STK2");
+            Assert.Equal("STK2", saved.bar_stokkodu);
+            Assert.Equal(15, saved.FileId);
+        }
+
+        [Fact]
+        public void StokKartiVergileriyleKaydedilirIsimsizReddedilir()
+        {
+            MikroAppService app = TestDatabase.Start();
+            var view = app.Programlar.Conf_11300();
+            view.Kodu = "STK1";
+            Reddedilir(app, view, "Ismi");
+
+            view.Ismi = "Un";
+            var saved = IkiKezKaydet(app, view, () => view.Ismi = "Tam buğday unu");
+            Assert.Equal("Tam buğday unu", saved.sto_isim);
+            Assert.Equal(4, saved.sto_toptan_vergi);
+            Assert.Equal(4, saved.sto_perakende_vergi);
+        }
+
+        [Fact]
+        public void CariKartiMuhasebeArtikeliFistenAranir()
+        {
+            MikroAppService app = TestDatabase.Start();
+            Ekle(app, "MUHASEBE_FISLERI", "fis_Guid, fis_hesap_kod", "01");
+            var view = app.Programlar.Conf_41110();
+            view.Kodu = "120.01";
+            view.Unvan1 = "Deniz Ticaret";
+            view.MuhasebeKodArtikeli = "99";
+            Reddedilir(app, view, "MuhasebeKodArtikeli");
+
+            view.MuhasebeKodArtikeli = "01";
+            var saved = IkiKezKaydet(app, view, () => view.Unvan1 = "Deniz Ticaret AŞ");
+            Assert.Equal("Deniz Ticaret AŞ", saved.cari_unvan1);
+            Assert.Equal(31, saved.FileId);
+        }
+
+        [Fact]
+        public void CariAdresiNumarasizReddedilirVarOlanAdresGuncellenir()
+        {
+            MikroAppService app = TestDatabase.Start();
+            Ekle(app, "CARI_HESAPLAR", "cari_Guid, cari_kod", "120.01");
+            var view = app.Programlar.Conf_41210();
+            view.CariKodu = "120.01";
+            view.Il = "Ankara";
+            Reddedilir(app, view, "AdresNo");
+
+            view.AdresNo = 1;
+            var saved = IkiKezKaydet(app, view, () => view.Il = "İzmir");
+            Assert.Equal("İzmir", saved.adr_il);
+            Assert.Equal(32, saved.FileId);
+        }
+
+        [Fact]
+        public void HizmetKartiKodsuzReddedilirKoduylaGuncellenir()
+        {
+            MikroAppService app = TestDatabase.Start();
+            var view = app.Programlar.Conf_41500();
+            view.Adi = "Nakliye";
+            Reddedilir(app, view, "Kodu");
+
+            view.Kodu = "HZM1";
+            var saved = IkiKezKaydet(app, view, () => view.Adi = "Yurt içi nakliye");
+            Assert.Equal("Yurt içi nakliye", saved.hiz_isim);
+            Assert.Equal(61, saved.FileId);
+        }
+
+        [Fact]
+        public void PartiLotBilinmeyenStoklaReddedilir()
+        {
+            MikroAppService app = TestDatabase.Start();
+            Ekle(app, "STOKLAR", "sto_Guid, sto_kod", "STK1");
+            var view = app.Programlar.Conf_11910();
+            view.Kodu = "P1";
+            view.LotNo = 1;
+            view.StokKodu = "YOK";
+            Reddedilir(app, view, "StokKodu");
+
+            view.StokKodu = "STK1";
+            var saved = IkiKezKaydet(app, view, () => view.Aciklama = "Nemli");
+            Assert.Equal("Nemli", saved.pl_aciklama);
+            Assert.Equal(153, saved.FileId);
+        }
+
+        [Fact]
+        public void IthalatDosyasiSaticininDovizineHerKayittaUyar()
+        {
+            MikroAppService app = TestDatabase.Start();
+            Ekle(app, "CARI_HESAPLAR", "cari_Guid, cari_kod, cari_doviz_cinsi", "320.01", 1);
+            Ekle(app, "CARI_HESAPLAR", "cari_Guid, cari_kod, cari_doviz_cinsi", "320.02", 2);
+            var view = app.Programlar.Conf_181100();
+            view.IthalatKodu = "ITH1";
+            view.SaticiKodu = "320.99";
+            Reddedilir(app, view, "SaticiKodu");
+
+            view.SaticiKodu = "320.01";
+            var saved = IkiKezKaydet(app, view, () =>
+            {
+                Assert.Equal(1, app.MikroDbService.GetObject<IthalatDosyalariFObj>("ITH1").ith_dovizcinsi);
+                view.SaticiKodu = "320.02";
+            });
+            Assert.Equal(2, saved.ith_dovizcinsi);
+        }
+
+        [Fact]
+        public void IhracatDosyasiBilinmeyenSaticiylaReddedilir()
+        {
+            MikroAppService app = TestDatabase.Start();
+            Ekle(app, "CARI_HESAPLAR", "cari_Guid, cari_kod", "120.01");
+            var view = app.Programlar.Conf_181300();
+            view.IhracatKodu = "IHR1";
+            view.SaticiKodu = "120.99";
+            Reddedilir(app, view, "SaticiKodu");
+
+            view.SaticiKodu = "120.01";
+            var saved = IkiKezKaydet(app, view, () => view.IhracatAdi = "Almanya sevkiyatı");
+            Assert.Equal("Almanya sevkiyatı", saved.ihr_ismi);
+            Assert.Equal(122, saved.FileId);
+        }
+
+        [Fact]
+        public void ProjeBilinmeyenCariyleReddedilir()
+        {
+            MikroAppService app = TestDatabase.Start();
+            Ekle(app, "CARI_HESAPLAR", "cari_Guid, cari_kod", "120.01");
+            var view = app.Programlar.Conf_41900();
+            view.Kodu = "PRJ1";
+            view.CariKodu = "120.99";
+            Reddedilir(app, view, "CariKodu");
+
+            view.CariKodu = "120.01";
+            var saved = IkiKezKaydet(app, view, () => view.Adi = "Depo inşaatı");
+            Assert.Equal("Depo inşaatı", saved.pro_adi);
+            Assert.Equal(176, saved.FileId);
+        }
+
+        [Fact]
+        public void ServisIsEmriArizalariAyrilirBilinmeyenStoklaReddedilir()
+        {
+            MikroAppService app = TestDatabase.Start();
+            Ekle(app, "STOKLAR", "sto_Guid, sto_kod", "STK1");
+            var view = app.Programlar.Conf_822440();
+            view.isEmriKodu = "SIS1";
+            view.StokKodu = "YOK";
+            view.TespitEdilenArizalar = "A1,B2";
+            Reddedilir(app, view, "StokKodu");
+
+            view.StokKodu = "STK1";
+            var saved = IkiKezKaydet(app, view, () => view.isEmriismi = "Kombi bakımı");
+            Assert.Equal("Kombi bakımı", saved.sis_adi);
+            Assert.Equal(new[] { "A1", "B2", "" }, new[] { saved.sis_ariza_kodu1, saved.sis_ariza_kodu2, saved.sis_ariza_kodu3 });
         }
     }
 }
