@@ -23,6 +23,11 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
             _cariHarBObj = (CariHesapHareketleriFObj)fView;
         }
 
+        public FaturaItemView(FObjects.Work.StokHareketleriFObj fView):base(fView)
+        {
+            // A stored stock line, as a loaded invoice hands it over; Cinsi stays Stok.
+        }
+
         public FaturaItemView(MikroDbService mikroDbServiceBase):base(mikroDbServiceBase)
         {
             // Each line owns a fresh account movement record as well as the stock movement record;
