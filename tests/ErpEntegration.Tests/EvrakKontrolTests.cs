@@ -9,7 +9,8 @@ namespace ErpEntegration.Tests
 {
     /// <summary>
     /// The checks every save runs through: the lines' own checks, lookups by several fields or
-    /// matching several rows, checks that read the view as it is, header values on the lines.
+    /// matching several rows, a check added twice. (Checks that read the card as it is now, the
+    /// header's values on invoice lines and the stand-in tables are tested with their views.)
     /// </summary>
     public class EvrakKontrolTests
     {
@@ -18,9 +19,9 @@ namespace ErpEntegration.Tests
             return app.MikroDbService.LoadScalarValue<int>("SELECT COUNT(*) FROM " + table);
         }
 
-        private static void Cari(MikroAppService app, string kod, byte dovizCinsi = 0)
+        private static void Cari(MikroAppService app, string kod)
         {
-            app.MikroDbService.ExecuteSql("INSERT INTO CARI_HESAPLAR (cari_Guid, cari_kod, cari_doviz_cinsi) VALUES (@p0, @p1, @p2)", Guid.NewGuid(), kod, dovizCinsi);
+            app.MikroDbService.ExecuteSql("INSERT INTO CARI_HESAPLAR (cari_Guid, cari_kod) VALUES (@p0, @p1)", Guid.NewGuid(), kod);
         }
 
         private static void OdemeEmri(MikroAppService app, string refNo, double tutar)
@@ -89,23 +90,9 @@ namespace ErpEntegration.Tests
         }
 
         [Fact]
-        public void KontrollerViewinOAnkiHaliniOkurHerMesajBirKezGelir()
+        public void KonstruktorVeKontrolListesindekiAyniHataBirKezGosterilir()
         {
             MikroAppService app = TestDatabase.Start();
-            Cari(app, "320.01", 1);
-            Cari(app, "320.02", 2);
-
-            var dosya = app.Programlar.Conf_181100();
-            dosya.IthalatKodu = "ITH1";
-            dosya.SaticiKodu = "320.0X";
-            Assert.False(dosya.SaveAllActionTran().IsSuccess);
-            dosya.SaticiKodu = "320.01";
-            Assert.True(dosya.SaveAllActionTran().IsSuccess);
-            Assert.Equal(1, app.MikroDbService.GetObject<IthalatDosyalariFObj>("ITH1").ith_dovizcinsi);
-            dosya.SaticiKodu = "320.02";
-            Assert.True(dosya.SaveAllActionTran().IsSuccess);
-            Assert.Equal(2, app.MikroDbService.GetObject<IthalatDosyalariFObj>("ITH1").ith_dovizcinsi);
-
             var siparis = app.Programlar.Conf_22900();
             siparis.KaynakDepo = siparis.HedefDepo = 3;
             siparis.DetailViews.AddNewObject().Miktar = 1;
