@@ -548,18 +548,18 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.CardViews
             double masraf_toplam;
             int stok_toptan_vergi;
             // Sums of the six discount and four expense values. The taxable base below is tutar -
-            // discounts: for example, 100 - 10 gives 90.
+            // (discounts - expenses): for example, 100 - (10 - 3) gives 93.
             iskonto_toplam = IskDeger1 + IskDeger2 + IskDeger3 + IskDeger4 + IskDeger5 + IskDeger6;
             masraf_toplam = MasDeger1 + MasDeger2 + MasDeger3 + MasDeger4;
             // The stock code's quotes are doubled before it is embedded in the SQL literal. A
             // missing stock code makes the literal empty.
             stok_toptan_vergi = this.MikroDbService.WorkDb.LoadScalarValue<int>($"select top 1 sto_toptan_vergi from STOKLAR WITH (NOLOCK) where sto_kod = '{this.FObj.sip_stok_kod?.Replace("'", "''")}' ");
-            this.FObj.sip_vergi = ErpEntegration.Mikro.v16.MikroAppService.VergiColculation((VergiTipi)this.FObj.sip_vergi_pntr, Convert.ToDouble(this.FObj.sip_tutar - iskonto_toplam));
+            this.FObj.sip_vergi = ErpEntegration.Mikro.v16.MikroAppService.VergiColculation((VergiTipi)this.FObj.sip_vergi_pntr, Convert.ToDouble(this.FObj.sip_tutar - (iskonto_toplam - masraf_toplam)));
             // When the order's own tax pointer yields zero tax, the stock card's wholesale tax
             // type is used for both the amount and the pointer.
             if (this.FObj.sip_vergi == 0)
             {
-                this.FObj.sip_vergi = ErpEntegration.Mikro.v16.MikroAppService.VergiColculation((VergiTipi)stok_toptan_vergi, Convert.ToDouble(this.FObj.sip_tutar - iskonto_toplam));
+                this.FObj.sip_vergi = ErpEntegration.Mikro.v16.MikroAppService.VergiColculation((VergiTipi)stok_toptan_vergi, Convert.ToDouble(this.FObj.sip_tutar - (iskonto_toplam - masraf_toplam)));
                 this.FObj.sip_vergi_pntr = (byte)stok_toptan_vergi;
             }
 
