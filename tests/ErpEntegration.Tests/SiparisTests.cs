@@ -29,6 +29,37 @@ namespace ErpEntegration.Tests
             return app.MikroDbService.LoadScalarValue<int>("SELECT COUNT(*) FROM " + table);
         }
 
+        /// <summary>
+        /// Inserts a master row; the first column named, the record's Guid, takes a new Guid.
+        /// </summary>
+        private static void Ekle(MikroAppService app, string tablo, string kolonlar, params object[] degerler)
+        {
+            var hepsi = new object[] { Guid.NewGuid() }.Concat(degerler).ToArray();
+            app.MikroDbService.ExecuteSql("INSERT INTO " + tablo + " (" + kolonlar + ") VALUES (" +
+                string.Join(", ", hepsi.Select((x, i) => "@p" + i)) + ")", hepsi);
+        }
+
+        /// <summary>
+        /// Every stored record of T.
+        /// </summary>
+        private static T[] Hepsi<T>(MikroAppService app)
+        {
+            return app.MikroDbService.GetObjects(typeof(T), new string[0], new object[0]).Cast<T>().ToArray();
+        }
+
+        private static IthalatIhracatSiparisEvrakView IthalatSiparisi(MikroAppService app, params string[] stoklar)
+        {
+            var order = app.Programlar.Conf_23020();
+            order.Seri = "I";
+            order.IthIhrKodu = "ITH1";
+            foreach (var stok in stoklar)
+            {
+                var line = order.DetailViews.AddNewObject();
+                line.Kodu = stok; line.Tutar = 10; line.Miktar = 1;
+            }
+            return order;
+        }
+
         [Fact]
         public void NormalAlinanSiparisIkiSatirlaKaydedilirVeOkunur()
         {
@@ -75,6 +106,20 @@ namespace ErpEntegration.Tests
             Assert.True(loaded.SaveAllActionTran().IsSuccess);
             var again = app.MikroDbService.GetObjects(typeof(SiparislerFObj), new[] { "sip_evrakno_sira" }, new object[] { 6 }).Cast<SiparislerFObj>();
             Assert.Equal(new[] { "STK1:0", "STK2:1", "STK3:2" }, again.Select(x => x.sip_stok_kod + ":" + x.sip_satirno).OrderBy(x => x));
+        }
+
+        [Fact]
+        public void IthalatSiparisiSiradakiNumarayiAlir()
+        {
+            MikroAppService app = TestDatabase.Start();
+            Ekle(app, "ITHALAT_DOSYALARI", "ith_Guid, ith_kodu", "ITH1");
+
+            Assert.True(IthalatSiparisi(app, "STK1").SaveAllActionTran().IsSuccess);
+            Assert.Equal(new[] { 1 }, Hepsi<SiparislerFObj>(app).Select(x => x.sip_evrakno_sira));
+
+            app.MikroDbService.ExecuteSql("UPDATE SIPARISLER SET sip_evrakno_sira = 4");
+            Assert.True(IthalatSiparisi(app, "STK1", "STK2").SaveAllActionTran().IsSuccess);
+            Assert.Equal(new[] { "4:0", "5:0", "5:1" }, Hepsi<SiparislerFObj>(app).Select(x => x.sip_evrakno_sira + ":" + x.sip_satirno).OrderBy(x => x));
         }
 
         [Fact]

@@ -245,6 +245,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             // The next sequence number after the highest existing one, looked up through the first
             // detail row.
             int evrakSira = MikroDbService.MaxSiraBul(DetailViews.FirstOrDefault().FObj, MikroDbService.GetIndex<SiparislerFObj>(6)) + 1;
+            // The header takes it too, so base.ToDb keeps it instead of numbering again.
+            Sira = evrakSira;
 
             foreach (var detail in DetailViews)
             {
@@ -270,6 +272,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 }
                 siraNo++;
             }
+            // The lines are saved, so the header is an open document: base.ToDb's number check
+            // must not take them for another document of the same number.
+            Header.Id = DetailViews.FirstViewObj.FObj.Id;
             // A non-zero approver is checked through KullaniciKontrol and makes the order
             // callable. Zero makes it not callable. base.ToDb runs last.
             if (FObj.sip_OnaylayanKulNo != 0)
