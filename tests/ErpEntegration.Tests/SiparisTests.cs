@@ -97,6 +97,15 @@ namespace ErpEntegration.Tests
             return a.egk_dosyano + "/" + a.egk_hareket_tip + "/" + a.egk_evr_tip + " " + a.egk_evr_seri + "-" + a.egk_evr_sira;
         }
 
+        /// <summary>
+        /// The one size row: type, size number, quantity, the order line it belongs to.
+        /// </summary>
+        private static string Beden(MikroAppService app)
+        {
+            var b = Hepsi<BedenHareketleriFObj>(app).Single();
+            return b.BdnHar_Tipi + " " + b.BdnHar_BedenNo + " " + b.BdnHar_HarGor + " " + b.BdnHar_Har_uid;
+        }
+
         private static IthalatIhracatSiparisEvrakView IthalatSiparisi(MikroAppService app, params string[] stoklar)
         {
             var order = app.Programlar.Conf_23020();
@@ -237,8 +246,7 @@ namespace ErpEntegration.Tests
             var lines = Hepsi<SiparislerFObj>(app).OrderBy(x => x.sip_satirno).ToArray();
             Assert.Equal(new[] { "1/3 I-1/0 S01 False", "1/3 I-1/1 S01 False" }, lines.Select(x => Satir(x) + " " + x.sip_satici_kod + " " + x.sip_cagrilabilir_fl));
             Assert.Equal(1.8, lines[1].sip_vergi, 6);
-            var beden = Hepsi<BedenHareketleriFObj>(app).Single();
-            Assert.Equal("9 43 4 " + lines[0].Id, beden.BdnHar_Tipi + " " + beden.BdnHar_BedenNo + " " + beden.BdnHar_HarGor + " " + beden.BdnHar_Har_uid);
+            Assert.Equal("9 43 4 " + lines[0].Id, Beden(app));
             Assert.Equal("1/3/0/0", Kodlar(order));
         }
 
@@ -260,8 +268,7 @@ namespace ErpEntegration.Tests
             Kaydet(order);
             var lines = app.MikroDbService.FindObjects<SiparislerFObj>(x => x.sip_evrakno_sira == 3).OrderBy(x => x.sip_satirno).ToArray();
             Assert.Equal(new[] { "1/4 F-3/0 4", "1/4 F-3/1 3" }, lines.Select(x => Satir(x) + " " + x.sip_vergi_pntr));
-            var beden = Hepsi<BedenHareketleriFObj>(app).Single();
-            Assert.Equal("9 5 3 " + lines[0].Id, beden.BdnHar_Tipi + " " + beden.BdnHar_BedenNo + " " + beden.BdnHar_HarGor + " " + beden.BdnHar_Har_uid);
+            Assert.Equal("9 5 3 " + lines[0].Id, Beden(app));
             Assert.Equal("1/4/1/4", Kodlar(order));
         }
 
