@@ -228,7 +228,7 @@ namespace ErpEntegration.Tests
         }
 
         [Fact]
-        public void IthalatSiparisiSaticiyiDosyadanAlirVeBedenSatiriYazar()
+        public void IthalatSiparisiCariyiDosyaninSaticisindanAlirVeBedenSatiriYazar()
         {
             MikroAppService app = TestDatabase.Start();
             Ekle(app, "ITHALAT_DOSYALARI", "ith_Guid, ith_kodu, ith_satici", "ITH1", "S01");
@@ -244,7 +244,7 @@ namespace ErpEntegration.Tests
             order.DetailViews[1].Vergi = 4;
             Kaydet(order);
             var lines = Hepsi<SiparislerFObj>(app).OrderBy(x => x.sip_satirno).ToArray();
-            Assert.Equal(new[] { "1/3 I-1/0 S01 False", "1/3 I-1/1 S01 False" }, lines.Select(x => Satir(x) + " " + x.sip_satici_kod + " " + x.sip_cagrilabilir_fl));
+            Assert.Equal(new[] { "1/3 I-1/0 S01 False", "1/3 I-1/1 S01 False" }, lines.Select(x => Satir(x) + " " + x.sip_musteri_kod + " " + x.sip_cagrilabilir_fl));
             Assert.Equal(1.8, lines[1].sip_vergi, 6);
             Assert.Equal("9 43 4 " + lines[0].Id, Beden(app));
             Assert.Equal("1/3/0/0", Kodlar(order));
@@ -331,11 +331,11 @@ namespace ErpEntegration.Tests
         }
 
         [Fact]
-        public void KombineIhracatSiparisiSaticiyiDosyadanAlirVergisizYazar()
+        public void KombineIhracatSiparisiOdemePlaniVeKurlaVergisizYazar()
         {
             MikroAppService app = TestDatabase.Start();
             Kurlar(app);
-            Ekle(app, "IHRACAT_DOSYALARI", "ihr_Guid, ihr_kodu, ihr_Satici", "IHR1", "S02");
+            Ekle(app, "IHRACAT_DOSYALARI", "ihr_Guid, ihr_kodu", "IHR1");
             Ekle(app, "CARI_HESAPLAR", "cari_Guid, cari_kod", "120.01");
             Ekle(app, "STOKLAR", "sto_Guid, sto_kod", "STK1");
             Ekle(app, "HIZMET_HESAPLARI", "hiz_Guid, hiz_kod", "HIZ1");
@@ -352,8 +352,8 @@ namespace ErpEntegration.Tests
             second.Kodu = "HIZ1";
             Kaydet(order);
             var lines = Hepsi<SiparislerFObj>(app).OrderBy(x => x.sip_satirno).ToArray();
-            Assert.Equal(new[] { "0/3 E-1/0 S02 IHR1 7 100 0 True", "0/3 E-1/1 S02 IHR1 7 0 0 True" }, lines.Select(x => Satir(x) + " " +
-                x.sip_satici_kod + " " + x.sip_Exp_Imp_Kodu + " " + x.sip_opno + " " + x.sip_tutar + " " + x.sip_vergi_pntr + " " + x.sip_vergisiz_fl));
+            Assert.Equal(new[] { "0/3 E-1/0 120.01 IHR1 7 100 0 True", "0/3 E-1/1 120.01 IHR1 7 0 0 True" }, lines.Select(x => Satir(x) + " " +
+                x.sip_musteri_kod + " " + x.sip_Exp_Imp_Kodu + " " + x.sip_opno + " " + x.sip_tutar + " " + x.sip_vergi_pntr + " " + x.sip_vergisiz_fl));
             Assert.Equal(new[] { 1, 30.5 }, lines.Select(x => x.sip_doviz_kuru));
             Assert.Equal("21/0/3 E-1", Aciklama(app));
             Assert.Equal("0/3/0/3", Kodlar(order));

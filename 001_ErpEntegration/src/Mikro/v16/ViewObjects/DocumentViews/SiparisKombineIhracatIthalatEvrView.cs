@@ -65,11 +65,12 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         public string CariKodu { get { return FObj.sip_musteri_kod; } set {
                 FObj.sip_musteri_kod = value;
                 // Only for type 0 with kind 3 is the export file read. The seller found there is
-                // assigned to the order's salesperson code.
+                // assigned to the local parameter only, so the stored customer code stays as
+                // given.
                 if (FObj.sip_tip == 0 && FObj.sip_cins == 3)
                 {
                     var ihracatDosyalari = MikroAppService.MikroDbService.GetObject<IhracatDosyalariFObj>(new object[] { (object)FObj.sip_Exp_Imp_Kodu }, 2);
-                    FObj.sip_satici_kod = ihracatDosyalari.ihr_Satici;
+                    value = ihracatDosyalari.ihr_Satici;
                 }                
             } }
         public int FirmaNo { get { return FObj.sip_firmano; } set { FObj.sip_firmano = value; } }
