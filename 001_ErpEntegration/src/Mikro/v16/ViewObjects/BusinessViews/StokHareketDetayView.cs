@@ -9,7 +9,11 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
 	{
 	//#MikroViewObject#
 	//#StokHareketDetayCreate#
-		public StokHareketDetayView(StokHareketleriFObj fView) : base(fView) {  _stokHareketleriEkFObj = new EView<StokHareketleriEkFObj>(this.MikroDbService);}
+		/// <summary>
+		/// A stored line takes its stored extra-fields record (by the movement's Id), so saving it
+		/// again updates that record instead of adding another.
+		/// </summary>
+		public StokHareketDetayView(StokHareketleriFObj fView) : base(fView) {  _stokHareketleriEkFObj = new EView<StokHareketleriEkFObj>(this.MikroDbService.GetObject<StokHareketleriEkFObj>(new object[] { fView.Id }, 1));}
 		/// <summary>
 		/// Each view owns a companion extra-fields record that is saved right after the main
 		/// record.
