@@ -565,12 +565,15 @@ namespace ErpEntegration.Mikro.v16
         }
 
         /// <summary>
-        /// A waybill line delivers its quantity on the order it names (sth_sip_uid).
+        /// A waybill line delivers its quantity on the order it names (sth_sip_uid); a line already
+        /// stored adds only the change from its stored quantity, so saving the note again delivers
+        /// nothing twice.
         /// </summary>
         public void IrsaliyeSiparisOtomatikUpdate(StokHareketleriFObj stokHareketi)
         {
             var siparis = (SiparislerFObj)GetObject(typeof(SiparislerFObj), stokHareketi.sth_sip_uid);
-            siparis.sip_teslim_miktar += stokHareketi.sth_miktar;
+            var kayitli = (StokHareketleriFObj)GetObject(typeof(StokHareketleriFObj), stokHareketi.Id);
+            siparis.sip_teslim_miktar += stokHareketi.sth_miktar - kayitli.sth_miktar;
             Guncelle(siparis);
         }
     }
