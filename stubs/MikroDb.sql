@@ -2456,7 +2456,9 @@ CREATE TABLE STOK_SERINO_TANIMLARI (
     chz_bakim_tipi TINYINT,
     chz_bakim_tarihi DATETIME,
     chz_ara_bakim_sayisi INT,
-    chz_bakim_peryodu TINYINT
+    chz_bakim_peryodu TINYINT,
+    chz_lastup_date DATETIME,
+    chz_RECno INT
 );
 CREATE INDEX STOK_SERINO_TANIMLARI_00 ON STOK_SERINO_TANIMLARI (chz_Guid);
 CREATE INDEX STOK_SERINO_TANIMLARI_01 ON STOK_SERINO_TANIMLARI (chz_serino, chz_stok_kodu);

@@ -270,7 +270,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 
                         // Placeholder {9} comes after {8} on purpose: the argument order below
                         // must match these indexes.
-                        var query = "UPDATE STOK_SERINO_TANIMLARI SET chz_lastup_date='{0}',chz_GrnBasTarihi='{1}',chz_st_tarih='{2}',chz_st_evr_sira={3},chz_brut_fiati={4},chz_st_fiati_ana={5},chz_st_fiati_alt={6},chz_st_fiati_orj={7},chz_st_evr_seri = '{9}' WHERE chz_Guid = '{8}' ";
+                        var query = "UPDATE STOK_SERINO_TANIMLARI SET chz_lastup_date='{0}',chz_GrnBasTarihi='{1}',chz_st_tarih='{2}',chz_st_evr_sira={3},chz_brut_fiati={4},chz_st_fiati_ana={5},chz_st_fiati_alt={6},chz_st_fiati_orj={7},chz_st_evr_seri = '{9}' WHERE chz_RECno = '{8}' ";
 
                         mikroObj.ExecuteSql(string.Format(query,
                             DateTime.Now.ToString("yyyyMMdd H:mm:ss"),
@@ -281,7 +281,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                             0,
                             0,
                             0,
-                            chz.Id,
+                            Guid.Empty,
                             SqlMetin(det.Seri)));
                     }
                     else
