@@ -88,9 +88,10 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
         }
 
         /// <summary>
-        /// Reads and writes the exchange rate field; the currency kind is set in ToDb.
+        /// Reads and writes the exchange rate field, not the currency kind; the currency kind is
+        /// set in ToDb.
         /// </summary>
-        public double DovizKuru
+        public double DovizCinsi
         {
             get
             {
