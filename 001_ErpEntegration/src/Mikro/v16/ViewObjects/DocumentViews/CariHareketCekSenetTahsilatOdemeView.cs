@@ -17,6 +17,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             Header.cha_evrak_tip = evrtip;
             Header.cha_tip = tip;
             Header.cha_cinsi = cins;
+            // The base ran the defaults before the type was set; they run now that it is.
+            Conf_Default();
             DetailViews.AddedNew += new AddingNewEvent<CariHareketCekSenetTahsilatOdemeDetailView>(DetailViews_AddedNew);
         }
 
@@ -40,6 +42,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         protected override void Conf_Default()
         {
             base.Conf_Default();
+            // Until the constructor has set the type, the defaults wait for it.
+            if (FObj.cha_evrak_tip == 0) return;
 
             // cha_kasa_hizmet and cha_cari_cins always get the same value. Document type 5 gives
             // 4. Any other type gives 2 and also sets group numbers 2 and 1.

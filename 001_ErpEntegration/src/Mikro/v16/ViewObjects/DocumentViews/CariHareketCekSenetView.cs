@@ -24,6 +24,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         {
             Header.cha_evrak_tip = evrtip;
             Header.cha_tip = tip;
+            // The base ran the defaults before the type was set; they run again now that it is.
+            Conf_Default();
         }
         protected override void Conf_Default()
         {
