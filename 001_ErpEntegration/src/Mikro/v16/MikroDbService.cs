@@ -441,12 +441,13 @@ namespace ErpEntegration.Mikro.v16
         }
 
         /// <summary>
-        /// Stores a new payment order for a cheque or note line: its type, reference, amount and
-        /// due date.
+        /// Writes the payment order of a cheque or note line: its type, reference, amount and due
+        /// date; one cheque keeps one order, so the order of that type and reference is updated
+        /// where it stands.
         /// </summary>
         public void CreateOdemeEmirleri(CariHesapHareketleriFObj cha)
         {
-            OdemeEmriYaz(new OdemeEmirleriFObj(this), cha);
+            OdemeEmriYaz(OdemeEmri(cha), cha);
         }
 
         /// <summary>

@@ -178,8 +178,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
                     FObj.cha_karsidgrupno = 2;
                 else FObj.cha_karsidgrupno = 4;
             }
-            // Types 43 and 40 update existing payment orders and all other types create new ones;
-            // this has to run before the record is saved.
+            // Types 43 and 40 update existing payment orders and all other types write theirs (a
+            // cheque passed on keeps its one order); this has to run before the record is saved.
             if (FObj.cha_evrak_tip != 43 && FObj.cha_evrak_tip != 40)
                 MikroDbService.CreateOdemeEmirleri(FObj);
             else MikroDbService.UpdateOdemeEmirleri(FObj);
