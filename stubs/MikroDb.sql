@@ -2482,7 +2482,8 @@ CREATE TABLE ODEME_EMIRLERI (
     sck_refno NVARCHAR(50),
     sck_vade INT,
     sck_tutar FLOAT,
-    sck_odenen FLOAT
+    sck_odenen FLOAT,
+    sck_sntck_poz TINYINT
 );
 CREATE INDEX ODEME_EMIRLERI_00 ON ODEME_EMIRLERI (sck_Guid);
 CREATE INDEX ODEME_EMIRLERI_01 ON ODEME_EMIRLERI (sck_tip, sck_refno);

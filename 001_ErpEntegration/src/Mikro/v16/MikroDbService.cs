@@ -459,12 +459,17 @@ namespace ErpEntegration.Mikro.v16
         }
 
         /// <summary>
-        /// Adds the line's amount to what its payment order has had paid.
+        /// A collection (5) or payment (38) adds the line's amount to what its payment order has had
+        /// paid; any other slip (returned, bounced, sent to the bank) gives the order its line's
+        /// position.
         /// </summary>
         public void UpdateOdemeEmirleri(CariHesapHareketleriFObj cha)
         {
             var emir = OdemeEmri(cha);
-            emir.sck_odenen += cha.cha_meblag;
+            if (cha.cha_evrak_tip == 5 || cha.cha_evrak_tip == 38)
+                emir.sck_odenen += cha.cha_meblag;
+            else
+                emir.sck_sntck_poz = cha.cha_sntck_poz;
             Guncelle(emir);
         }
 
