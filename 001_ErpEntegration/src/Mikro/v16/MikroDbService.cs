@@ -424,12 +424,13 @@ namespace ErpEntegration.Mikro.v16
         }
 
         /// <summary>
-        /// Stores a new payment order for a cheque or note line: its type, reference, amount and
-        /// due date.
+        /// Writes the payment order of a cheque or note line: its type, reference, amount and due
+        /// date; one cheque keeps one order, so the order of that type and reference is updated
+        /// where it stands.
         /// </summary>
         public void CreateOdemeEmirleri(CariHesapHareketleriFObj cha)
         {
-            OdemeEmriYaz(new OdemeEmirleriFObj(this), cha);
+            OdemeEmriYaz(OdemeEmri(cha), cha);
         }
 
         /// <summary>
@@ -441,12 +442,17 @@ namespace ErpEntegration.Mikro.v16
         }
 
         /// <summary>
-        /// Adds the line's amount to what its payment order has had paid.
+        /// A collection (5) or payment (38) adds the line's amount to what its payment order has had
+        /// paid; any other slip (returned, bounced, sent to the bank) gives the order its line's
+        /// position.
         /// </summary>
         public void UpdateOdemeEmirleri(CariHesapHareketleriFObj cha)
         {
             var emir = OdemeEmri(cha);
-            emir.sck_odenen += cha.cha_meblag;
+            if (cha.cha_evrak_tip == 5 || cha.cha_evrak_tip == 38)
+                emir.sck_odenen += cha.cha_meblag;
+            else
+                emir.sck_sntck_poz = cha.cha_sntck_poz;
             Guncelle(emir);
         }
 
