@@ -424,13 +424,12 @@ namespace ErpEntegration.Mikro.v16
         }
 
         /// <summary>
-        /// Writes the payment order of a cheque or note line: its type, reference, amount and due
-        /// date; one cheque keeps one order, so the order of that type and reference is updated
-        /// where it stands.
+        /// Writes the payment order of a cheque or note line; one cheque keeps one order, so the
+        /// order of that type and reference is updated where it stands.
         /// </summary>
         public void CreateOdemeEmirleri(CariHesapHareketleriFObj cha)
         {
-            OdemeEmriYaz(OdemeEmri(cha), cha);
+            CreateOrUpdateOdemeEmirleri(cha);
         }
 
         /// <summary>
