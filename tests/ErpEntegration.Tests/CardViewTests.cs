@@ -4,21 +4,12 @@ using ErpEntegration.Mikro.v16;
 using ErpEntegration.Mikro.v16.FObjects.Work;
 using ErpEntegration.Mikro.v16.ViewObjects;
 using Xunit;
+using static ErpEntegration.Tests.TestDatabase;
 
 namespace ErpEntegration.Tests
 {
     public class CardViewTests
     {
-        /// <summary>
-        /// A master row: the Guid column first in kolonlar, then the columns the values fill.
-        /// </summary>
-        private static void Ekle(MikroAppService app, string tablo, string kolonlar, params object[] degerler)
-        {
-            var hepsi = new object[] { Guid.NewGuid() }.Concat(degerler).ToArray();
-            app.MikroDbService.ExecuteSql("INSERT INTO " + tablo + " (" + kolonlar + ") VALUES (" +
-                string.Join(", ", hepsi.Select((d, i) => "@p" + i)) + ")", hepsi);
-        }
-
         /// <summary>
         /// Saves the card, changes it and saves it again; returns the one row its table then holds.
         /// </summary>

@@ -6,6 +6,7 @@ using ErpEntegration.Mikro.v16.FObjects.Work;
 using ErpEntegration.Mikro.v16.ViewObjects;
 using ErpEntegration.Mikro.v16.ViewObjects.DocumentViews;
 using Xunit;
+using static ErpEntegration.Tests.TestDatabase;
 
 namespace ErpEntegration.Tests
 {
@@ -26,17 +27,6 @@ namespace ErpEntegration.Tests
             db.ExecuteSql("INSERT INTO CARI_PERSONEL_TANIMLARI (cari_Guid, cari_per_kod) VALUES (@p0, 'P01')", Guid.NewGuid());
             db.ExecuteSql("INSERT INTO DOVIZ_KURLARI (dov_no, dov_tarih, dov_fiyat1) VALUES (1, @p0, 30.5)", DateTime.Today.AddDays(-1));
             return app;
-        }
-
-        private static int Rows(MikroAppService app, string table)
-        {
-            return app.MikroDbService.LoadScalarValue<int>("SELECT COUNT(*) FROM " + table);
-        }
-
-        private static void Kaydet(IRecordableView view)
-        {
-            var result = view.SaveAllActionTran();
-            Assert.True(result.IsSuccess, result.Exception?.Message);
         }
 
         private static void Reddedilir(IRecordableView view, string mesaj)

@@ -4,6 +4,7 @@ using ErpEntegration.Mikro.v16;
 using ErpEntegration.Mikro.v16.FObjects.Work;
 using ErpEntegration.Mikro.v16.ViewObjects;
 using Xunit;
+using static ErpEntegration.Tests.TestDatabase;
 
 namespace ErpEntegration.Tests
 {
@@ -14,11 +15,6 @@ namespace ErpEntegration.Tests
     /// </summary>
     public class EvrakKontrolTests
     {
-        private static int Rows(MikroAppService app, string table)
-        {
-            return app.MikroDbService.LoadScalarValue<int>("SELECT COUNT(*) FROM " + table);
-        }
-
         private static void Cari(MikroAppService app, string kod)
         {
             app.MikroDbService.ExecuteSql("INSERT INTO CARI_HESAPLAR (cari_Guid, cari_kod) VALUES (@p0, @p1)", Guid.NewGuid(), kod);

@@ -6,6 +6,7 @@ using ErpEntegration.Mikro.v16.FObjects.Work;
 using ErpEntegration.Mikro.v16.ViewObjects;
 using ErpEntegration.Mikro.v16.ViewObjects.DocumentViews;
 using Xunit;
+using static ErpEntegration.Tests.TestDatabase;
 
 namespace ErpEntegration.Tests
 {
@@ -18,29 +19,13 @@ namespace ErpEntegration.Tests
         private static MikroAppService Baslat()
         {
             MikroAppService app = TestDatabase.Start();
-            Ekle(app, "STOKLAR (sto_Guid, sto_kod, sto_toptan_vergi)", "STK1", 4);
-            Ekle(app, "STOKLAR (sto_Guid, sto_kod, sto_toptan_vergi)", "STK2", 3);
-            Ekle(app, "CARI_HESAPLAR (cari_Guid, cari_kod, cari_unvan1)", "120.01", "Alıcı");
-            Ekle(app, "CARI_HESAPLAR (cari_Guid, cari_kod, cari_unvan1)", "320.01", "Satıcı Gıda Temizlik Kırtasiye Ürünleri Ticaret A.Ş.");
-            Ekle(app, "KASALAR (kas_Guid, kas_kod, kas_doviz_cinsi)", "K1", 1);
+            Ekle(app, "STOKLAR", "sto_Guid, sto_kod, sto_toptan_vergi", "STK1", 4);
+            Ekle(app, "STOKLAR", "sto_Guid, sto_kod, sto_toptan_vergi", "STK2", 3);
+            Ekle(app, "CARI_HESAPLAR", "cari_Guid, cari_kod, cari_unvan1", "120.01", "Alıcı");
+            Ekle(app, "CARI_HESAPLAR", "cari_Guid, cari_kod, cari_unvan1", "320.01", "Satıcı Gıda Temizlik Kırtasiye Ürünleri Ticaret A.Ş.");
+            Ekle(app, "KASALAR", "kas_Guid, kas_kod, kas_doviz_cinsi", "K1", 1);
             app.MikroDbService.ExecuteSql("INSERT INTO DOVIZ_KURLARI (dov_no, dov_tarih, dov_fiyat1) VALUES (1, @p0, 30.5)", DateTime.Today.AddDays(-1));
             return app;
-        }
-
-        /// <summary>
-        /// Inserts a master row: the table and its columns, the Guid column first (it takes a new
-        /// Guid), then the values of the others.
-        /// </summary>
-        private static void Ekle(MikroAppService app, string tabloVeKolonlar, params object[] degerler)
-        {
-            var parametreler = Enumerable.Range(0, degerler.Length + 1).Select(i => "@p" + i);
-            app.MikroDbService.ExecuteSql("INSERT INTO " + tabloVeKolonlar + " VALUES (" + string.Join(", ", parametreler) + ")",
-                new object[] { Guid.NewGuid() }.Concat(degerler).ToArray());
-        }
-
-        private static int Rows(MikroAppService app, string table)
-        {
-            return app.MikroDbService.LoadScalarValue<int>("SELECT COUNT(*) FROM " + table);
         }
 
         /// <summary>
@@ -149,7 +134,7 @@ namespace ErpEntegration.Tests
             MikroAppService app = Baslat();
             var konsinyeUid = Guid.NewGuid();
             app.MikroDbService.ExecuteSql("INSERT INTO KONSINYE_HAREKETLERI (kon_Guid, kon_tip, kon_cari_kod, kon_stok_kod, kon_miktar) VALUES (@p0, 1, '120.01', 'STK1', 5)", konsinyeUid);
-            Ekle(app, "SIPARISLER (sip_Guid, sip_tip, sip_musteri_kod, sip_stok_kod, sip_miktar, sip_kapat_fl)", 0, "120.01", "STK2", 3, false);
+            Ekle(app, "SIPARISLER", "sip_Guid, sip_tip, sip_musteri_kod, sip_stok_kod, sip_miktar, sip_kapat_fl", 0, "120.01", "STK2", 3, false);
 
             var fatura = IkiSatir(app.Programlar.Conf_61190(), "S", "120.01");
             fatura.DetailViews[0].KonsinyeUid = konsinyeUid;
@@ -165,9 +150,9 @@ namespace ErpEntegration.Tests
         public void HizmetFaturasiHizmetSatirlariylaKaydedilirFirmasizReddedilir()
         {
             MikroAppService app = Baslat();
-            Ekle(app, "HIZMET_HESAPLARI (hiz_Guid, hiz_kod, hiz_KDV, hiz_doviz_cinsi)", "HZ1", 4, 0);
-            Ekle(app, "HIZMET_HESAPLARI (hiz_Guid, hiz_kod, hiz_KDV, hiz_doviz_cinsi)", "HZ2", 4, 1);
-            Ekle(app, "CARI_HESAP_HAREKETLERI (cha_Guid, cha_evrak_tip, cha_evrakno_seri, cha_evrakno_sira)", 63, "H", 3);
+            Ekle(app, "HIZMET_HESAPLARI", "hiz_Guid, hiz_kod, hiz_KDV, hiz_doviz_cinsi", "HZ1", 4, 0);
+            Ekle(app, "HIZMET_HESAPLARI", "hiz_Guid, hiz_kod, hiz_KDV, hiz_doviz_cinsi", "HZ2", 4, 1);
+            Ekle(app, "CARI_HESAP_HAREKETLERI", "cha_Guid, cha_evrak_tip, cha_evrakno_seri, cha_evrakno_sira", 63, "H", 3);
 
             var fatura = app.Programlar.Conf_66111();
             fatura.Seri = "H";
@@ -233,7 +218,7 @@ namespace ErpEntegration.Tests
         public void SatisSartlariFisiSiradakiNumarayaKaydedilirBilinmeyenStokReddedilir()
         {
             MikroAppService app = Baslat();
-            Ekle(app, "SATIS_SARTLARI (sat_Guid, sat_evrakno_seri, sat_evrakno_sira, sat_stok_kod)", "SS", 7, "STK1");
+            Ekle(app, "SATIS_SARTLARI", "sat_Guid, sat_evrakno_seri, sat_evrakno_sira, sat_stok_kod", "SS", 7, "STK1");
 
             var fis = app.Programlar.Conf_32100();
             fis.Seri = "SS";

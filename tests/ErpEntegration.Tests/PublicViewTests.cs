@@ -6,6 +6,7 @@ using ErpEntegration.Mikro.v16.ViewObjects;
 using ErpEntegration.Mikro.v16.ViewObjects.CardViews;
 using ErpEntegration.Mikro.v16.ViewObjects.DocumentViews;
 using Xunit;
+using static ErpEntegration.Tests.TestDatabase;
 
 namespace ErpEntegration.Tests
 {
@@ -14,21 +15,6 @@ namespace ErpEntegration.Tests
     /// </summary>
     public class PublicViewTests
     {
-        /// <summary>
-        /// A master row: the Guid column first in kolonlar, then the columns the values fill.
-        /// </summary>
-        private static void Ekle(MikroAppService app, string tablo, string kolonlar, params object[] degerler)
-        {
-            var hepsi = new object[] { Guid.NewGuid() }.Concat(degerler).ToArray();
-            app.MikroDbService.ExecuteSql("INSERT INTO " + tablo + " (" + kolonlar + ") VALUES (" +
-                string.Join(", ", hepsi.Select((d, i) => "@p" + i)) + ")", hepsi);
-        }
-
-        private static int Rows(MikroAppService app, string table)
-        {
-            return app.MikroDbService.LoadScalarValue<int>("SELECT COUNT(*) FROM " + table);
-        }
-
         /// <summary>
         /// The stored lines of a table, in line order.
         /// </summary>

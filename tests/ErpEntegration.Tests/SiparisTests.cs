@@ -5,6 +5,7 @@ using ErpEntegration.Mikro.v16.FObjects.Work;
 using ErpEntegration.Mikro.v16.ViewObjects;
 using ErpEntegration.Mikro.v16.ViewObjects.DocumentViews;
 using Xunit;
+using static ErpEntegration.Tests.TestDatabase;
 
 namespace ErpEntegration.Tests
 {
@@ -25,21 +26,6 @@ namespace ErpEntegration.Tests
             return order;
         }
 
-        private static int Rows(MikroAppService app, string table)
-        {
-            return app.MikroDbService.LoadScalarValue<int>("SELECT COUNT(*) FROM " + table);
-        }
-
-        /// <summary>
-        /// Inserts a master row; the first column named, the record's Guid, takes a new Guid.
-        /// </summary>
-        private static void Ekle(MikroAppService app, string tablo, string kolonlar, params object[] degerler)
-        {
-            var hepsi = new object[] { Guid.NewGuid() }.Concat(degerler).ToArray();
-            app.MikroDbService.ExecuteSql("INSERT INTO " + tablo + " (" + kolonlar + ") VALUES (" +
-                string.Join(", ", hepsi.Select((x, i) => "@p" + i)) + ")", hepsi);
-        }
-
         /// <summary>
         /// Every stored record of T.
         /// </summary>
@@ -55,12 +41,6 @@ namespace ErpEntegration.Tests
         {
             app.MikroDbService.ExecuteSql("INSERT INTO DOVIZ_KURLARI (dov_no, dov_tarih, dov_fiyat1) VALUES (1, @p0, 30.5), (1, @p1, 31)",
                 DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
-        }
-
-        private static void Kaydet(IRecordableView view)
-        {
-            var result = view.SaveAllActionTran();
-            Assert.True(result.IsSuccess, result.Exception?.Message);
         }
 
         /// <summary>

@@ -6,6 +6,7 @@ using ErpEntegration.Mikro.v16.FObjects.Work;
 using ErpEntegration.Mikro.v16.ViewObjects;
 using ErpEntegration.Mikro.v16.ViewObjects.DocumentViews;
 using Xunit;
+using static ErpEntegration.Tests.TestDatabase;
 
 namespace ErpEntegration.Tests
 {
@@ -36,11 +37,6 @@ namespace ErpEntegration.Tests
             Kaydet<MasrafHesaplariFObj>(app, x => x.his_kod = "M1");
             Kaydet<IsMerkezleriFObj>(app, x => x.IsM_Kodu = "IM1");
             return app;
-        }
-
-        private static int Rows(MikroAppService app, string table)
-        {
-            return app.MikroDbService.LoadScalarValue<int>("SELECT COUNT(*) FROM " + table);
         }
 
         private static List<StokHareketleriFObj> Hareketler(MikroAppService app, string seri)
