@@ -60,8 +60,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             FObj.cha_kasa_hizmet = 0;
         }
         /// <summary>
-        /// The cash, bank and personnel checks are added only if cha_tpoz is 1 when the view is
-        /// validated.
+        /// The cash, bank and personnel checks are added only if cha_tpoz is already 1 when the
+        /// validators are created. Setting AcikKapali afterwards does not add them.
         /// </summary>
         protected override void CreateValidators()
         {

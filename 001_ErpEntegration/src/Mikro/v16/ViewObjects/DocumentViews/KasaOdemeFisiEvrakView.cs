@@ -24,8 +24,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             set
             {
                 FObj.cha_tarihi = value;
-                // cha_vade takes the assigned date in its integer form.
-                FObj.cha_vade = MikroAppService.ToOpInteger(value);
+                // cha_vade is set to the current day as a yyyyMMdd integer, not to the value being
+                // assigned.
+                FObj.cha_vade = Convert.ToInt32(DateTime.Now.Date.ToString("yyyyMMdd"));
             }
         }
         public DateTime BelgeTarihi
