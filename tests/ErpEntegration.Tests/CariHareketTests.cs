@@ -29,13 +29,6 @@ namespace ErpEntegration.Tests
             return app;
         }
 
-        private static void Reddedilir(IRecordableView view, string mesaj)
-        {
-            var refused = view.SaveAllActionTran();
-            Assert.False(refused.IsSuccess);
-            Assert.Contains(mesaj, refused.Exception.Message);
-        }
-
         /// <summary>
         /// The account movements of the document types, in type, series and line order.
         /// </summary>

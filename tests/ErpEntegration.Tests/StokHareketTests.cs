@@ -44,12 +44,6 @@ namespace ErpEntegration.Tests
             return app.MikroDbService.FindObjects<StokHareketleriFObj>(x => x.sth_evrakno_seri == seri).OrderBy(x => x.sth_satirno).ToList();
         }
 
-        private static void Refused(MikroActionResult result, string message)
-        {
-            Assert.False(result.IsSuccess);
-            Assert.Contains(message, result.Exception.Message);
-        }
-
         /// <summary>
         /// An order of STK1 8 and STK2 3 for customer 120.01 from the program given (31110 received,
         /// 22200 given); its lines in order.
@@ -94,7 +88,7 @@ namespace ErpEntegration.Tests
             bad.Seri = "O";
             var wrong = bad.DetailViews.AddNewObject();
             wrong.OpT_firmano = 1; wrong.OpT_subeno = 5;
-            Refused(bad.SaveAllActionTran(), "5 nolu şube bulunamadı.");
+            Reddedilir(bad, "5 nolu şube bulunamadı.");
             Assert.Equal(0, Rows(app, "URETIM_OPERASYON_HAREKETLERI"));
 
             var slip = app.Programlar.Conf_238500();
@@ -126,7 +120,7 @@ namespace ErpEntegration.Tests
             bad.Seri = "U"; bad.IsemriKodu = "IE9";
             var wrong = bad.DetailViews.AddNewObject();
             wrong.Kodu = "STK1"; wrong.Miktar = 1; wrong.Depo = 3;
-            Refused(bad.SaveAllActionTran(), "IE9");
+            Reddedilir(bad, "IE9");
             Assert.Equal(0, Rows(app, "STOK_HAREKETLERI"));
 
             var slip = app.Programlar.Conf_233110();
@@ -161,7 +155,7 @@ namespace ErpEntegration.Tests
             bad.Seri = "F"; bad.FasoncuKodu = "120.99";
             var wrong = bad.DetailViews.AddNewObject();
             wrong.Kodu = "STK1"; wrong.Miktar = 1; wrong.Depo = 3;
-            Refused(bad.SaveAllActionTran(), "120.99");
+            Reddedilir(bad, "120.99");
             Assert.Equal(0, Rows(app, "STOK_HAREKETLERI"));
 
             var dispatch = app.Programlar.Conf_233310();
@@ -249,7 +243,7 @@ namespace ErpEntegration.Tests
             var bad = SarfFisi(app);
             var wrong = bad.DetailViews.AddNewObject();
             wrong.Kodu = "STK1"; wrong.Miktar = 1; wrong.IsEmriGiderKodu = "M9";
-            Refused(bad.SaveAllActionTran(), "M9");
+            Reddedilir(bad, "M9");
             Assert.Equal(0, Rows(app, "STOK_HAREKETLERI"));
 
             var slip = SarfFisi(app);
@@ -317,7 +311,7 @@ namespace ErpEntegration.Tests
             bad.Seri = "K"; bad.CariKodu = "120.99";
             var wrong = bad.DetailViews.AddNewObject();
             wrong.Kodu = "STK1"; wrong.Miktar = 1;
-            Refused(bad.SaveAllActionTran(), "120.99");
+            Reddedilir(bad, "120.99");
             Assert.Equal(0, Rows(app, "KONSINYE_HAREKETLERI"));
 
             var dispatch = app.Programlar.Conf_12130();
@@ -354,7 +348,7 @@ namespace ErpEntegration.Tests
             var bad = app.Programlar.Conf_12120();
             bad.Seri = "I"; bad.CariKodu = "120.99";
             bad.DetailViews.AddNewObject().Kodu = "STK1";
-            Refused(bad.SaveAllActionTran(), "120.99");
+            Reddedilir(bad, "120.99");
             Assert.Equal(0, Rows(app, "STOK_HAREKETLERI"));
 
             var note = app.Programlar.Conf_12120();
@@ -381,7 +375,7 @@ namespace ErpEntegration.Tests
 
             var bad = AlisIrsaliyesi(app, "120.99");
             bad.DetailViews.AddNewObject().Kodu = "STK1";
-            Refused(bad.SaveAllActionTran(), "120.99");
+            Reddedilir(bad, "120.99");
             Assert.Equal(0, Rows(app, "STOK_HAREKETLERI"));
 
             var note = AlisIrsaliyesi(app, "120.01");
@@ -446,7 +440,7 @@ namespace ErpEntegration.Tests
             var bad = app.Programlar.Conf_12800();
             bad.DepoNo = 3;
             bad.DetailViews.AddNewObject().StokKodu = "STK1";
-            Refused(bad.SaveAllActionTran(), "sıfır olamaz.");
+            Reddedilir(bad, "sıfır olamaz.");
             Assert.Equal(0, Rows(app, "SAYIM_SONUCLARI"));
 
             var slip = app.Programlar.Conf_12800();
@@ -473,7 +467,7 @@ namespace ErpEntegration.Tests
             bad.Seri = "SF"; bad.IsEmriNo = "SIE9";
             var wrong = bad.DetailViews.AddNewObject();
             wrong.Kodu = "STK1"; wrong.Miktar = 1;
-            Refused(bad.SaveAllActionTran(), "SIE9 nolu servis işemri bulunamadı.");
+            Reddedilir(bad, "SIE9 nolu servis işemri bulunamadı.");
             Assert.Equal(0, Rows(app, "SERVIS_HAREKETLERI"));
 
             var form = app.Programlar.Conf_824055();
@@ -501,7 +495,7 @@ namespace ErpEntegration.Tests
             var bad = app.Programlar.Conf_167500();
             bad.Seri = "MT";
             bad.DetailViews.AddNewObject().Kodu = "STK9";
-            Refused(bad.SaveAllActionTran(), "STK9");
+            Reddedilir(bad, "STK9");
             Assert.Equal(0, Rows(app, "KIRALAMA_TALEP_HAREKETLERI"));
 
             var request = app.Programlar.Conf_167500();

@@ -41,5 +41,12 @@ namespace ErpEntegration.Tests
             var result = view.SaveAllActionTran();
             Assert.True(result.IsSuccess, result.Exception?.Message);
         }
+
+        internal static void Reddedilir(IRecordableView view, string mesaj)
+        {
+            var refused = view.SaveAllActionTran();
+            Assert.False(refused.IsSuccess);
+            Assert.Contains(mesaj, refused.Exception.Message);
+        }
     }
 }
