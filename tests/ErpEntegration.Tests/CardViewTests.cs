@@ -139,6 +139,24 @@ namespace ErpEntegration.Tests
         }
 
         [Fact]
+        public void CariAdresiIkiGuncellenirkenNumarasiniKorur()
+        {
+            MikroAppService app = TestDatabase.Start();
+            Ekle(app, "CARI_HESAPLAR", "cari_Guid, cari_kod", "120.01.001");
+            Ekle(app, "CARI_HESAP_ADRESLERI", "adr_Guid, adr_cari_kod, adr_adres_no, adr_sokak", "120.01.001", 1, "Birinci");
+            Ekle(app, "CARI_HESAP_ADRESLERI", "adr_Guid, adr_cari_kod, adr_adres_no, adr_sokak", "120.01.001", 2, "İkinci");
+            foreach (string sokak in new[] { "Yeni", "Son" })
+            {
+                var view = app.Programlar.Conf_41210();
+                view.CariKodu = "120.01.001"; view.AdresNo = 2; view.Sokak = sokak;
+                Kaydet(view);
+            }
+
+            var rows = app.MikroDbService.FindObjects<CariHesapAdresleriFObj>(x => x.adr_cari_kod == "120.01.001");
+            Assert.Equal(new[] { "1:Birinci", "2:Son" }, rows.Select(x => x.adr_adres_no + ":" + x.adr_sokak).OrderBy(x => x));
+        }
+
+        [Fact]
         public void HizmetKartiKodsuzReddedilirKoduylaGuncellenir()
         {
             MikroAppService app = TestDatabase.Start();

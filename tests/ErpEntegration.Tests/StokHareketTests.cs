@@ -392,6 +392,27 @@ namespace ErpEntegration.Tests
         }
 
         [Fact]
+        public void IrsaliyelerVerilenFirmayiKontrolEder()
+        {
+            MikroAppService app = StartWithCards();
+            var purchase = AlisIrsaliyesi(app, "120.01");
+            purchase.DetailViews.AddNewObject().Kodu = "STK1";
+            purchase.FirmaNo = 9;
+            Reddedilir(purchase, "FirmaNo 9 nolu firma bulunamadı.");
+            Assert.Equal(0, Rows(app, "STOK_HAREKETLERI"));
+            purchase.FirmaNo = 1;
+            TestDatabase.Kaydet(purchase);
+
+            var sale = app.Programlar.Conf_12120();
+            sale.Seri = "I"; sale.CariKodu = "120.01"; sale.Depo = 3; sale.FirmaNo = 9;
+            sale.DetailViews.AddNewObject().Kodu = "STK1";
+            Reddedilir(sale, "FirmaNo 9 nolu firma bulunamadı.");
+            Assert.Equal(1, Rows(app, "STOK_HAREKETLERI"));
+            sale.FirmaNo = 1;
+            TestDatabase.Kaydet(sale);
+        }
+
+        [Fact]
         public void YenidenKaydedilenIrsaliyeSiparisiBirKezTeslimEder()
         {
             MikroAppService app = StartWithCards();

@@ -176,7 +176,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         {
             base.CreateValidators();
 
-            // The company is read once, when validators are created, so it uses the FirmaNo set at
+            // The company is read when validators are created, so it uses the FirmaNo set at
             // that moment; the rule passes only if the stored row number matches.
             var firma = MikroDbService.GetObject<FirmalarFObj>(new object[] { FirmaNo }, 2);
             Vm.Property(this, x => x.FirmaNo, i => FirmaNo == firma.fir_sirano, FirmaNo + " nolu firma bulunamadı.");

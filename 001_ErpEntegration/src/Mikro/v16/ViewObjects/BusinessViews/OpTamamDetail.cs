@@ -120,7 +120,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
         protected override void CreateValidators()
         {
             base.CreateValidators();
-            // The firm and branch are looked up once, while the validators are built. The rules
+            // The firm and branch are looked up while the validators are built. The rules
             // compare the entered numbers with the keys returned from those lookups.
             var firma = MikroDbService.GetObject<FirmalarFObj>(new object[] { OpT_firmano }, 1);
             Vm.Property(this, x => x.OpT_firmano, i => OpT_firmano == firma.fir_sirano, OpT_firmano + " nolu firma bulunamadı.");

@@ -241,8 +241,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.CardViews
             if (xCariHesapAdresleriFObj.adr_cari_kod!="")
             {
                 xCariHesapAdresleriFObj.adr_cari_kod = CariKodu;
-                // The update path always writes address number 1, regardless of AdresNo.
-                xCariHesapAdresleriFObj.adr_adres_no = 1;
+                // The update path keeps the address number the record was found by.
+                xCariHesapAdresleriFObj.adr_adres_no = AdresNo;
                 // Only street, avenue, country, province and district are copied on update. Phone,
                 // GPS, visit and other fields set on this view are not saved in that case.
                 xCariHesapAdresleriFObj.adr_cadde = Cadde;

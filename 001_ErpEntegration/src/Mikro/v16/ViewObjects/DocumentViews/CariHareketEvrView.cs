@@ -61,7 +61,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         }
         /// <summary>
         /// The cash, bank and personnel checks are added only if cha_tpoz is already 1 when the
-        /// validators are created. Setting AcikKapali afterwards does not add them.
+        /// validators are created.
         /// </summary>
         protected override void CreateValidators()
         {

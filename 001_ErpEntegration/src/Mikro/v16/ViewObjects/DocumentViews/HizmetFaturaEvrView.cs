@@ -442,7 +442,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             // The centre and project codes are checked against their own tables.
             Vm.ObjectExists<HizmetFaturaEvrView, string>(this, x => x.SorumlulukMerkezi, typeof(SorumlulukMerkezleriFObj), true);
             Vm.ObjectExists<HizmetFaturaEvrView, string>(this, x => x.ProjeKodu, typeof(ProjelerFObj), true);
-            // The firm is read once, when validators are built. The rule then compares the current
+            // The firm is read when validators are built. The rule then compares the current
             // FirmaNo with that record's number.
             var firma = MikroDbService.GetObject<FirmalarFObj>(FirmaNo);
             Vm.Property(this, x => x.FirmaNo, i => FirmaNo == firma.fir_sirano, FirmaNo + " nolu firma bulunamadı.");

@@ -212,7 +212,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             base.CreateValidators();
             Vm.ObjectExists(this, x => x.ProjeKodu, typeof(ProjelerFObj), true);
             Vm.ObjectExists(this, x => x.SrmMerkeziKodu, typeof(SorumlulukMerkezleriFObj), true);
-            // The condition is read once, when validators are built. The cari code is required
+            // The condition is read when validators are built. The cari code is required
             // only if no import/export code is set at that point.
             if (FObj.sip_Exp_Imp_Kodu == "")
             {

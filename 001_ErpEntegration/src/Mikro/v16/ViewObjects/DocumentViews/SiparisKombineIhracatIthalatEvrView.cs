@@ -113,8 +113,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             {
                 Vm.ObjectExists(this, x => x.Exp_Imp_Kodu, typeof(IhracatDosyalariFObj), true);
             }
-            // The company record is read once, when validators are created, so FirmaNo changes
-            // after that are compared against this record.
+            // The company record is read when validators are created.
             FirmalarFObj firma = MikroDbService.GetObject<FirmalarFObj>(new object[] { (object)FirmaNo }, 2);
             Vm.Property(this, x => x.FirmaNo, i => FirmaNo == firma.fir_sirano, string.Concat(FirmaNo, " nolu firma bulunamadı."));
         }

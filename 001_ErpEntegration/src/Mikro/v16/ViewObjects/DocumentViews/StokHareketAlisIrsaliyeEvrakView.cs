@@ -56,10 +56,6 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             // Conf_Default later sets this to 1. Which value survives depends on whether the base
             // constructor or this constructor body runs Conf_Default.
             FObj.sth_disticaret_turu = 0;
-
-            // Validators are added in the constructor, which means the company record is read
-            // while FirmaNo still has its initial value.
-            Validators();
         }
 
         protected override void Conf_Default()
@@ -81,7 +77,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             FObj.sth_isk_mas10 = 1;
         }
                
-        protected void Validators()
+        protected override void CreateValidators()
         {
             Vm.ObjectExists(this, x => x.CariKodu, typeof(CariHesaplarFObj), false);
             Vm.ObjectExists(this, x => x.Depo, typeof(DepolarFObj), true);

@@ -65,8 +65,6 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             // cost divisor.
             FObj.sth_birim_pntr = 1;
             FObj.sth_disticaret_turu = 0;
-
-            Validators();
         }
 
        
@@ -94,11 +92,10 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         }
 
         /// <summary>
-        /// The firm is read once, when validators are registered. The check compares the current
-        /// FirmaNo with that stored record's number, so if FirmaNo changes after construction the
-        /// check fails.
+        /// The firm is read when the view is validated. The check compares the current FirmaNo
+        /// with that stored record's number.
         /// </summary>
-        protected void Validators()
+        protected override void CreateValidators()
         {
             Vm.ObjectExists(this, x => x.CariKodu, typeof(CariHesaplarFObj),false);
             Vm.ObjectExists(this, x => x.Depo, typeof(DepolarFObj), true);           

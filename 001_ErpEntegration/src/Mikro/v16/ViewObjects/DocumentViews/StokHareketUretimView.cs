@@ -91,8 +91,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 
             #region Validation 2
 
-            // The firm is read once when validators are built, so a later change to FirmaNo is
-            // checked against the record fetched for the old number.
+            // The firm is read when validators are built.
             var firma = MikroDbService.GetObject<FirmalarFObj>(new object[] { FirmaNo }, 1);
             Vm.Property<StokHareketUretimView, int>(this, x => x.FirmaNo, i => FirmaNo == firma.fir_sirano, FirmaNo + " nolu firma bulunamadı.");
 
