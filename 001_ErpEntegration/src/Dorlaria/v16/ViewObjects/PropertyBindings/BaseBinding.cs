@@ -67,11 +67,11 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.PropertyBindings
         }
 
         /// <summary>
-        /// The value argument is ignored; the check runs on the value already stored in the field.
+        /// The check runs on the given value, not on the value already stored in the field.
         /// </summary>
         public virtual bool IsValidValue(object value)
         {
-            return ExistException() == null;
+            return RequiredCheck(value);
         }
 
         /// <summary>
