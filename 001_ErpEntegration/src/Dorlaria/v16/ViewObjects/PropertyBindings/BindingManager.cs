@@ -118,11 +118,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.PropertyBindings
             }
             else
             {
-                // Only the first value per property name is kept; later sets are silently ignored.
-                if (!UndefinedValues.ContainsKey(pList[0].Name))
-                {
-                    UndefinedValues.Add(pList[0].Name, value);
-                }
+                // The latest value per property name is kept.
+                UndefinedValues[pList[0].Name] = value;
             }
         }
     }
