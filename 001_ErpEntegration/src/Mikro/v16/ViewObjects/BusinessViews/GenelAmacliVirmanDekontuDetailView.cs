@@ -132,7 +132,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
                 {
                     grupControl = 9;
                 }
-                else if (typeCheck[Cinsi] == typeof(FirmaKrediKartiTanimlariFObj) ||
+                else if (typeCheck[Cinsi] == typeof(FinansalSozlesmelerFObj) ||
                          typeCheck[Cinsi] == typeof(DonemlereYayilanHizmetlerFObj) ||
                          typeCheck[Cinsi] == typeof(FirmaKrediKartiTanimlariFObj))
                 {
