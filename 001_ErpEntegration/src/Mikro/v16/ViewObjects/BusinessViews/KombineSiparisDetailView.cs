@@ -75,9 +75,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
             set
             {
                 FObj.sip_miktar = value;
-                // The unit price is reworked from the current total, so Tutar has to be set before
-                // Miktar; a quantity of 0 makes the price infinite or NaN.
-                FObj.sip_b_fiyat = Tutar/value;
+                // The unit price is reworked from the current total only when both the total and
+                // the quantity are non-zero; otherwise the price already set is kept.
+                if (Tutar != 0 && value != 0) FObj.sip_b_fiyat = Tutar/value;
             }
         }
 
