@@ -62,8 +62,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
 		{
 			get { return FObj.sip_miktar; }
 			// Setting the quantity recomputes the unit price from the current total, e.g. total
-			// 100 and quantity 4 give a price of 25; quantity 0 makes the price infinite or NaN.
-			set { FObj.sip_miktar = value; FObj.sip_b_fiyat = Tutar / value; }
+			// 100 and quantity 4 give a price of 25; with no total yet the total is worked from
+			// the price, and quantity 0 leaves the price as it is.
+			set { FObj.sip_miktar = value; if (value != 0) { if (Tutar != 0) FObj.sip_b_fiyat = Tutar / value; else FObj.sip_tutar = FObj.sip_b_fiyat * value; } }
 		}
 		
 	//#DovizCinsi#
