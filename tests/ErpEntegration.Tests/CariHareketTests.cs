@@ -300,8 +300,8 @@ namespace ErpEntegration.Tests
 
             talep.PersonelKodu = "P01";
             Kaydet(talep);
-            // The second line finds the first one's key stored, so it is numbered one past the count.
-            Assert.Equal(new[] { $"P01/{DateTime.Now.Year}/0/3/1000", $"P01/{DateTime.Now.Year}/2/4/500" },
+            // Each line is numbered one past the highest row number stored for the staff and year.
+            Assert.Equal(new[] { $"P01/{DateTime.Now.Year}/1/3/1000", $"P01/{DateTime.Now.Year}/2/4/500" },
                 app.MikroDbService.FindObjects<PersonelAvansTalepleriFObj>(x => x.pat_personelkod == "P01").OrderBy(x => x.pat_satirno)
                     .Select(x => $"{x.pat_personelkod}/{x.pat_maliyil}/{x.pat_satirno}/{x.pat_avansayi}/{x.pat_avanstutari}"));
         }

@@ -65,14 +65,14 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                                                                                          },
                                                                                          2);
                 // Example with max 5: a row whose key is already stored gets 6, and a row with a
-                // new key gets 5. Either way, max becomes 6 for the next row.
+                // new key gets 6 as well. Either way, max becomes 6 for the next row.
                 if (FObj.Id != Guid.Empty)
                 {
                     detObj.FObj.pat_satirno = max + 1;
                 }
                 else
                 {
-                    detObj.FObj.pat_satirno = max;
+                    detObj.FObj.pat_satirno = max + 1;
                 }
                 max++;
                 // Each detail is saved on its own, in DetailViews order.
