@@ -193,8 +193,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 Vm.ObjectExists(this, x => x.Vade, typeof(OdemePlanlariFObj), true);
             }
 
-            // If no firm row is found, firma is null and this line throws before the rule is
-            // added.
+            // If no firm row is found, firma is an empty record whose number is 0, so the rule
+            // fails for any other FirmaNo.
             var firma = MikroDbService.GetObject<FirmalarFObj>(new object[]{FirmaNo}, 1);
             Vm.Property(this, x => x.FirmaNo, i => FirmaNo == firma.fir_sirano,
                 $"{FirmaNo} nolu firma bulunamadı.");
@@ -222,7 +222,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         }
         /// <summary>
         /// Builds the name of the withholding property from the tax pointer and the withholding
-        /// type, then sets it by reflection. For example, pointer 4 with a type whose name after
+        /// type, then adds the amount to it by reflection. For example, pointer 4 with a type whose name after
         /// the first four characters is "510" gives "cha_tevkifat4510". If no property has that
         /// name, nothing is written.
         /// </summary>
@@ -255,14 +255,13 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 property = objProps[i];
                 if (property.Name == propName)
                 {
-                    property.SetValue(cariHarEk, tevkifatTutar, null);
+                    property.SetValue(cariHarEk, Convert.ToDouble(property.GetValue(cariHarEk, null)) + tevkifatTutar, null);
                 }
             }
         }
         /// <summary>
         /// Saves the extra record for a current-account row. With stokdan set, the withholding type
-        /// is 0 and no amount is written. Any exception is swallowed and an empty, unsaved object
-        /// is returned, so the caller cannot tell a failure from a success.
+        /// is 0 and no amount is written. Any exception is passed on to the caller.
         /// </summary>
         private CariHesapHareketleriEkFObj CariHesapHareketleriEkSave(CariHesapHareketleriFObj cariHareket,
             MikroDbService mikroDbService,bool stokdan)
@@ -281,15 +280,14 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             }
             catch (Exception)
             {
-                return new CariHesapHareketleriEkFObj(MikroDbService);
+                throw;
             }
             return cariHarEk;
         }
         private void StokHarekettenCariHesapHarEkUpdate(StokHareketleriFObj stokHar,CariHesapHareketleriEkFObj cariHesapEk)
         {
                 // Adds one stock line's withholding to the shared extra record and saves it again.
-                // Lines with the same tax pointer and type write to the same property, so each
-                // later line replaces the earlier value rather than adding to it.
+                // Lines with the same tax pointer and type add to the same property.
                 var tevkifatTutar = MikroDbService.TevkifatTutarColculation(stokHar.sth_vergi,TevkifatTuru);
                 SetCariHesapHarEkTevkifat(tevkifatTutar,stokHar.sth_vergi_pntr, cariHesapEk);
                 MikroDbService.Save(cariHesapEk);
