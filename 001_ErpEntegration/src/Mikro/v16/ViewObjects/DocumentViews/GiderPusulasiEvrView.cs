@@ -368,7 +368,10 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 var stok = MikroAppService.MikroDbService.GetObject<StoklarFObj>(new Object[] { objDetay.FObj.sth_stok_kod}, 1);
                 // A line with no VAT type takes the wholesale VAT type from its stock card.
                 if (objDetay.Vergi == VergiTipi.VergisiTanimsiz)
+                {
                     objDetay.Vergi = (VergiTipi)stok.sto_toptan_vergi;
+                    objDetay.FObj.sth_vergi = MikroAppService.VergiColculation(objDetay.Vergi, objDetay.FObj.sth_tutar);
+                }
                 // Only stock that is not both size-tracked and colour-detailed is collected. Lines
                 // that are excluded here are not written by this method.
                 if (!(stok.sto_bedenli_takip && stok.sto_renkDetayli))
@@ -503,7 +506,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     stokHareketVeBeden.Key.sth_har_doviz_cinsi = Header.cha_d_cins;
                     stokHareketVeBeden.Key.sth_har_doviz_kuru = 1;
                     stokHareketVeBeden.Key.sth_alt_doviz_kuru = 1;
-                    stokHareketVeBeden.Key.sth_stok_doviz_kuru = 1;
+                    stokHareketVeBeden.Key.sth_stok_doviz_kuru = MikroAppService.MikroDbService.KurBul(stokHareketVeBeden.Key.sth_tarih, stokHareketVeBeden.Key.sth_stok_doviz_cinsi, 1);
                     stokHareketVeBeden.Key.sth_har_doviz_cinsi = dovizCins;
                     stokHareketVeBeden.Key.sth_odeme_op = odemeOp;
                     stokHareketVeBeden.Key.sth_giris_depo_no = 1;
