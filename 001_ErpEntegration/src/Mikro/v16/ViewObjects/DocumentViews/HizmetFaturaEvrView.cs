@@ -618,7 +618,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 ch.cha_projekodu = ProjeKodu;
                 ch.cha_satici_kodu = PlasiyerKodu;
                 ch.cha_d_cins = DovizCinsi;
-                ch.cha_grupno = DovizCinsi;
+                ch.cha_grupno = GrupNo;
                 ch.Special1 = Header.Special1;
                 ch.Special2 = Header.Special2;
                 ch.Special3 = Header.Special3;
