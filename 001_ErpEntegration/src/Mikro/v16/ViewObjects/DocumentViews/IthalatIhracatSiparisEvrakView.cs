@@ -10,7 +10,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
     /// <summary>
     /// Import/export order document. Every detail row is saved under one shared sequence number,
     /// with a row number and with the customer code taken from the import or export file's
-    /// salesperson.
+    /// seller.
     /// </summary>
     public class IthalatIhracatSiparisEvrakView : EvrakObjView<SiparislerFObj, SiparisDetailView>
     {
@@ -252,8 +252,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             {
                 StoklarFObj stok = MikroAppService.MikroDbService.GetObject<StoklarFObj>(detail.FObj.sip_stok_kod);
                 detail.FObj.sip_satirno = siraNo;
-                // Each row's customer code is overwritten with the salesperson found above.
-                detail.FObj.sip_musteri_kod = satici;
+                // Each row's customer code is overwritten with the seller found above; without one
+                // the customer code set on the order stays.
+                if (satici != "") detail.FObj.sip_musteri_kod = satici;
                 detail.FObj.sip_evrakno_sira = evrakSira;
                 MikroDbService.Save(detail.GetFObj());
                 // The row is saved before the size record is built, because that record takes the
