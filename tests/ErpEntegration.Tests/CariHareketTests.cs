@@ -276,10 +276,9 @@ namespace ErpEntegration.Tests
                 fis.KasaKodu = "KASA1";
                 Kaydet(fis);
             }
-            // evrak/tip/kind/account kind/code/counter kind/counter code/due date (the day of entry)/subtotal
-            int vade = MikroAppService.ToOpInteger(DateTime.Today);
-            Assert.Equal(new[] { $"2/1/0/0/120.01/4/KASA1/{vade}/100", $"2/1/0/2/BNK1/4/KASA1/{vade}/50",
-                    $"65/0/0/0/120.01/4/KASA1/{vade}/100", $"65/0/0/2/BNK1/4/KASA1/{vade}/50" },
+            // evrak/tip/kind/account kind/code/counter kind/counter code/due date/subtotal
+            Assert.Equal(new[] { "2/1/0/0/120.01/4/KASA1/20260315/100", "2/1/0/2/BNK1/4/KASA1/20260315/50",
+                    "65/0/0/0/120.01/4/KASA1/20260315/100", "65/0/0/2/BNK1/4/KASA1/20260315/50" },
                 Hareketler(app, 2, 65).Select(x => $"{x.cha_evrak_tip}/{x.cha_tip}/{x.cha_cinsi}/{x.cha_cari_cins}/{x.cha_kod}/" +
                     $"{x.cha_kasa_hizmet}/{x.cha_kasa_hizkod}/{x.cha_vade}/{x.cha_aratoplam}"));
         }

@@ -24,9 +24,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             set
             {
                 FObj.cha_tarihi = value;
-                // cha_vade is set to the current day as a yyyyMMdd integer, not to the value being
-                // assigned.
-                FObj.cha_vade = Convert.ToInt32(DateTime.Now.Date.ToString("yyyyMMdd"));
+                // cha_vade is set to the assigned day as a yyyyMMdd integer.
+                FObj.cha_vade = Convert.ToInt32(value.Date.ToString("yyyyMMdd"));
             }
         }
         public DateTime BelgeTarihi
