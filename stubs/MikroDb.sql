@@ -2456,8 +2456,7 @@ CREATE TABLE STOK_SERINO_TANIMLARI (
     chz_bakim_tarihi DATETIME,
     chz_ara_bakim_sayisi INT,
     chz_bakim_peryodu TINYINT,
-    chz_lastup_date DATETIME,
-    chz_RECno INT
+    chz_lastup_date DATETIME
 );
 CREATE INDEX STOK_SERINO_TANIMLARI_00 ON STOK_SERINO_TANIMLARI (chz_Guid);
 CREATE INDEX STOK_SERINO_TANIMLARI_01 ON STOK_SERINO_TANIMLARI (chz_serino, chz_stok_kodu);

@@ -16,7 +16,15 @@ namespace EmsDbv16
         {
             if (value == null || value is DBNull) return null;
             if (type == typeof(Guid)) return value is Guid ? value : (value is byte[] b ? new Guid(b) : Guid.Parse(Convert.ToString(value)));
-            if (type == typeof(DateTime) && value is string s) return DateTime.Parse(s, System.Globalization.CultureInfo.InvariantCulture);
+            // SQL Server's unseparated date literal yyyyMMdd (with or without a time) is read as
+            // SQL Server reads it; SQLite keeps the date-only form as an integer.
+            if (type == typeof(DateTime) && (value is string || value is long))
+            {
+                string s = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+                DateTime date;
+                if (DateTime.TryParseExact(s, new[] { "yyyyMMdd", "yyyyMMdd H:mm:ss" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date)) return date;
+                return DateTime.Parse(s, System.Globalization.CultureInfo.InvariantCulture);
+            }
             if (type.IsEnum) return Enum.ToObject(type, value);
             if (value.GetType().IsEnum) value = Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType()));
             return Convert.ChangeType(value, type, System.Globalization.CultureInfo.InvariantCulture);

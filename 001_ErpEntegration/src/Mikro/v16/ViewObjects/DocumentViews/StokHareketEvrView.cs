@@ -140,9 +140,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 
             if (this.SeriNoGruplansin)
             {
-                // Merging applies only to movement type 1, kind 5, document type 0; for any other
-                // combination with grouping on, nothing is written here and the base save is
-                // skipped too.
+                // Merging applies only to movement type 1, kind 5, document type 0; any other
+                // combination with grouping on is saved line by line through the base save.
                 if (Header.sth_tip == 1 && Header.sth_cins == 5 && Header.sth_evraktip == 0)
                 {
                     int i = 0;
@@ -218,6 +217,10 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                         i++;
                     }
                 }
+                else
+                {
+                    base.ToDb();
+                }
 
             }
             #endregion
@@ -239,13 +242,12 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 // records.
                 if (det.stokSeriNo != "" && stokobj.sto_detay_takip == 3)
                 {
-                    // Finds the saved movement's Guid by series, sequence and item code; the
-                    // filter is fixed to type 1, kind 5, document type 0, so other document types
-                    // may find no row and the Guid conversion fails.
+                    // Finds the saved movement's Guid by the document's type, kind and document
+                    // type, its series, sequence and item code.
                     var EvrakGuid = this.MikroDbService.CreateResultQuery().DbService.LoadScalarValue<string>
                         (
-                            (string.Format("SELECT sth_Guid from STOK_HAREKETLERI WITH (NOLOCK) WHERE sth_tip = 1 and sth_cins = 5 and sth_evraktip = 0 and sth_evrakno_seri = '{0}' and sth_evrakno_sira = {1} and sth_stok_kod = '{2}'",
-                            SqlMetin(Header.sth_evrakno_seri), evraSiran, SqlMetin(det.Kodu)))
+                            (string.Format("SELECT sth_Guid from STOK_HAREKETLERI WITH (NOLOCK) WHERE sth_tip = {3} and sth_cins = {4} and sth_evraktip = {5} and sth_evrakno_seri = '{0}' and sth_evrakno_sira = {1} and sth_stok_kod = '{2}'",
+                            SqlMetin(Header.sth_evrakno_seri), evraSiran, SqlMetin(det.Kodu), Header.sth_tip, Header.sth_cins, Header.sth_evraktip))
                         );
 
                     CihazHareketleriFObj c = new CihazHareketleriFObj(this.MikroDbService)
@@ -270,7 +272,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 
                         // Placeholder {9} comes after {8} on purpose: the argument order below
                         // must match these indexes.
-                        var query = "UPDATE STOK_SERINO_TANIMLARI SET chz_lastup_date='{0}',chz_GrnBasTarihi='{1}',chz_st_tarih='{2}',chz_st_evr_sira={3},chz_brut_fiati={4},chz_st_fiati_ana={5},chz_st_fiati_alt={6},chz_st_fiati_orj={7},chz_st_evr_seri = '{9}' WHERE chz_RECno = '{8}' ";
+                        var query = "UPDATE STOK_SERINO_TANIMLARI SET chz_lastup_date='{0}',chz_GrnBasTarihi='{1}',chz_st_tarih='{2}',chz_st_evr_sira={3},chz_brut_fiati={4},chz_st_fiati_ana={5},chz_st_fiati_alt={6},chz_st_fiati_orj={7},chz_st_evr_seri = '{9}' WHERE chz_serino = '{8}' and chz_stok_kodu = '{10}' ";
 
                         mikroObj.ExecuteSql(string.Format(query,
                             DateTime.Now.ToString("yyyyMMdd H:mm:ss"),
@@ -281,8 +283,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                             0,
                             0,
                             0,
-                            Guid.Empty,
-                            SqlMetin(det.Seri)));
+                            SqlMetin(det.stokSeriNo),
+                            SqlMetin(det.Seri),
+                            SqlMetin(det.Kodu)));
                     }
                     else
                     {
