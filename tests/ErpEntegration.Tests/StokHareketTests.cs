@@ -450,7 +450,7 @@ namespace ErpEntegration.Tests
             Assert.Equal(new[] { "STK1:0:1", "STK2:1:0" }, lines.Select(x => x.sth_stok_kod + ":" + x.sth_satirno + ":" + x.sth_tip));
             Assert.All(lines, x => Assert.Equal((3, 6, 3, 2d, 1000d, 250d), (x.sth_cins, x.sth_evraktip, x.sth_cikis_depo_no, x.sth_miktar2, x.sth_maliyet_ana, x.sth_maliyet_alternatif)));
             var aciklama = app.MikroDbService.FindObjects<EvrakAciklamalariFObj>(x => x.egk_evr_seri == "V").Single();
-            Assert.Equal((16, 6, 3, 1, "Virman"), (aciklama.egk_dosyano, aciklama.egk_hareket_tip, aciklama.egk_evr_tip, aciklama.egk_evr_sira, aciklama.egk_evracik1));
+            Assert.Equal((16, 3, 6, 1, "Virman"), (aciklama.egk_dosyano, aciklama.egk_hareket_tip, aciklama.egk_evr_tip, aciklama.egk_evr_sira, aciklama.egk_evracik1));
         }
 
         [Fact]

@@ -105,8 +105,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             Header.sth_evraktip = evraktip;
             Header.sth_cins = evrakcins;
             EvrakAciklamalari.egk_dosyano = 16;
-            EvrakAciklamalari.egk_hareket_tip = evraktip;
-            EvrakAciklamalari.egk_evr_tip = evrakcins;
+            EvrakAciklamalari.egk_hareket_tip = evrakcins;
+            EvrakAciklamalari.egk_evr_tip = evraktip;
         }
 
         protected override void Conf_Default()
