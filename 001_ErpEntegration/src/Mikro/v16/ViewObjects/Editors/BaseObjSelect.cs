@@ -26,8 +26,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.Editors
         {
             get
             {
-                // The found record is cached on first access and is not refreshed when the value
-                // later changes.
+                // The found record is cached on first access and is refreshed when the value
+                // is set.
                 return _destFObject ?? (_destFObject = FindDestFObject());
             }
         }
@@ -35,6 +35,12 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.Editors
         internal void ChangeDestFObjType(Type newDestFObjectType)
         {
             DestFObjectType = newDestFObjectType;
+        }
+
+        protected override void SetValue(object value)
+        {
+            base.SetValue(value);
+            _destFObject = IsNotNull(value) ? FindDestFObject(value) : null;
         }
 
         protected override Exception ValidateFor(object value)
@@ -81,11 +87,12 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.Editors
         {
             base.SetValue(value);
             // Compares boxed objects by reference, so this is true even for equal values and the
-            // lookup always runs; a missing record makes DbcId throw.
+            // lookup always runs; a missing record leaves DbcId as it is.
             if (GetValue() != value as object)
             {
                 var destObjFObj = FindDestFObject(value);
-                _fDbcProperty.SetValue(MainFObject, destObjFObj.DbcId, null);
+                if (destObjFObj != null)
+                    _fDbcProperty.SetValue(MainFObject, destObjFObj.DbcId, null);
             }
         }
 
