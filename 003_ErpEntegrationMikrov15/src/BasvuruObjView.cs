@@ -206,7 +206,7 @@ namespace ErpEntegration.Mikro.v16
                         if (tryCount > 0)
                         {
                             Sira = Convert.ToInt32(Header.FieldValue(SiraNoField)) + 1;
-                            CheckEvrakSiraNo(tryCount - 1);
+                            result = CheckEvrakSiraNo(tryCount - 1);
                         }
                         else
                         {
