@@ -53,8 +53,15 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.BusinessViews
         {
             get { return FObj.sip_miktar; }
             // Recomputes unit price from the current total, e.g. total 100 and quantity 4 gives
-            // unit price 25; a zero quantity divides to infinity or NaN.
-            set { FObj.sip_miktar = value; FObj.sip_b_fiyat = Tutar / value; }
+            // unit price 25; with no total yet, the total is taken from the unit price instead,
+            // and a zero quantity leaves the unit price as it is.
+            set
+            {
+                FObj.sip_miktar = value;
+                if (value == 0) return;
+                if (Tutar == 0) FObj.sip_tutar = FObj.sip_b_fiyat * value;
+                else FObj.sip_b_fiyat = Tutar / value;
+            }
         }
 
         public byte DovizCinsi
