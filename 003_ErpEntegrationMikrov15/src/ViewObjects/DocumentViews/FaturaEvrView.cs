@@ -291,7 +291,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
             {
                 if(propInfo.Name == propName)
                 {
-                    propInfo.SetValue(cariHarEk, tevkifatTutar, null);
+                    propInfo.SetValue(cariHarEk, Convert.ToDouble(propInfo.GetValue(cariHarEk, null)) + tevkifatTutar, null);
                 }
             }
         }
@@ -397,7 +397,10 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
                     // An undefined tax on the item is replaced by the stock card's wholesale tax
                     // type.
                     if (item.Vergi == VergiTipi.VergisiTanimsiz)
+                    {
                         item.Vergi = (VergiTipi)stok.sto_toptan_vergi;
+                        item.FObj.sth_vergi = MikroAppService.VergiColculation(item.Vergi, item.FObj.sth_tutar);
+                    }
 
                     //stok renkdetaylı ve bedenli takip
                     if (stok.sto_bedenli_takip && stok.sto_renkDetayli)
@@ -595,8 +598,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
                 int aratoplamHarNo = 0;
                 foreach (KeyValuePair<StokHareketleriFObj, BedenHareketleriFObj> key in stokHareketleriEnWithBedenHar)
                 {
-                    // SetStokValues sets the stock currency and rate, but sth_stok_doviz_kuru is
-                    // then forced to 1 further down.
+                    // SetStokValues sets the stock currency and rate.
                     SetStokValues(key.Key);
                     // The stock direction is the reverse of the header: header type 0 gives stock
                     // type 1, anything else gives 0.
@@ -612,7 +614,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
                     key.Key.sth_har_doviz_cinsi = Header.cha_d_cins;
                     key.Key.sth_har_doviz_kuru = 1;
                     key.Key.sth_alt_doviz_kuru = 1;
-                    key.Key.sth_stok_doviz_kuru = 1;
+                    key.Key.sth_stok_doviz_kuru = MikroAppService.MikroDbService.KurBul(key.Key.sth_tarih, key.Key.sth_stok_doviz_cinsi, 1);
                     // This overwrites the currency set from the header a few lines above, so
                     // dovizCinsi from the account group is the value that gets saved.
                     key.Key.sth_har_doviz_cinsi = dovizCinsi;
@@ -623,8 +625,8 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
                     MikroDbService.Save(key.Key);
 
                     // Each stock line adds its own withholding column to the same extension record
-                    // and saves it again. Lines with the same tax pointer write the same property,
-                    // so the last line's amount is the one kept.
+                    // and saves it again. Lines with the same tax pointer add to the same property,
+                    // so their amounts are totalled.
                     if (ecTesCreate)
                         StokHarekettenCariHesapHarEkUpdate(key.Key, cariHarMainEk);
 
