@@ -13,9 +13,8 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews {
             get { return FObj.cha_tarihi; }
             set {
                 FObj.cha_tarihi = value;
-                // The due value is always today as a yyyyMMdd integer, e.g. 20240315, whatever
-                // date is given.
-                FObj.cha_vade = Convert.ToInt32(DateTime.Now.Date.ToString("yyyyMMdd"));
+                // The due value is the given date as a yyyyMMdd integer, e.g. 20240315.
+                FObj.cha_vade = Convert.ToInt32(value.Date.ToString("yyyyMMdd"));
             }
         }
         public DateTime BelgeTarihi {
