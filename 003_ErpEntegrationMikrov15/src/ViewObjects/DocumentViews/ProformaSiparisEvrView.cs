@@ -117,7 +117,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews {
             EvrakAciklamalari.egk_hareket_tip = tip;
             EvrakAciklamalari.egk_dosyano = 22;
             // The sub-currency rate is read for the Tarih in effect at construction, before any
-            // later date change, and keeps that value after Tarih changes.
+            // later date change, and is read again for the current Tarih in ToDb.
             Header.pro_altdovizkuru = MikroAppService.MikroDbService.KurBul(Tarih, 1, 1);
             Header.pro_dovizcinsi = 0;
             Header.pro_dovizkuru = 1;
@@ -173,6 +173,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews {
                 else
                     FObj.pro_opno = 0;
             }
+            Header.pro_altdovizkuru = MikroAppService.MikroDbService.KurBul(Tarih, 1, 1);
             base.ToDb();
         }
     }
