@@ -127,8 +127,8 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
             }
             // Payment plan precedence, in order. First, a plan found by its code sets sip_opno.
             // Otherwise a non-empty code is parsed as the plan number itself; for example "12"
-            // gives 12, and a non-numeric code throws a FormatException. Otherwise sip_opno is set
-            // to 0.
+            // gives 12, and a non-numeric code throws a FormatException. Otherwise, when no customer
+            // code is set, sip_opno is set to 0; with a customer code the current value is kept.
             OdemePlanlariFObj odemePlani;
             odemePlani = MikroDbService.GetObject<OdemePlanlariFObj>(new object[] {_odemeplankodu},3);
             if(odemePlani.odp_kodu!="") FObj.sip_opno = odemePlani.odp_no;
@@ -136,7 +136,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
             {
                 if (!string.IsNullOrEmpty(_odemeplankodu))
                     FObj.sip_opno = Convert.ToInt32(_odemeplankodu);
-                else
+                else if (string.IsNullOrEmpty(CariKodu))
                     FObj.sip_opno = 0;
             }
 
