@@ -47,7 +47,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
             EvrakAciklamalari.egk_hareket_tip = 1;
             EvrakAciklamalari.egk_dosyano = 16;
             // The secondary currency rate is looked up for Tarih as it stands when the constructor
-            // runs. Changing Tarih later does not refresh this rate.
+            // runs. ToDb looks it up again for the Tarih in force when saving.
             Header.sth_alt_doviz_kuru = MikroAppService.MikroDbService.KurBul(Tarih, 1, 1);
             Header.sth_har_doviz_cinsi = 0;
             Header.sth_har_doviz_kuru = 1;
@@ -84,11 +84,13 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
             Vm.ObjectExists(this, x => x.CariKodu, typeof(CariHesaplarFObj));
             Vm.ObjectExists(this, x => x.Depo, typeof(DepolarFObj),true);
             Vm.NotNull(this,x=>x.BelgeTarihi);
-            // The company record is read once, when the validators are built, using the FirmaNo
-            // current at that moment. A FirmaNo set afterwards is still compared against that
-            // earlier lookup.
-            var firma = MikroDbService.GetObject<FirmalarFObj>(new object[] {FirmaNo},2);
-            Vm.Property(this,x=>x.FirmaNo,i=> FirmaNo == firma.fir_sirano, FirmaNo+" nolu firma bulunamadı.");
+            // The company record is read each time the rule is checked, using the FirmaNo
+            // current at that moment.
+            Vm.Property(this,x=>x.FirmaNo,i=>
+            {
+                var firma = MikroDbService.GetObject<FirmalarFObj>(new object[] {FirmaNo},2);
+                return firma != null && FirmaNo == firma.fir_sirano;
+            }, FirmaNo+" nolu firma bulunamadı.");
         }
         /// <summary>
         /// The receiving warehouse is copied from the outgoing warehouse before saving. Each detail
@@ -97,6 +99,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
         protected internal override void ToDb()
         {
             Header.sth_giris_depo_no = Depo;
+            Header.sth_alt_doviz_kuru = MikroAppService.MikroDbService.KurBul(Tarih, 1, 1);
             foreach (var detailView in DetailViews)
             {
                 MikroDbService.IrsaliyeSiparisOtomatikUpdate(detailView.GetFObj() as StokHareketleriFObj);
