@@ -74,12 +74,9 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.Editors
             {
                 SentValidateError(ex);
             }
-            else
-            {
-                if (FProperty != null)
-                    FProperty.SetValue(MainFObject, value, null);
-                _value = value;
-            }
+            if (FProperty != null)
+                FProperty.SetValue(MainFObject, value, null);
+            _value = value;
         }
         /// <summary>
         /// A value equal to the default of the field's type counts as empty, such as 0 or
@@ -144,7 +141,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.Editors
         internal ValueTypeEditor(ViewBase view,  PropertyInfo vProperty, PropertyInfo fProperty) : base(view,vProperty, fProperty) { }
         public T Value 
         {
-            get { return (T) GetValue(); }
+            get { object v = GetValue(); return v == null ? default(T) : (T) v; }
             set { SetValue(value); }
         }
     }
