@@ -74,9 +74,8 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.PropertyBindings
         /// <returns>Geçerli mi ?</returns>
         public virtual Boolean IsValidValue(Object value)
         {
-            // The value argument is not inspected here; the check runs against the field's stored
-            // value.
-            return (ExistException() == null);
+            // The check runs against the value argument, not the field's stored value.
+            return RequiredCheck(value);
         }
 
         /// <summary>
