@@ -72,7 +72,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.PropertyBindings
             Exception ex = base.ExistException();
             if (ex == null && !DestObjectExistsCheck(GetValue()))
                 return new Exception("Kayıt bulunamadı");
-            return null;
+            return ex;
         }
 
         /// <summary>
