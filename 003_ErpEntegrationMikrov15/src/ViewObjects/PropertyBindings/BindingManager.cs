@@ -195,12 +195,8 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.PropertyBindings
             }
             else
             {
-                // When there is no binding, the first stored value for a name wins and later
-                // writes are ignored.
-                if (!UndefinedValues.ContainsKey(properties[0].Name))
-                {
-                    UndefinedValues.Add(properties[0].Name, value);
-                }
+                // When there is no binding, the latest written value for a name is kept.
+                UndefinedValues[properties[0].Name] = value;
             }
         }
     }
