@@ -48,9 +48,9 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.PropertyBindings
         internal override Exception ExistException()
         {
             Exception ex = base.ExistException();
-            if (ex == null && MinumumDateCheck(GetValue()))
+            if (ex == null && !MinumumDateCheck(GetValue()))
                 return new Exception("Tarih izin verilen aralık dışında !");
-            return null;
+            return ex;
         }
     }
 }
