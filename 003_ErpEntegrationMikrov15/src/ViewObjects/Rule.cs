@@ -33,7 +33,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects
         {
             foreach (var exp in this.Expressions)
             {
-                exp.Compile().Invoke(fObject);
+                if (!exp.Compile().Invoke(fObject))
+                    return false;
             }
 
             return true;
