@@ -188,12 +188,17 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.Editors
         }
         protected MikroFObj DestFObject
         {
-            // The first lookup is cached and never refreshed, even after the value changes.
+            // The first lookup is cached and refreshed when the value is set.
             get { return _destFObject ?? (_destFObject = FindDestFObject()); }
         }
         internal void ChangeDestFObjType(Type newDestFObjectType)
         {
             DestFObjectType = newDestFObjectType;
+        }
+        protected override void SetValue(object value)
+        {
+            base.SetValue(value);
+            _destFObject = IsNotNull(value) ? FindDestFObject(value) : null;
         }
         protected override Exception ValidateFor(object value)
         {
