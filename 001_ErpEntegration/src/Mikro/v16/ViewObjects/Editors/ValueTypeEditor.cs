@@ -10,7 +10,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.Editors
 
         public T Value
         {
-            get { return (T)GetValue(); }
+            get { object v = GetValue(); return v == null ? default(T) : (T)v; }
             set { SetValue(value); }
         }
     }
