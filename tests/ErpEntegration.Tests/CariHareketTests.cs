@@ -244,13 +244,17 @@ namespace ErpEntegration.Tests
             borc.Grup = 3; borc.OrijinalDovizCinsi = 1; borc.Kur = 30.5; borc.Meblag = 100;
             var alacak = virman.DetailViews.AddNewObject();
             alacak.BorcAlacak = BorcAlacak.Alacak; alacak.Cinsi = HesapCinsiType.Kasa; alacak.HesapKodu = "KASA1"; alacak.Meblag = 3050;
+            // A financial contract keeps groups 0 and 1.
+            Ekle(app, "FINANSAL_SOZLESMELER", "FS_Guid, FS_sozkodu", "FS1");
+            var sozlesme = virman.DetailViews.AddNewObject();
+            sozlesme.BorcAlacak = BorcAlacak.Alacak; sozlesme.Cinsi = HesapCinsiType.FinSozlesme; sozlesme.HesapKodu = "FS1"; sozlesme.Grup = 1; sozlesme.Meblag = 10;
             Reddedilir(virman, "Seçilen hesap cinsinin 3 nolu grubu bulunmamaktadır.");
             Assert.Equal(0, Rows(app, "CARI_HESAP_HAREKETLERI"));
 
             borc.Grup = 1;
             Kaydet(virman);
             // evrak/series sequence/line/tip/kind/account kind/group/currency/rate/code
-            Assert.Equal(new[] { "33/V1/0/0/5/0/1/1/30.5/120.01", "33/V1/1/1/5/4/0/0/1/KASA1" },
+            Assert.Equal(new[] { "33/V1/0/0/5/0/1/1/30.5/120.01", "33/V1/1/1/5/4/0/0/1/KASA1", "33/V1/2/1/5/10/1/0/1/FS1" },
                 Hareketler(app, 33).Select(x => $"{x.cha_evrak_tip}/{x.cha_evrakno_seri}{x.cha_evrakno_sira}/{x.cha_satir_no}/{x.cha_tip}/" +
                     $"{x.cha_cinsi}/{x.cha_cari_cins}/{x.cha_grupno}/{x.cha_d_cins}/{x.cha_d_kur}/{x.cha_kod}"));
         }
