@@ -356,7 +356,11 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                         view.FObj.sth_vergi = MikroAppService.VergiColculation((VergiTipi)view.FObj.sth_vergi_pntr, view.FObj.sth_tutar - iskonto);
                     }
                     var stok = MikroAppService.MikroDbService.GetObject<StoklarFObj>(new object[] { view.FObj.sth_stok_kod }, 1);
-                    if (view.Vergi == VergiTipi.VergisiTanimsiz) view.Vergi=(VergiTipi)stok.sto_toptan_vergi;
+                    if (view.Vergi == VergiTipi.VergisiTanimsiz)
+                    {
+                        view.Vergi = (VergiTipi)stok.sto_toptan_vergi;
+                        view.FObj.sth_vergi = MikroAppService.VergiColculation(view.Vergi, view.FObj.sth_tutar - view.Iskonto1);
+                    }
                     // A size record with a size number and quantity is built only for stock kept
                     // by both size and color. Other stock gets an empty record, which is saved
                     // later only if its quantity is above 0.
@@ -621,7 +625,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     view.Key.sth_har_doviz_cinsi = Header.cha_d_cins;
                     view.Key.sth_har_doviz_kuru = 1;
                     view.Key.sth_alt_doviz_kuru = 1;
-                    view.Key.sth_stok_doviz_kuru = 1;
+                    view.Key.sth_stok_doviz_kuru = MikroAppService.MikroDbService.KurBul(view.Key.sth_tarih, view.Key.sth_stok_doviz_cinsi, 1);
                     view.Key.sth_har_doviz_cinsi = dovcins;
                     view.Key.sth_odeme_op = vade;
                     view.Key.sth_giris_depo_no = Depo;
