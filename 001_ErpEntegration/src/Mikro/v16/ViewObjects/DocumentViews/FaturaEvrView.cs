@@ -452,9 +452,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                         cariHareket.cha_projekodu = ProjeKodu;
                         cariHareket.cha_satici_kodu = PlasiyerKodu;
                         cariHareket.cha_d_cins = DovizCinsi;
-                        // The group number is set to the currency type here and again in the save
+                        // The group number is set to the header's group here and again in the save
                         // loop below.
-                        cariHareket.cha_grupno = DovizCinsi;
+                        cariHareket.cha_grupno = GrupNo;
                         if (DovizKuru != 0)
                         {
                             cariHareket.cha_d_kur = DovizKuru;
@@ -515,7 +515,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 harFObj.cha_projekodu = ProjeKodu;
                 harFObj.cha_satici_kodu = PlasiyerKodu;
                 harFObj.cha_d_cins = DovizCinsi;
-                harFObj.cha_grupno = DovizCinsi;
+                harFObj.cha_grupno = GrupNo;
                 harFObj.Special1 = Header.Special1;
                 harFObj.Special2 = Header.Special2;
                 harFObj.Special3 = Header.Special3;
