@@ -317,7 +317,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
             }
             catch (Exception)
             {
-                return new CariHesapHareketleriEkFObj(MikroDbService);
+                throw;
             }
             return cariHarEk;
         }
