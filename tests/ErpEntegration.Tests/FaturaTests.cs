@@ -112,6 +112,31 @@ namespace ErpEntegration.Tests
         }
 
         [Fact]
+        public void VergisizSatirStokKartininVergisiVeKuruylaKaydedilirTevkifatiToplanir()
+        {
+            MikroAppService app = Baslat();
+            Ekle(app, "STOKLAR", "sto_Guid, sto_kod, sto_toptan_vergi, sto_doviz_cinsi", "STK3", 4, 1);
+            var fatura = app.Programlar.Conf_62205();
+            fatura.Seri = "A";
+            fatura.CariKodu = "320.01";
+            fatura.TevkifatTuru = TevkifatTuru.Oran45;
+            var birinci = fatura.DetailViews.AddNewObject();
+            birinci.Kodu = "STK1"; birinci.Miktar = 2; birinci.Meblag = 100; birinci.Vergi = VergiTipi.Kdv18;
+            var ikinci = fatura.DetailViews.AddNewObject();
+            ikinci.Kodu = "STK3"; ikinci.Miktar = 1; ikinci.Meblag = 50;
+            var result = fatura.SaveAllActionTran();
+            Assert.True(result.IsSuccess, result.Exception?.Message);
+
+            // The second line takes 18 % and the rate of currency 1 from its stock card; the
+            // withholding of both 18 % lines adds up in the extra row.
+            var hesap = HesapSatiri(app, "A");
+            Assert.Equal(new[] { (18.0, 1.0), (9.0, 30.5) }, StokSatirlari(app, hesap.Id).Select(x => (Math.Round(x.sth_vergi, 6), x.sth_stok_doviz_kuru)));
+            Assert.Equal(27, hesap.cha_vergi4, 6);
+            var ek = app.MikroDbService.FindObjects<CariHesapHareketleriEkFObj>(x => x.chaek_related_uid == hesap.Id).Single();
+            Assert.Equal(21.6, ek.cha_tevkifat445, 6);
+        }
+
+        [Fact]
         public void KaydedilenSatisFaturasiGeriYuklenir()
         {
             MikroAppService app = Baslat();
@@ -185,6 +210,26 @@ namespace ErpEntegration.Tests
         }
 
         [Fact]
+        public void HizmetFaturasiCarininGrubuVeGrubununDoviziyleKaydedilir()
+        {
+            MikroAppService app = Baslat();
+            Ekle(app, "HIZMET_HESAPLARI", "hiz_Guid, hiz_kod, hiz_KDV, hiz_doviz_cinsi", "HZ1", 4, 0);
+            Ekle(app, "CARI_HESAPLAR", "cari_Guid, cari_kod, cari_doviz_cinsi1", "120.02", 1);
+            var fatura = app.Programlar.Conf_66111();
+            fatura.Seri = "H";
+            fatura.CariKodu = "120.02";
+            fatura.GrupNo = 1;
+            var satir = fatura.DetailViews.AddNewObject();
+            satir.Kodu = "HZ1"; satir.Meblag = 100;
+            var result = fatura.SaveAllActionTran();
+            Assert.True(result.IsSuccess, result.Exception?.Message);
+
+            // The customer's group 1 is kept in currency 1, at yesterday's rate.
+            var hesap = HesapSatiri(app, "H");
+            Assert.Equal((1, 1, 30.5), (hesap.cha_grupno, hesap.cha_d_cins, hesap.cha_d_kur));
+        }
+
+        [Fact]
         public void GiderPusulasiKasayaTekHesapSatiriylaKaydedilirMiktarsizSatirReddedilir()
         {
             MikroAppService app = Baslat();
@@ -212,6 +257,25 @@ namespace ErpEntegration.Tests
             var stoklar = app.MikroDbService.FindObjects<StokHareketleriFObj>(x => x.sth_evrakno_seri == "G").OrderBy(x => x.sth_satirno).ToList();
             Assert.Equal(new[] { "STK1:0:2", "STK2:1:3" }, stoklar.Select(x => x.sth_stok_kod + ":" + x.sth_satirno + ":" + x.sth_miktar2));
             Assert.All(stoklar, x => Assert.Equal((17, 16, 0, 1, "K1", 1), (x.sth_cins, x.sth_evraktip, x.sth_tip, x.sth_normal_iade, x.sth_cari_kodu, x.sth_evrakno_sira)));
+        }
+
+        [Fact]
+        public void GiderPusulasiVergisizSatiriStokKartininVergisiVeKuruylaKaydeder()
+        {
+            MikroAppService app = Baslat();
+            Ekle(app, "STOKLAR", "sto_Guid, sto_kod, sto_toptan_vergi, sto_doviz_cinsi", "STK3", 4, 1);
+            var pusula = app.Programlar.Conf_66301();
+            pusula.Seri = "G";
+            pusula.KasaKodu = "K1";
+            var satir = pusula.DetailViews.AddNewObject();
+            satir.Kodu = "STK3"; satir.Miktar = 1; satir.Meblag = 100;
+            var result = pusula.SaveAllActionTran();
+            Assert.True(result.IsSuccess, result.Exception?.Message);
+
+            var hesap = HesapSatiri(app, "G");
+            Assert.Equal((18, 118), (Math.Round(hesap.cha_vergi4, 6), Math.Round(hesap.cha_meblag, 6)));
+            var stok = app.MikroDbService.FindObjects<StokHareketleriFObj>(x => x.sth_evrakno_seri == "G").Single();
+            Assert.Equal((18, 30.5), (Math.Round(stok.sth_vergi, 6), stok.sth_stok_doviz_kuru));
         }
 
         [Fact]
