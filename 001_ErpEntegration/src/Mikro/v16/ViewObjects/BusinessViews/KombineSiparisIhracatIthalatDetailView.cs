@@ -36,8 +36,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
         {
             get { return FObj.sip_miktar; }
             // Unit price is rederived from the current amount, so setting Miktar after Tutar keeps
-            // the amount and changes the price. A quantity of 0 gives an infinite or NaN price.
-            set { FObj.sip_miktar = value; FObj.sip_b_fiyat = Tutar / value; }
+            // the amount and changes the price. With no amount yet the amount is worked from the
+            // price, and a quantity of 0 leaves the price as it is.
+            set { FObj.sip_miktar = value; if (value != 0) { if (Tutar != 0) FObj.sip_b_fiyat = Tutar / value; else FObj.sip_tutar = FObj.sip_b_fiyat * value; } }
         }
         public byte DovizCinsi
         {
