@@ -40,9 +40,15 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.BusinessViews
         {
             get => FObj.sip_miktar;
             // Setting the quantity recomputes the unit price from the current amount, for example
-            // an amount of 100 and a quantity of 4 gives 25. A quantity of 0 gives an infinite or
-            // NaN price.
-            set => FObj.sip_b_fiyat = Tutar / (FObj.sip_miktar = value);
+            // an amount of 100 and a quantity of 4 gives 25. With no amount yet the amount is
+            // taken from the unit price instead, and a quantity of 0 leaves the price as it is.
+            set
+            {
+                FObj.sip_miktar = value;
+                if (value == 0) return;
+                if (Tutar == 0) FObj.sip_tutar = FObj.sip_b_fiyat * value;
+                else FObj.sip_b_fiyat = Tutar / value;
+            }
         }
 
         public byte DovizCinsi
