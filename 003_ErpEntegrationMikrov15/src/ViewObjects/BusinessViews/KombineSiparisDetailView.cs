@@ -61,9 +61,16 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.BusinessViews
         public double Miktar
         {
             get => FObj.sip_miktar;
-            // Setting the quantity recomputes the unit price from the current amount, so a
-            // quantity of 0 yields an infinite or NaN price.
-            set => FObj.sip_b_fiyat = Tutar / (FObj.sip_miktar = value);
+            // Setting the quantity recomputes the unit price from the current amount; with no
+            // amount yet the amount is taken from the unit price instead, and a quantity of 0
+            // leaves the price as it is.
+            set
+            {
+                FObj.sip_miktar = value;
+                if (value == 0) return;
+                if (Tutar == 0) FObj.sip_tutar = FObj.sip_b_fiyat * value;
+                else FObj.sip_b_fiyat = Tutar / value;
+            }
         }
 
         public byte DovizCinsi
