@@ -330,11 +330,10 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
             else
             {
                 // When no plan is found, a non-empty code is read as the plan number itself, and
-                // Convert.ToInt32 throws if the code is not numeric.
+                // Convert.ToInt32 throws if the code is not numeric; an empty code keeps the
+                // order's plan.
                 if (!string.IsNullOrEmpty(_odemeplankodudetail))
                     FObj.sip_opno = Convert.ToInt32(_odemeplankodudetail);
-                else
-                    FObj.sip_opno = 0;
             }
 
             // The base save runs last so that it sees every field set above.

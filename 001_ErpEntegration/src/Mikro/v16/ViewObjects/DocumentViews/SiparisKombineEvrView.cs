@@ -298,13 +298,14 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             var OdemePlaniBlg = MikroDbService.GetObject<FObjects.Work.OdemePlanlariFObj>(new object[] { _odemeplankodu }, 3);
             // Payment plan resolution, step one: if a plan is found by code, its number wins;
             // otherwise a non-empty code is parsed as a plain number, which throws if the code is
-            // not numeric. An empty or null code gives 0.
+            // not numeric. An empty or null code gives 0 when no customer code is set; with a
+            // customer code the current value (the customer's plan) is kept.
             if (OdemePlaniBlg.odp_kodu != "")
                 FObj.sip_opno = OdemePlaniBlg.odp_no;
             else
             {
                 if (!string.IsNullOrEmpty(_odemeplankodu)) FObj.sip_opno = System.Convert.ToInt32(_odemeplankodu);
-                else FObj.sip_opno = 0;
+                else if (string.IsNullOrEmpty(CariKodu)) FObj.sip_opno = 0;
             }
             // Step two runs after step one and overrides it: a plan found by OdemePlanNo always
             // replaces whatever the code produced. With OdemePlanNo 5 and code "X" both resolving,
