@@ -147,6 +147,8 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
                 MikroDbService.GetObject<OdemePlanlariFObj>
                        (new object[] {_odemeplanno}, 2);
             if (odemePlani2.odp_no != 0) FObj.sip_opno = odemePlani2.odp_no;
+            // The rate is looked up again for the Tarih in force when saving.
+            Header.sip_alt_doviz_kuru = MikroAppService.MikroDbService.KurBul(Tarih, 1, 1);
             base.ToDb();
         }
     }

@@ -220,6 +220,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 FObj.sip_opno = opn.odp_no;
 
 
+            // The secondary rate is looked up again for the Tarih in force when saving.
+            Header.sip_alt_doviz_kuru = MikroAppService.MikroDbService.KurBul(Tarih, 1, 1);
+
             // The base write runs last, so the approval and plan fields set above are included in
             // what it saves.
             base.ToDb();

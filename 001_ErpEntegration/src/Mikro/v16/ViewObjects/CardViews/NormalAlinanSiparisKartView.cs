@@ -566,6 +566,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.CardViews
             // The rate is always re-read for the order date and currency at save time, overriding
             // the 1 set in Conf_Default.
             this.FObj.sip_doviz_kuru = MikroDbService.KurBul(this.FObj.sip_tarih, FObj.sip_doviz_cinsi, 1);
+            // The alternate currency rate is looked up again for the order date at save time.
+            this.FObj.sip_alt_doviz_kuru = this.MikroAppService.MikroDbService.KurBul(this.Tarih, 1, 1);
 
             base.ToDb();
         }

@@ -315,6 +315,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 FObj.sip_opno = OdemePlaniBlg2.odp_no;
 
 
+            // The secondary rate is looked up again for the Tarih in force when saving.
+            Header.sip_alt_doviz_kuru = MikroAppService.MikroDbService.KurBul(Tarih, 1, 1);
+
             // Approver checks and payment plan must be set before base.ToDb so the saved row
             // carries them.
             base.ToDb();

@@ -139,6 +139,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             if (odemePlan.odp_kodu != "")
                 FObj.sip_opno = odemePlan.odp_no;
 
+            // The alternate currency rate is looked up again for the Tarih in force when saving.
+            Header.sip_alt_doviz_kuru = MikroAppService.MikroDbService.KurBul(Tarih, 1, 1);
             // Header fields are final before the base save runs.
             base.ToDb();
         }
