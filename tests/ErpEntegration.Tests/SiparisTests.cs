@@ -150,6 +150,32 @@ namespace ErpEntegration.Tests
         }
 
         [Fact]
+        public void FiyatMiktardanOnceVerilenSatirTutarVeTarihinKuruylaYazilir()
+        {
+            MikroAppService app = StartWithFirm();
+            Kurlar(app);
+            var order = NewOrder(app);
+            order.CariKodu = "120.01"; order.Tarih = DateTime.Today.AddDays(1);
+            var line = order.DetailViews.AddNewObject();
+            line.Kodu = "STK1"; line.BrFiyat = 25; line.Miktar = 4;
+
+            Kaydet(order);
+            var saved = Hepsi<SiparislerFObj>(app).Single();
+            Assert.Equal("25 100 31", saved.sip_b_fiyat + " " + saved.sip_tutar + " " + saved.sip_alt_doviz_kuru);
+        }
+
+        [Fact]
+        public void DosyasizIthalatSiparisiVerilenCariyiYazar()
+        {
+            MikroAppService app = TestDatabase.Start();
+            var order = IthalatSiparisi(app, "STK1");
+            order.IthIhrKodu = ""; order.CariKodu = "120.01";
+
+            Kaydet(order);
+            Assert.Equal("120.01", Hepsi<SiparislerFObj>(app).Single().sip_musteri_kod);
+        }
+
+        [Fact]
         public void IthalatSiparisiSiradakiNumarayiAlir()
         {
             MikroAppService app = TestDatabase.Start();
@@ -308,6 +334,37 @@ namespace ErpEntegration.Tests
             Assert.Equal(new[] { 1, 30.5 }, lines.Select(x => x.sip_doviz_kuru));
             Assert.Equal("21/0/0 C-1", Aciklama(app));
             Assert.Equal(new[] { "0/0/0/0", "1/0/1/0" }, new[] { order, app.Programlar.Conf_22250() }.Select(x => Kodlar(x)));
+        }
+
+        [Fact]
+        public void KombineSiparisCarininOdemePlaniniVeFiyattanTutariYazar()
+        {
+            MikroAppService app = TestDatabase.Start();
+            Ekle(app, "CARI_HESAPLAR", "cari_Guid, cari_kod, cari_odemeplan_no", "120.01", 9);
+
+            var order = app.Programlar.Conf_31115();
+            order.Seri = "C"; order.CariKodu = "120.01";
+            var line = order.DetailViews.AddNewObject();
+            line.Kodu = "STK1"; line.BrFiyat = 12.5; line.Miktar = 4;
+
+            Kaydet(order);
+            var saved = Hepsi<SiparislerFObj>(app).Single();
+            Assert.Equal("50 9", saved.sip_tutar + " " + saved.sip_opno);
+        }
+
+        [Fact]
+        public void ProformaSiparisKaydedildigiTarihinKurunuYazar()
+        {
+            MikroAppService app = TestDatabase.Start();
+            Kurlar(app);
+            Ekle(app, "CARI_HESAPLAR", "cari_Guid, cari_kod", "120.01");
+
+            var order = app.Programlar.Conf_31150();
+            order.Seri = "P"; order.CariKodu = "120.01"; order.Tarih = DateTime.Today.AddDays(1);
+            order.DetailViews.AddNewObject().Kodu = "STK1";
+
+            Kaydet(order);
+            Assert.Equal(31, Hepsi<ProformaSiparislerFObj>(app).Single().pro_altdovizkuru);
         }
 
         [Fact]
