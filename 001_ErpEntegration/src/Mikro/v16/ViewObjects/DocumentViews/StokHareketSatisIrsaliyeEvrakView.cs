@@ -55,7 +55,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             EvrakAciklamalari.egk_dosyano = 16;
 
             // The alternate currency rate is looked up for Tarih as it stands at construction
-            // time. Changing Tarih later does not refresh it.
+            // time. ToDb looks it up again for the Tarih in force when saving.
             Header.sth_alt_doviz_kuru = MikroAppService.MikroDbService.KurBul(Tarih,1,1);
             Header.sth_har_doviz_cinsi = 0;
             Header.sth_har_doviz_kuru = 1;
@@ -116,6 +116,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         {
             // For this document the entry depot is the same as the exit depot.
             Header.sth_giris_depo_no = Depo;
+            Header.sth_alt_doviz_kuru = MikroAppService.MikroDbService.KurBul(Tarih,1,1);
 
             int i = 0;
             int j = 0;
