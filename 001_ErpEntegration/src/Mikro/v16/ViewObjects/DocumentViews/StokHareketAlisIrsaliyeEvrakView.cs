@@ -47,8 +47,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             EvrakAciklamalari.egk_evr_tip = 13;
             EvrakAciklamalari.egk_hareket_tip = 0;
             EvrakAciklamalari.egk_dosyano = 16;
-            // The rate is fetched here from Tarih before Conf_Default sets the date to today, so
-            // it may not use the document date.
+            // The rate is fetched here from Tarih as it stands now; ToDb looks it up again for the
+            // Tarih in force when saving.
             Header.sth_alt_doviz_kuru = MikroAppService.MikroDbService.KurBul(Tarih, 1, 1);
             Header.sth_har_doviz_cinsi = 0;
             Header.sth_har_doviz_kuru = 1;
@@ -91,6 +91,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         {
             // Goods come in to the same warehouse that is given as the exit warehouse.
             Header.sth_giris_depo_no = Depo;
+            Header.sth_alt_doviz_kuru = MikroAppService.MikroDbService.KurBul(Tarih, 1, 1);
             // Every detail's linked order is updated before the base save, so this happens even
             // when the base save fails afterwards.
             foreach (StokHareketAlisIrsaliyeDetailView detail in DetailViews)
