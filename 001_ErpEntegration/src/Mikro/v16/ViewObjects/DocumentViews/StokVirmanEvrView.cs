@@ -116,7 +116,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             Header.sth_har_doviz_cinsi = 0;
             Header.sth_har_doviz_kuru = 1;
             // The rate is looked up for Tarih, which is the header date already set to today on
-            // the line above; the order matters.
+            // the line above; the order matters. ToDb looks it up again for the Tarih in force
+            // when saving.
             Header.sth_alt_doviz_kuru = MikroAppService.MikroDbService.KurBul(Tarih, 1, 1);
             Header.sth_isk_mas1 = 0;
             Header.sth_isk_mas2 = 0;
@@ -142,6 +143,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             // with warehouse 0 the exit warehouse is left unchanged.
             if (FObj.sth_giris_depo_no != 0)
                 FObj.sth_cikis_depo_no = FObj.sth_giris_depo_no;
+            Header.sth_alt_doviz_kuru = MikroAppService.MikroDbService.KurBul(Tarih, 1, 1);
             base.ToDb();
         }
     }
