@@ -299,7 +299,24 @@ namespace ErpEntegration.Tests
             var devices = app.MikroDbService.FindObjects<CihazHareketleriFObj>(x => x.ChHar_SeriNo == "SN1").Select(x => x.ChHar_master_uid);
             Assert.Equal(Hareketler(app, "A").Select(x => x.Id).OrderBy(x => x), devices.OrderBy(x => x));
             var serial = app.MikroDbService.FindObjects<StokSerinoTanimlariFObj>(x => x.chz_serino == "SN1").Single();
-            Assert.Equal(("SER", "A"), (serial.chz_stok_kodu, serial.chz_st_evr_seri));
+            Assert.Equal(("SER", "A", 2), (serial.chz_stok_kodu, serial.chz_st_evr_seri, serial.chz_st_evr_sira));
+        }
+
+        [Fact]
+        public void SeriNoGruplananSayimGirisFisiSatirlariniVeCihazHareketiniYazar()
+        {
+            MikroAppService app = StartWithCards();
+            Kaydet<StoklarFObj>(app, x => { x.sto_kod = "SER"; x.sto_detay_takip = 3; });
+
+            var slip = app.Programlar.Conf_12250();
+            slip.Seri = "A"; slip.Depo = 3; slip.SeriNoGruplansin = true;
+            var line = slip.DetailViews.AddNewObject();
+            line.Kodu = "SER"; line.Miktar = 1; line.IsEmriGiderKodu = "M1"; line.stokSeriNo = "SN1";
+            var result = slip.SaveAllActionTran();
+            Assert.True(result.IsSuccess, result.Exception?.Message);
+
+            var device = app.MikroDbService.FindObjects<CihazHareketleriFObj>(x => x.ChHar_SeriNo == "SN1").Single();
+            Assert.Equal(Hareketler(app, "A").Single().Id, device.ChHar_master_uid);
         }
 
         [Fact]
