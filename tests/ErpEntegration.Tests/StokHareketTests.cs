@@ -409,6 +409,24 @@ namespace ErpEntegration.Tests
         }
 
         [Fact]
+        public void IrsaliyelerAltDovizKurunuEvrakTarihindenAlir()
+        {
+            MikroAppService app = StartWithCards();
+            app.MikroDbService.ExecuteSql("INSERT INTO DOVIZ_KURLARI (dov_no, dov_tarih, dov_fiyat1) VALUES (1, @p0, 5)", DateTime.Today);
+
+            var sale = app.Programlar.Conf_12120();
+            sale.Seri = "I"; sale.CariKodu = "120.01"; sale.Depo = 3; sale.Tarih = DateTime.Today.AddDays(-1);
+            sale.DetailViews.AddNewObject().Kodu = "STK1";
+            TestDatabase.Kaydet(sale);
+            var purchase = AlisIrsaliyesi(app, "120.01");
+            purchase.Tarih = DateTime.Today.AddDays(-1);
+            purchase.DetailViews.AddNewObject().Kodu = "STK1";
+            TestDatabase.Kaydet(purchase);
+
+            Assert.Equal(new[] { 4d, 4d }, Hareketler(app, "I").Concat(Hareketler(app, "AI")).Select(x => x.sth_alt_doviz_kuru));
+        }
+
+        [Fact]
         public void IrsaliyelerVerilenFirmayiKontrolEder()
         {
             MikroAppService app = StartWithCards();
