@@ -43,6 +43,13 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 
         }
 
+        protected internal override void ToDb()
+        {
+            // The rate is looked up again for the Tarih in force when saving.
+            Header.cha_altd_kur = MikroAppService.MikroDbService.KurBul(Tarih, 1, 1);
+            base.ToDb();
+        }
+
         protected override void CreateValidators()
         {
             // The account, responsibility-centre and staff codes must each name an existing

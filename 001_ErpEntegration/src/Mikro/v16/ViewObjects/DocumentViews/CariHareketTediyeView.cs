@@ -53,6 +53,13 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             Header.cha_altd_kur = MikroAppService.MikroDbService.KurBul(this.Tarih, 1, 1);
         }
 
+        protected internal override void ToDb()
+        {
+            // The rate is looked up again for the Tarih in force when saving.
+            Header.cha_altd_kur = MikroAppService.MikroDbService.KurBul(this.Tarih, 1, 1);
+            base.ToDb();
+        }
+
         protected override void CreateValidators()
         {
             Vm.ObjectExists(this, x => x.CariHesapKodu, typeof(CariHesaplarFObj), true);
