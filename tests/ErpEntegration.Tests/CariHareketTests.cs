@@ -244,13 +244,17 @@ namespace ErpEntegration.Tests
             borc.Grup = 3; borc.OrijinalDovizCinsi = 1; borc.Kur = 30.5; borc.Meblag = 100;
             var alacak = virman.DetailViews.AddNewObject();
             alacak.BorcAlacak = BorcAlacak.Alacak; alacak.Cinsi = HesapCinsiType.Kasa; alacak.HesapKodu = "KASA1"; alacak.Meblag = 3050;
+            // A financial contract keeps groups 0 and 1.
+            Ekle(app, "FINANSAL_SOZLESMELER", "FS_Guid, FS_sozkodu", "FS1");
+            var sozlesme = virman.DetailViews.AddNewObject();
+            sozlesme.BorcAlacak = BorcAlacak.Alacak; sozlesme.Cinsi = HesapCinsiType.FinSozlesme; sozlesme.HesapKodu = "FS1"; sozlesme.Grup = 1; sozlesme.Meblag = 10;
             Reddedilir(virman, "Seçilen hesap cinsinin 3 nolu grubu bulunmamaktadır.");
             Assert.Equal(0, Rows(app, "CARI_HESAP_HAREKETLERI"));
 
             borc.Grup = 1;
             Kaydet(virman);
             // evrak/series sequence/line/tip/kind/account kind/group/currency/rate/code
-            Assert.Equal(new[] { "33/V1/0/0/5/0/1/1/30.5/120.01", "33/V1/1/1/5/4/0/0/1/KASA1" },
+            Assert.Equal(new[] { "33/V1/0/0/5/0/1/1/30.5/120.01", "33/V1/1/1/5/4/0/0/1/KASA1", "33/V1/2/1/5/10/1/0/1/FS1" },
                 Hareketler(app, 33).Select(x => $"{x.cha_evrak_tip}/{x.cha_evrakno_seri}{x.cha_evrakno_sira}/{x.cha_satir_no}/{x.cha_tip}/" +
                     $"{x.cha_cinsi}/{x.cha_cari_cins}/{x.cha_grupno}/{x.cha_d_cins}/{x.cha_d_kur}/{x.cha_kod}"));
         }
@@ -276,10 +280,9 @@ namespace ErpEntegration.Tests
                 fis.KasaKodu = "KASA1";
                 Kaydet(fis);
             }
-            // evrak/tip/kind/account kind/code/counter kind/counter code/due date (the day of entry)/subtotal
-            int vade = MikroAppService.ToOpInteger(DateTime.Today);
-            Assert.Equal(new[] { $"2/1/0/0/120.01/4/KASA1/{vade}/100", $"2/1/0/2/BNK1/4/KASA1/{vade}/50",
-                    $"65/0/0/0/120.01/4/KASA1/{vade}/100", $"65/0/0/2/BNK1/4/KASA1/{vade}/50" },
+            // evrak/tip/kind/account kind/code/counter kind/counter code/due date/subtotal
+            Assert.Equal(new[] { "2/1/0/0/120.01/4/KASA1/20260315/100", "2/1/0/2/BNK1/4/KASA1/20260315/50",
+                    "65/0/0/0/120.01/4/KASA1/20260315/100", "65/0/0/2/BNK1/4/KASA1/20260315/50" },
                 Hareketler(app, 2, 65).Select(x => $"{x.cha_evrak_tip}/{x.cha_tip}/{x.cha_cinsi}/{x.cha_cari_cins}/{x.cha_kod}/" +
                     $"{x.cha_kasa_hizmet}/{x.cha_kasa_hizkod}/{x.cha_vade}/{x.cha_aratoplam}"));
         }
@@ -300,8 +303,8 @@ namespace ErpEntegration.Tests
 
             talep.PersonelKodu = "P01";
             Kaydet(talep);
-            // The second line finds the first one's key stored, so it is numbered one past the count.
-            Assert.Equal(new[] { $"P01/{DateTime.Now.Year}/0/3/1000", $"P01/{DateTime.Now.Year}/2/4/500" },
+            // Each line is numbered one past the highest row number stored for the staff and year.
+            Assert.Equal(new[] { $"P01/{DateTime.Now.Year}/1/3/1000", $"P01/{DateTime.Now.Year}/2/4/500" },
                 app.MikroDbService.FindObjects<PersonelAvansTalepleriFObj>(x => x.pat_personelkod == "P01").OrderBy(x => x.pat_satirno)
                     .Select(x => $"{x.pat_personelkod}/{x.pat_maliyil}/{x.pat_satirno}/{x.pat_avansayi}/{x.pat_avanstutari}"));
         }

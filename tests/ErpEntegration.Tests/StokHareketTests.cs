@@ -299,7 +299,24 @@ namespace ErpEntegration.Tests
             var devices = app.MikroDbService.FindObjects<CihazHareketleriFObj>(x => x.ChHar_SeriNo == "SN1").Select(x => x.ChHar_master_uid);
             Assert.Equal(Hareketler(app, "A").Select(x => x.Id).OrderBy(x => x), devices.OrderBy(x => x));
             var serial = app.MikroDbService.FindObjects<StokSerinoTanimlariFObj>(x => x.chz_serino == "SN1").Single();
-            Assert.Equal(("SER", "A"), (serial.chz_stok_kodu, serial.chz_st_evr_seri));
+            Assert.Equal(("SER", "A", 2), (serial.chz_stok_kodu, serial.chz_st_evr_seri, serial.chz_st_evr_sira));
+        }
+
+        [Fact]
+        public void SeriNoGruplananSayimGirisFisiSatirlariniVeCihazHareketiniYazar()
+        {
+            MikroAppService app = StartWithCards();
+            Kaydet<StoklarFObj>(app, x => { x.sto_kod = "SER"; x.sto_detay_takip = 3; });
+
+            var slip = app.Programlar.Conf_12250();
+            slip.Seri = "A"; slip.Depo = 3; slip.SeriNoGruplansin = true;
+            var line = slip.DetailViews.AddNewObject();
+            line.Kodu = "SER"; line.Miktar = 1; line.IsEmriGiderKodu = "M1"; line.stokSeriNo = "SN1";
+            var result = slip.SaveAllActionTran();
+            Assert.True(result.IsSuccess, result.Exception?.Message);
+
+            var device = app.MikroDbService.FindObjects<CihazHareketleriFObj>(x => x.ChHar_SeriNo == "SN1").Single();
+            Assert.Equal(Hareketler(app, "A").Single().Id, device.ChHar_master_uid);
         }
 
         [Fact]
@@ -392,6 +409,24 @@ namespace ErpEntegration.Tests
         }
 
         [Fact]
+        public void IrsaliyelerAltDovizKurunuEvrakTarihindenAlir()
+        {
+            MikroAppService app = StartWithCards();
+            app.MikroDbService.ExecuteSql("INSERT INTO DOVIZ_KURLARI (dov_no, dov_tarih, dov_fiyat1) VALUES (1, @p0, 5)", DateTime.Today);
+
+            var sale = app.Programlar.Conf_12120();
+            sale.Seri = "I"; sale.CariKodu = "120.01"; sale.Depo = 3; sale.Tarih = DateTime.Today.AddDays(-1);
+            sale.DetailViews.AddNewObject().Kodu = "STK1";
+            TestDatabase.Kaydet(sale);
+            var purchase = AlisIrsaliyesi(app, "120.01");
+            purchase.Tarih = DateTime.Today.AddDays(-1);
+            purchase.DetailViews.AddNewObject().Kodu = "STK1";
+            TestDatabase.Kaydet(purchase);
+
+            Assert.Equal(new[] { 4d, 4d }, Hareketler(app, "I").Concat(Hareketler(app, "AI")).Select(x => x.sth_alt_doviz_kuru));
+        }
+
+        [Fact]
         public void IrsaliyelerVerilenFirmayiKontrolEder()
         {
             MikroAppService app = StartWithCards();
@@ -450,7 +485,7 @@ namespace ErpEntegration.Tests
             Assert.Equal(new[] { "STK1:0:1", "STK2:1:0" }, lines.Select(x => x.sth_stok_kod + ":" + x.sth_satirno + ":" + x.sth_tip));
             Assert.All(lines, x => Assert.Equal((3, 6, 3, 2d, 1000d, 250d), (x.sth_cins, x.sth_evraktip, x.sth_cikis_depo_no, x.sth_miktar2, x.sth_maliyet_ana, x.sth_maliyet_alternatif)));
             var aciklama = app.MikroDbService.FindObjects<EvrakAciklamalariFObj>(x => x.egk_evr_seri == "V").Single();
-            Assert.Equal((16, 6, 3, 1, "Virman"), (aciklama.egk_dosyano, aciklama.egk_hareket_tip, aciklama.egk_evr_tip, aciklama.egk_evr_sira, aciklama.egk_evracik1));
+            Assert.Equal((16, 3, 6, 1, "Virman"), (aciklama.egk_dosyano, aciklama.egk_hareket_tip, aciklama.egk_evr_tip, aciklama.egk_evr_sira, aciklama.egk_evracik1));
         }
 
         [Fact]

@@ -74,12 +74,9 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.Editors
             {
                 SentValidateError(ex);
             }
-            else
-            {
-                if (FProperty != null)
-                    FProperty.SetValue(MainFObject, value, null);
-                _value = value;
-            }
+            if (FProperty != null)
+                FProperty.SetValue(MainFObject, value, null);
+            _value = value;
         }
         /// <summary>
         /// A value equal to the default of the field's type counts as empty, such as 0 or
@@ -144,7 +141,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.Editors
         internal ValueTypeEditor(ViewBase view,  PropertyInfo vProperty, PropertyInfo fProperty) : base(view,vProperty, fProperty) { }
         public T Value 
         {
-            get { return (T) GetValue(); }
+            get { object v = GetValue(); return v == null ? default(T) : (T) v; }
             set { SetValue(value); }
         }
     }
@@ -191,12 +188,17 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.Editors
         }
         protected MikroFObj DestFObject
         {
-            // The first lookup is cached and never refreshed, even after the value changes.
+            // The first lookup is cached and refreshed when the value is set.
             get { return _destFObject ?? (_destFObject = FindDestFObject()); }
         }
         internal void ChangeDestFObjType(Type newDestFObjectType)
         {
             DestFObjectType = newDestFObjectType;
+        }
+        protected override void SetValue(object value)
+        {
+            base.SetValue(value);
+            _destFObject = IsNotNull(value) ? FindDestFObject(value) : null;
         }
         protected override Exception ValidateFor(object value)
         {

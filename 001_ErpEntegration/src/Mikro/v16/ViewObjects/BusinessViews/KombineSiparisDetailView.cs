@@ -75,9 +75,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
             set
             {
                 FObj.sip_miktar = value;
-                // The unit price is reworked from the current total, so Tutar has to be set before
-                // Miktar; a quantity of 0 makes the price infinite or NaN.
-                FObj.sip_b_fiyat = Tutar/value;
+                // The unit price is reworked from the current total only when both the total and
+                // the quantity are non-zero; otherwise the price already set is kept.
+                if (Tutar != 0 && value != 0) FObj.sip_b_fiyat = Tutar/value;
             }
         }
 
@@ -330,11 +330,10 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
             else
             {
                 // When no plan is found, a non-empty code is read as the plan number itself, and
-                // Convert.ToInt32 throws if the code is not numeric.
+                // Convert.ToInt32 throws if the code is not numeric; an empty code keeps the
+                // order's plan.
                 if (!string.IsNullOrEmpty(_odemeplankodudetail))
                     FObj.sip_opno = Convert.ToInt32(_odemeplankodudetail);
-                else
-                    FObj.sip_opno = 0;
             }
 
             // The base save runs last so that it sees every field set above.

@@ -193,8 +193,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 Vm.ObjectExists(this, x => x.Vade, typeof(OdemePlanlariFObj), true);
             }
 
-            // If no firm row is found, firma is null and this line throws before the rule is
-            // added.
+            // If no firm row is found, firma is an empty record whose number is 0, so the rule
+            // fails for any other FirmaNo.
             var firma = MikroDbService.GetObject<FirmalarFObj>(new object[]{FirmaNo}, 1);
             Vm.Property(this, x => x.FirmaNo, i => FirmaNo == firma.fir_sirano,
                 $"{FirmaNo} nolu firma bulunamadı.");
@@ -222,7 +222,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         }
         /// <summary>
         /// Builds the name of the withholding property from the tax pointer and the withholding
-        /// type, then sets it by reflection. For example, pointer 4 with a type whose name after
+        /// type, then adds the amount to it by reflection. For example, pointer 4 with a type whose name after
         /// the first four characters is "510" gives "cha_tevkifat4510". If no property has that
         /// name, nothing is written.
         /// </summary>
@@ -255,14 +255,13 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 property = objProps[i];
                 if (property.Name == propName)
                 {
-                    property.SetValue(cariHarEk, tevkifatTutar, null);
+                    property.SetValue(cariHarEk, Convert.ToDouble(property.GetValue(cariHarEk, null)) + tevkifatTutar, null);
                 }
             }
         }
         /// <summary>
         /// Saves the extra record for a current-account row. With stokdan set, the withholding type
-        /// is 0 and no amount is written. Any exception is swallowed and an empty, unsaved object
-        /// is returned, so the caller cannot tell a failure from a success.
+        /// is 0 and no amount is written. Any exception is passed on to the caller.
         /// </summary>
         private CariHesapHareketleriEkFObj CariHesapHareketleriEkSave(CariHesapHareketleriFObj cariHareket,
             MikroDbService mikroDbService,bool stokdan)
@@ -281,15 +280,14 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             }
             catch (Exception)
             {
-                return new CariHesapHareketleriEkFObj(MikroDbService);
+                throw;
             }
             return cariHarEk;
         }
         private void StokHarekettenCariHesapHarEkUpdate(StokHareketleriFObj stokHar,CariHesapHareketleriEkFObj cariHesapEk)
         {
                 // Adds one stock line's withholding to the shared extra record and saves it again.
-                // Lines with the same tax pointer and type write to the same property, so each
-                // later line replaces the earlier value rather than adding to it.
+                // Lines with the same tax pointer and type add to the same property.
                 var tevkifatTutar = MikroDbService.TevkifatTutarColculation(stokHar.sth_vergi,TevkifatTuru);
                 SetCariHesapHarEkTevkifat(tevkifatTutar,stokHar.sth_vergi_pntr, cariHesapEk);
                 MikroDbService.Save(cariHesapEk);
@@ -358,7 +356,11 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                         view.FObj.sth_vergi = MikroAppService.VergiColculation((VergiTipi)view.FObj.sth_vergi_pntr, view.FObj.sth_tutar - iskonto);
                     }
                     var stok = MikroAppService.MikroDbService.GetObject<StoklarFObj>(new object[] { view.FObj.sth_stok_kod }, 1);
-                    if (view.Vergi == VergiTipi.VergisiTanimsiz) view.Vergi=(VergiTipi)stok.sto_toptan_vergi;
+                    if (view.Vergi == VergiTipi.VergisiTanimsiz)
+                    {
+                        view.Vergi = (VergiTipi)stok.sto_toptan_vergi;
+                        view.FObj.sth_vergi = MikroAppService.VergiColculation(view.Vergi, view.FObj.sth_tutar - view.Iskonto1);
+                    }
                     // A size record with a size number and quantity is built only for stock kept
                     // by both size and color. Other stock gets an empty record, which is saved
                     // later only if its quantity is above 0.
@@ -450,9 +452,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                         cariHareket.cha_projekodu = ProjeKodu;
                         cariHareket.cha_satici_kodu = PlasiyerKodu;
                         cariHareket.cha_d_cins = DovizCinsi;
-                        // The group number is set to the currency type here and again in the save
+                        // The group number is set to the header's group here and again in the save
                         // loop below.
-                        cariHareket.cha_grupno = DovizCinsi;
+                        cariHareket.cha_grupno = GrupNo;
                         if (DovizKuru != 0)
                         {
                             cariHareket.cha_d_kur = DovizKuru;
@@ -513,7 +515,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 harFObj.cha_projekodu = ProjeKodu;
                 harFObj.cha_satici_kodu = PlasiyerKodu;
                 harFObj.cha_d_cins = DovizCinsi;
-                harFObj.cha_grupno = DovizCinsi;
+                harFObj.cha_grupno = GrupNo;
                 harFObj.Special1 = Header.Special1;
                 harFObj.Special2 = Header.Special2;
                 harFObj.Special3 = Header.Special3;
@@ -623,7 +625,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     view.Key.sth_har_doviz_cinsi = Header.cha_d_cins;
                     view.Key.sth_har_doviz_kuru = 1;
                     view.Key.sth_alt_doviz_kuru = 1;
-                    view.Key.sth_stok_doviz_kuru = 1;
+                    view.Key.sth_stok_doviz_kuru = MikroAppService.MikroDbService.KurBul(view.Key.sth_tarih, view.Key.sth_stok_doviz_cinsi, 1);
                     view.Key.sth_har_doviz_cinsi = dovcins;
                     view.Key.sth_odeme_op = vade;
                     view.Key.sth_giris_depo_no = Depo;
