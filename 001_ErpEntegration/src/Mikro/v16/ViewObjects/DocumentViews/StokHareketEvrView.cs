@@ -135,7 +135,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
            
              // Stays 0 when lines are not merged; each line then supplies its own sequence through
              // Sira.
-             int evraSira = 0;
+             int evrakSira = 0;
             #region SERI NO GRUPLAMA 
 
             if (this.SeriNoGruplansin)
@@ -149,9 +149,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     // Reuses the first line's sequence number if set, otherwise takes the highest
                     // stored one plus 1. Throws on an empty detail list.
                     if (DetailViews.FirstOrDefault().FObj.sth_evrakno_sira != 0)
-                        evraSira = DetailViews.FirstOrDefault().FObj.sth_evrakno_sira;
+                        evrakSira = DetailViews.FirstOrDefault().FObj.sth_evrakno_sira;
                     else
-                        evraSira = this.MikroDbService.MaxSiraBul(DetailViews.FirstOrDefault().FObj, this.MikroDbService.GetIndex<StokHareketleriFObj>(5)) + 1;
+                        evrakSira = this.MikroDbService.MaxSiraBul(DetailViews.FirstOrDefault().FObj, this.MikroDbService.GetIndex<StokHareketleriFObj>(5)) + 1;
 
                     // One saved movement per item code; quantities of duplicate lines are summed.
                     var kodgrplist = from det in DetailViews
@@ -162,7 +162,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     {
                         //miktarı topla
                         double miktartop = kodgrp.Sum(s => s.Miktar);
-                        StoklarFObj StokFObj = this.MikroDbService.GetObject<StoklarFObj>(new object[] { kodgrp.Key }, 1);
+                        StoklarFObj stokKarti = this.MikroDbService.GetObject<StoklarFObj>(new object[] { kodgrp.Key }, 1);
 
 
                         // Cost uses the first line's unit price only; a price of 0 is treated as
@@ -183,7 +183,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                             sth_satirno = i,
                             sth_fat_uid = Guid.Empty,
                             sth_evrakno_seri = Header.sth_evrakno_seri,
-                            sth_evrakno_sira = evraSira ,
+                            sth_evrakno_sira = evrakSira ,
                             sth_har_doviz_cinsi = Header.sth_har_doviz_cinsi,
                             sth_har_doviz_kuru = Header.sth_har_doviz_kuru,
                             sth_alt_doviz_kuru = Header.sth_alt_doviz_kuru,
@@ -207,7 +207,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                             sth_maliyet_alternatif = maliyet / this.FObj.sth_alt_doviz_kuru,
                             sth_maliyet_orjinal = maliyet,
                             sth_maliyet_ana = maliyet,
-                            sth_vergi_pntr = StokFObj.sto_toptan_vergi,
+                            sth_vergi_pntr = stokKarti.sto_toptan_vergi,
                             sth_adres_no  = 1
                         };
 
@@ -235,22 +235,22 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             foreach (StokHareketDetayView det in DetailViews)
             {
                 // A line's own Sira wins; otherwise the merged document sequence is used.
-                var evraSiran = det.Sira == 0 ? evraSira : det.Sira;
-                var stokobj = MikroDbService.GetObject<StoklarFObj>(new object[] { det.Kodu }, 1);
+                var satirEvrakSira = det.Sira == 0 ? evrakSira : det.Sira;
+                var stokKarti = MikroDbService.GetObject<StoklarFObj>(new object[] { det.Kodu }, 1);
 
                 // Only items with detail tracking mode 3 and a non-empty serial number get device
                 // records.
-                if (det.stokSeriNo != "" && stokobj.sto_detay_takip == 3)
+                if (det.stokSeriNo != "" && stokKarti.sto_detay_takip == 3)
                 {
                     // Finds the saved movement's Guid by the document's type, kind and document
                     // type, its series, sequence and item code.
                     var EvrakGuid = this.MikroDbService.CreateResultQuery().DbService.LoadScalarValue<string>
                         (
                             (string.Format("SELECT sth_Guid from STOK_HAREKETLERI WITH (NOLOCK) WHERE sth_tip = {3} and sth_cins = {4} and sth_evraktip = {5} and sth_evrakno_seri = '{0}' and sth_evrakno_sira = {1} and sth_stok_kod = '{2}'",
-                            SqlMetin(Header.sth_evrakno_seri), evraSiran, SqlMetin(det.Kodu), Header.sth_tip, Header.sth_cins, Header.sth_evraktip))
+                            SqlMetin(Header.sth_evrakno_seri), satirEvrakSira, SqlMetin(det.Kodu), Header.sth_tip, Header.sth_cins, Header.sth_evraktip))
                         );
 
-                    CihazHareketleriFObj c = new CihazHareketleriFObj(this.MikroDbService)
+                    CihazHareketleriFObj cihazHareketi = new CihazHareketleriFObj(this.MikroDbService)
                     {
                         ChHar_SeriNo = det.stokSeriNo,
                         ChHar_StokKodu = det.Kodu,
@@ -259,7 +259,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                         ChHar_rezerve_fl = false //Rezerve
                     };
 
-                    this.MikroDbService.Save(c);
+                    this.MikroDbService.Save(cihazHareketi);
 
 
                     // An existing serial definition is updated; a blank chz_serino is taken to
@@ -268,17 +268,17 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 
                     if (chz.chz_serino != "")
                     {
-                        var mikroObj = this.MikroDbService.CreateResultQuery().DbService;
+                        var dbService = this.MikroDbService.CreateResultQuery().DbService;
 
                         // Placeholder {9} comes after {8} on purpose: the argument order below
                         // must match these indexes.
                         var query = "UPDATE STOK_SERINO_TANIMLARI SET chz_lastup_date='{0}',chz_GrnBasTarihi='{1}',chz_st_tarih='{2}',chz_st_evr_sira={3},chz_brut_fiati={4},chz_st_fiati_ana={5},chz_st_fiati_alt={6},chz_st_fiati_orj={7},chz_st_evr_seri = '{9}' WHERE chz_serino = '{8}' and chz_stok_kodu = '{10}' ";
 
-                        mikroObj.ExecuteSql(string.Format(query,
+                        dbService.ExecuteSql(string.Format(query,
                             DateTime.Now.ToString("yyyyMMdd H:mm:ss"),
                             DateTime.Now.Date.ToString("yyyyMMdd"),
                             DateTime.Now.Date.ToString("yyyyMMdd"),
-                            evraSiran,
+                            satirEvrakSira,
                             0,
                             0,
                             0,
@@ -310,7 +310,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                         serinoobj.chz_al_wd_evr_sira = 0;
                         serinoobj.chz_st_tarih = DateTime.Now.Date;
                         serinoobj.chz_st_evr_seri = det.Seri;
-                        serinoobj.chz_st_evr_sira = evraSiran;
+                        serinoobj.chz_st_evr_sira = satirEvrakSira;
                         serinoobj.chz_st_cari_kodu = "";
                         serinoobj.chz_st_wd_tarih = new DateTime(1899, 12, 31, 0, 0, 0);
                         serinoobj.chz_st_wd_evr_seri = "";
