@@ -333,8 +333,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         /// </summary>
         protected internal override void ToDb()
         {
-            var cariHaraketleri = new List<CariHesapHareketleriFObj>();
-            var stokHaraketleri = new Dictionary<StokHareketleriFObj, BedenHareketleriFObj>();
+            var cariHareketleri = new List<CariHesapHareketleriFObj>();
+            var stokHareketleri = new Dictionary<StokHareketleriFObj, BedenHareketleriFObj>();
             foreach (var view in DetailViews)
             {
                 if ((FaturaCinsType)view.Cinsi==FaturaCinsType.Stok)
@@ -368,7 +368,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     {
                         // The movement object is the dictionary key, so adding the same object
                         // twice throws.
-                        stokHaraketleri.Add(view.GetFObj() as StokHareketleriFObj, new BedenHareketleriFObj(MikroDbService)
+                        stokHareketleri.Add(view.GetFObj() as StokHareketleriFObj, new BedenHareketleriFObj(MikroDbService)
                         {
                             BdnHar_BedenNo = (short)MikroDbService.FindBedenNo(view.RenkKodu, view.BedenKodu),
                             BdnHar_HarGor = view.FObj.sth_miktar
@@ -376,7 +376,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     }
                     else
                     {
-                        stokHaraketleri.Add(view.GetFObj() as StokHareketleriFObj, new BedenHareketleriFObj(MikroDbService));
+                        stokHareketleri.Add(view.GetFObj() as StokHareketleriFObj, new BedenHareketleriFObj(MikroDbService));
                     }
                 }
                 else
@@ -468,33 +468,33 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                                 DovizCinsi, 1);
                         }
                     }
-                    cariHaraketleri.Add(view.GetFObj() as CariHesapHareketleriFObj);
+                    cariHareketleri.Add(view.GetFObj() as CariHesapHareketleriFObj);
                 }
             }
-            string ack;
+            string unvan;
             // Only a closed invoice takes its description from the title of the endorsement
             // account, cut to at most 40 characters. An open invoice gets an empty description.
             if (Header.cha_tpoz != 0)
             {
                 var cariAc = MikroDbService.GetObject<CariHesaplarFObj>(new object[] {Header.cha_ciro_cari_kodu}, 1);
-                ack = cariAc.cari_unvan1;
+                unvan = cariAc.cari_unvan1;
             }
-            else ack = "";
-            var ackLen = ack!="" ? ack.Substring(0, ack.Length < 40 ? ack.Length : 40):"";
-            Header.cha_aciklama = ackLen;
+            else unvan = "";
+            var aciklama = unvan!="" ? unvan.Substring(0, unvan.Length < 40 ? unvan.Length : 40):"";
+            Header.cha_aciklama = aciklama;
             
-            int currentRow = cariHaraketleri.Count();
+            int cariSatirSayisi = cariHareketleri.Count();
             // A new sequence number is taken only when there are service or expense rows and the
             // header has none yet. It is the highest number on index 4 plus 1.
-            if (currentRow > 0 && Header.cha_evrakno_sira == 0)
+            if (cariSatirSayisi > 0 && Header.cha_evrakno_sira == 0)
                 Header.cha_evrakno_sira =
-                    MikroDbService.MaxSiraBul(cariHaraketleri.FirstOrDefault(),
+                    MikroDbService.MaxSiraBul(cariHareketleri.FirstOrDefault(),
                         MikroDbService.GetIndex<CariHesapHareketleriFObj>(4)) + 1;
-            int currentRowRuler = 0;
+            int satirNo = 0;
             int vade = Header.cha_vade;
             // Row numbers start at 0. The summary row for stock then takes the next number, which
             // is the count of these rows.
-            foreach (CariHesapHareketleriFObj harFObj in cariHaraketleri)
+            foreach (CariHesapHareketleriFObj harFObj in cariHareketleri)
             {
                 harFObj.cha_kod = Header.cha_tpoz == 0 ? CariKodu : _kasaBankaPer;
                 harFObj.cha_ciro_cari_kodu = Header.cha_ciro_cari_kodu;
@@ -505,7 +505,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 harFObj.cha_belge_tarih = Header.cha_belge_tarih;
                 harFObj.cha_altd_kur = Header.cha_altd_kur;
                 harFObj.cha_karsid_kur = Header.cha_karsid_kur;
-                harFObj.cha_satir_no = currentRowRuler;
+                harFObj.cha_satir_no = satirNo;
                 harFObj.cha_cari_cins = Header.cha_cari_cins;
                 harFObj.cha_tpoz = Header.cha_tpoz;
                 harFObj.cha_aciklama = Header.cha_aciklama;
@@ -542,14 +542,14 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 {
                     CariHesapHareketleriEkSave(harFObj, MikroDbService, false);
                 }
-                currentRowRuler++;
+                satirNo++;
             }
 
-            if (stokHaraketleri.Count > 0)
+            if (stokHareketleri.Count > 0)
             {
                 // The withholding is computed once on the total tax of all stock lines, not line
                 // by line.
-                var tevkifat = MikroDbService.TevkifatTutarColculation(stokHaraketleri.Keys.Sum(s => s.sth_vergi),TevkifatTuru);
+                var tevkifat = MikroDbService.TevkifatTutarColculation(stokHareketleri.Keys.Sum(s => s.sth_vergi),TevkifatTuru);
                 var cariHar = MikroDbService.CreateNewObject<CariHesapHareketleriFObj>(true);
                 cariHar.cha_evrak_tip = Header.cha_evrak_tip;
                 cariHar.cha_cinsi = Header.cha_cinsi;
@@ -561,23 +561,23 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 cariHar.cha_srmrkkodu = Header.cha_srmrkkodu;
                 cariHar.cha_tevkifat_toplam = tevkifat;
                 cariHar.cha_ft_iskonto1 =
-                    stokHaraketleri.Keys.Sum(s => s.sth_iskonto1);
+                    stokHareketleri.Keys.Sum(s => s.sth_iskonto1);
                 // For example, lines with a total of 100, tax 18, no otv or oiv, withholding 9 and
                 // discount 5 give 100+18-9-5 = 104.
                 cariHar.cha_meblag =
-                    stokHaraketleri.Keys.Sum(
+                    stokHareketleri.Keys.Sum(
                     s => (s.sth_tutar + s.sth_vergi + s.sth_otvtutari + s.sth_oivtutari)) - tevkifat - cariHar.cha_ft_iskonto1;
-                cariHar.cha_aratoplam = stokHaraketleri.Keys.Sum(s => s.sth_tutar);
+                cariHar.cha_aratoplam = stokHareketleri.Keys.Sum(s => s.sth_tutar);
                 // Tax pointers 2 to 5 feed the vergi2 to vergi5 columns. Other pointers are left
                 // out of these sums.
-                cariHar.cha_vergi2 = stokHaraketleri.Keys.Where(w => w.sth_vergi_pntr == 2).Sum(s => s.sth_vergi);
-                cariHar.cha_vergi3 = stokHaraketleri.Keys.Where(w => w.sth_vergi_pntr == 3).Sum(s => s.sth_vergi);
-                cariHar.cha_vergi4 = stokHaraketleri.Keys.Where(w => w.sth_vergi_pntr == 4).Sum(s => s.sth_vergi);
-                cariHar.cha_vergi5 = stokHaraketleri.Keys.Where(w => w.sth_vergi_pntr == 5).Sum(s => s.sth_vergi);
+                cariHar.cha_vergi2 = stokHareketleri.Keys.Where(w => w.sth_vergi_pntr == 2).Sum(s => s.sth_vergi);
+                cariHar.cha_vergi3 = stokHareketleri.Keys.Where(w => w.sth_vergi_pntr == 3).Sum(s => s.sth_vergi);
+                cariHar.cha_vergi4 = stokHareketleri.Keys.Where(w => w.sth_vergi_pntr == 4).Sum(s => s.sth_vergi);
+                cariHar.cha_vergi5 = stokHareketleri.Keys.Where(w => w.sth_vergi_pntr == 5).Sum(s => s.sth_vergi);
                 cariHar.cha_kod = Header.cha_tpoz ==0? CariKodu : _kasaBankaPer;
                 cariHar.cha_ciro_cari_kodu = Header.cha_ciro_cari_kodu;
                 cariHar.cha_cari_cins = Header.cha_cari_cins;
-                cariHar.cha_satir_no = currentRow;
+                cariHar.cha_satir_no = cariSatirSayisi;
                 cariHar.cha_evrakno_seri = Header.cha_evrakno_seri;
                 cariHar.cha_aciklama = Header.cha_aciklama;
                 cariHar.cha_firmano = FirmaNo;
@@ -594,18 +594,18 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 cariHar.cha_d_kur = MikroAppService.MikroDbService.KurBul(cariHar.cha_tarihi, cariHar.cha_d_cins, 1);
                 cariHar.cha_karsid_kur = 1;
                 cariHar.cha_vade = vade;
-                cariHar.cha_otvtutari = stokHaraketleri.Keys.Sum(s => s.sth_otvtutari);
-                cariHar.cha_oivtutari = stokHaraketleri.Keys.Sum(s => s.sth_oivtutari);
+                cariHar.cha_otvtutari = stokHareketleri.Keys.Sum(s => s.sth_otvtutari);
+                cariHar.cha_oivtutari = stokHareketleri.Keys.Sum(s => s.sth_oivtutari);
                 cariHar.cha_subeno = SubeNo;
                 MikroDbService.Save(cariHar);
-                CariHesapHareketleriEkFObj cheke= new CariHesapHareketleriEkFObj(MikroDbService);
+                CariHesapHareketleriEkFObj cariHarEk= new CariHesapHareketleriEkFObj(MikroDbService);
                 var tevkifatCheck = cariHar.cha_tevkifat_toplam > 0;
                 // The extra record is saved without an amount here. Each stock line then adds its
                 // own amount through StokHarekettenCariHesapHarEkUpdate.
                 if(tevkifatCheck)
-                    cheke = CariHesapHareketleriEkSave(cariHar,MikroDbService,true);
+                    cariHarEk = CariHesapHareketleriEkSave(cariHar,MikroDbService,true);
                 int currentStokRow = 0;
-                foreach (var view in stokHaraketleri)
+                foreach (var view in stokHareketleri)
                 {
                     SetStokValues(view.Key);
                     // The stock direction is the reverse of the header type: header type 0 gives
@@ -634,7 +634,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     view.Key.sth_subeno = SubeNo;
                     view.Key.sth_firmano = FirmaNo;
                     MikroDbService.Save(view.Key);
-                    if (tevkifatCheck)StokHarekettenCariHesapHarEkUpdate(view.Key,cheke);
+                    if (tevkifatCheck)StokHarekettenCariHesapHarEkUpdate(view.Key,cariHarEk);
                     var konsinye = new KonsinyeHareketleriFObj(MikroDbService);
                     if (view.Key.sth_kons_uid != Guid.Empty)
                     {
