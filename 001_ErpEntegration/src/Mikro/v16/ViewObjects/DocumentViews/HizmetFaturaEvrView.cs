@@ -457,23 +457,23 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         private void DefaultValueCariHar(CariHesapHareketleriFObj cariHareket)
         {
 
-            var cha_meblag = MikroAppService.VergiColculation((VergiTipi)cariHareket.cha_vergipntr, cariHareket.cha_aratoplam);
-            var tevkfat = MikroDbService.TevkifatTutarColculation(cha_meblag, TevkifatTuru);
+            var vergi = MikroAppService.VergiColculation((VergiTipi)cariHareket.cha_vergipntr, cariHareket.cha_aratoplam);
+            var tevkifat = MikroDbService.TevkifatTutarColculation(vergi, TevkifatTuru);
 
             // Example: subtotal 1000, VAT 180, ÖTV and ÖİV 0, withholding 90 gives cha_meblag 1000
             // + 180 - 90 = 1090.
-            cariHareket.cha_meblag = cha_meblag + cariHareket.cha_aratoplam +
-                                        cariHareket.cha_otvtutari + cariHareket.cha_oivtutari - tevkfat;
-            cariHareket.cha_tevkifat_toplam = tevkfat;
+            cariHareket.cha_meblag = vergi + cariHareket.cha_aratoplam +
+                                        cariHareket.cha_otvtutari + cariHareket.cha_oivtutari - tevkifat;
+            cariHareket.cha_tevkifat_toplam = tevkifat;
 
             // The VAT amount goes into the slot for its rate: Kdv1 to vergi2, Kdv8 to vergi3,
             // Kdv18 to vergi4, Kdv26 to vergi5. Any other tax type leaves every slot unchanged.
             switch ((VergiTipi)cariHareket.cha_vergipntr)
             {
-                case VergiTipi.Kdv1: cariHareket.cha_vergi2 = cha_meblag; break;
-                case VergiTipi.Kdv8: cariHareket.cha_vergi3 = cha_meblag; break;
-                case VergiTipi.Kdv18: cariHareket.cha_vergi4 = cha_meblag; break;
-                case VergiTipi.Kdv26: cariHareket.cha_vergi5 = cha_meblag; break;
+                case VergiTipi.Kdv1: cariHareket.cha_vergi2 = vergi; break;
+                case VergiTipi.Kdv8: cariHareket.cha_vergi3 = vergi; break;
+                case VergiTipi.Kdv18: cariHareket.cha_vergi4 = vergi; break;
+                case VergiTipi.Kdv26: cariHareket.cha_vergi5 = vergi; break;
             }
 
             // A zero header currency is replaced by the cari group's currency. This is done before
@@ -588,8 +588,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 
             // A sequence number is taken only when there is at least one line and the header has
             // none yet. It is the highest existing number for the first line's series plus 1.
-            int Count = cariHareketleri.Count();
-            if (Count > 0 && Header.cha_evrakno_sira == 0)
+            int satirSayisi = cariHareketleri.Count();
+            if (satirSayisi > 0 && Header.cha_evrakno_sira == 0)
                 Header.cha_evrakno_sira = MikroDbService.MaxSiraBul(cariHareketleri.FirstOrDefault(), MikroDbService.GetIndex<CariHesapHareketleriFObj>(3)) + 1;
 
             var index = 0;
