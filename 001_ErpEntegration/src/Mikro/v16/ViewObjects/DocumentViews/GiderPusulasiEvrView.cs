@@ -478,12 +478,12 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 cariHar.cha_oivtutari = stokHareketBeden.Keys.Sum(s => s.sth_oivtutari);
                 // The account movement is saved before the stock lines.
                 MikroDbService.Save(cariHar);
-                var evraklar = new CariHesapHareketleriEkFObj(this.MikroDbService);
+                var cariHarEk = new CariHesapHareketleriEkFObj(this.MikroDbService);
                 var tevkifatVarMi = cariHar.cha_tevkifat_toplam > 0d;
                 // The extra record is written only when there is withholding, which the total
                 // above keeps at 0.
                 if (tevkifatVarMi)
-                    evraklar = CariHesapHareketleriEkSave(cariHar, this.MikroDbService, true);
+                    cariHarEk = CariHesapHareketleriEkSave(cariHar, this.MikroDbService, true);
                 int stokSatirNo = 0;
                 foreach (var stokHareketVeBeden in stokHareketBeden)
                 {
@@ -516,14 +516,14 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     // stores this line's Id.
                     MikroDbService.Save(stokHareketVeBeden.Key);
                     if (tevkifatVarMi)
-                        StokHarekettenCariHesapHarEkUpdate(stokHareketVeBeden.Key, evraklar);
-                    var konsYe = new KonsinyeHareketleriFObj(this.MikroDbService);
+                        StokHarekettenCariHesapHarEkUpdate(stokHareketVeBeden.Key, cariHarEk);
+                    var konsinye = new KonsinyeHareketleriFObj(this.MikroDbService);
                     // A consignment is loaded, through index 0, and its delivery is updated only
                     // when the line refers to one.
                     if (stokHareketVeBeden.Key.sth_kons_uid != Guid.Empty)
                     {
-                        konsYe = this.MikroDbService.GetObject<KonsinyeHareketleriFObj>(new object[] { stokHareketVeBeden.Key.sth_kons_uid }, 0);
-                        this.MikroDbService.KonsinyeTeslimUpdate(konsYe, stokHareketVeBeden.Key);
+                        konsinye = this.MikroDbService.GetObject<KonsinyeHareketleriFObj>(new object[] { stokHareketVeBeden.Key.sth_kons_uid }, 0);
+                        this.MikroDbService.KonsinyeTeslimUpdate(konsinye, stokHareketVeBeden.Key);
                     }
                     if (stokHareketVeBeden.Value != null)
                     {
@@ -537,7 +537,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                         }
                         if (stokHareketVeBeden.Key.sth_kons_uid != Guid.Empty)
                         {
-                            this.MikroDbService.KonsinyedenRenkBedenUpdate(konsYe, stokHareketVeBeden.Value);
+                            this.MikroDbService.KonsinyedenRenkBedenUpdate(konsinye, stokHareketVeBeden.Value);
                         }
                     }
                     stokSatirNo++;
