@@ -298,17 +298,17 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
             // The discount and expense fields are added together as plain amounts, so the tax base
             // is the total minus their sum: 100 - (10 + 5) = 85.
             double toplamIskonto = IskDeger1 + IskDeger2 + IskDeger3 + IskDeger4 + IskDeger5 + IskDeger6;
-            double toplamMasdf = MasDeger1 + MasDeger2 + MasDeger3 + MasDeger4;
+            double toplamMasraf = MasDeger1 + MasDeger2 + MasDeger3 + MasDeger4;
             // The tax is worked out before the tax pointer is changed for movement type 3, so it
             // still uses the pointer set on the line.
             FObj.sip_vergi = MikroAppService.VergiColculation((VergiTipi)FObj.sip_vergi_pntr, FObj.sip_tutar - toplamIskonto);
 
-            if (toplamMasdf > 0)
+            if (toplamMasraf > 0)
             {
                 // Expense tax uses the same tax pointer as the line, and is set only when the
                 // expense amounts add up to more than 0.
                 FObj.sip_masvergi_pntr = FObj.sip_vergi_pntr;
-                FObj.sip_masvergi = MikroAppService.VergiColculation((VergiTipi)FObj.sip_masvergi_pntr, toplamMasdf);
+                FObj.sip_masvergi = MikroAppService.VergiColculation((VergiTipi)FObj.sip_masvergi_pntr, toplamMasraf);
             }
             FObj.sip_doviz_kuru = MikroDbService.KurBul(FObj.sip_tarih, FObj.sip_doviz_cinsi);
             // For movement type 3 the tax pointer becomes 1 after the tax has been worked out, so
