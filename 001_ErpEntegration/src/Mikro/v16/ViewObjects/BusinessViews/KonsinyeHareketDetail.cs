@@ -26,10 +26,10 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
             }
         }
 
-        private double ff;
+        private double birimFiyat;
         private int _renkKodu;
         private int _bedenKodu;
-        private double _birimFiyat { get => ff; set => ff = value; }
+        private double _birimFiyat { get => birimFiyat; set => birimFiyat = value; }
 
         /// <summary>
         /// Unit price, colour and size live only on this view and are never written to the record
