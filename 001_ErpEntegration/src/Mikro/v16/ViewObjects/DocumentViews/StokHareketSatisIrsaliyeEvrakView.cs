@@ -109,7 +109,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 
 
         /// <summary>
-        /// Rows share one sequence number i and get row numbers j counting from 0 in detail order.
+        /// Rows share one sequence number evrakSira and get row numbers satirNo counting from 0 in detail order.
         /// Linked orders are updated only after every row is saved.
         /// </summary>
         protected internal override void ToDb()
@@ -118,27 +118,27 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             Header.sth_giris_depo_no = Depo;
             Header.sth_alt_doviz_kuru = MikroAppService.MikroDbService.KurBul(Tarih,1,1);
 
-            int i = 0;
-            int j = 0;
+            int evrakSira = 0;
+            int satirNo = 0;
 
 
             // The first detail line decides the sequence. If it already has a sequence number,
             // every row reuses it; otherwise the number becomes max+1 under index 5. With no
             // detail lines, FirstOrDefault returns null and this throws.
             if (DetailViews.FirstOrDefault().FObj.sth_evrakno_sira!=0)
-            i = DetailViews.FirstOrDefault().FObj.sth_evrakno_sira;
+            evrakSira = DetailViews.FirstOrDefault().FObj.sth_evrakno_sira;
             else
-            i = MikroDbService.MaxSiraBul(DetailViews.FirstOrDefault().FObj, MikroDbService.GetIndex<StokHareketleriFObj>(5)) + 1;
+            evrakSira = MikroDbService.MaxSiraBul(DetailViews.FirstOrDefault().FObj, MikroDbService.GetIndex<StokHareketleriFObj>(5)) + 1;
            
             // Each line is cast to the sales detail view. A line of any other type becomes null
             // and fails on first use.
             foreach (var item in DetailViews)
             {var _x=item as StokHareketSatisIrsaliyeDetailView;
-                StoklarFObj p = MikroDbService.GetObject<ErpEntegration.Mikro.v16.FObjects.Work.StoklarFObj>(new object[] { _x.FObj.sth_stok_kod }, 1);
+                StoklarFObj stokKarti = MikroDbService.GetObject<ErpEntegration.Mikro.v16.FObjects.Work.StoklarFObj>(new object[] { _x.FObj.sth_stok_kod }, 1);
                 // The alternate cost is the amount divided by FObj's alternate rate, not the
                 // header's. For example, an amount of 100 at a rate of 4 gives 25. A rate of 0
                 // gives infinity, since the values are doubles.
-                StokHareketleriFObj shfObj = new StokHareketleriFObj(MikroDbService)
+                StokHareketleriFObj stokHareketi = new StokHareketleriFObj(MikroDbService)
                 {
                     sth_stok_kod = _x.FObj.sth_stok_kod,
                     sth_belge_no = BelgeNo,
@@ -156,10 +156,10 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     sth_cari_kodu = Header.sth_cari_kodu,
                     sth_tarih = Header.sth_tarih,
                     sth_belge_tarih = Header.sth_belge_tarih,
-                    sth_satirno = j,
+                    sth_satirno = satirNo,
                     sth_fat_uid = Guid.Empty,
                     sth_evrakno_seri = Header.sth_evrakno_seri,
-                    sth_evrakno_sira = i,
+                    sth_evrakno_sira = evrakSira,
                     sth_har_doviz_cinsi = Header.sth_har_doviz_cinsi,
                     sth_har_doviz_kuru = Header.sth_har_doviz_kuru,
                     sth_alt_doviz_kuru = Header.sth_alt_doviz_kuru,
@@ -191,24 +191,24 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     sth_adres_no=1,
                     sth_sip_uid=_x.SiparisID
                 };
-                MikroDbService.Save(shfObj);
+                MikroDbService.Save(stokHareketi);
 
                 StoklarFObj stok = MikroAppService.MikroDbService.GetObject<StoklarFObj>(new object[] { _x.FObj.sth_stok_kod }, 1);
                 // A size movement record is written only when the stock tracks both size and
                 // colour detail.
                 if (stok.sto_bedenli_takip && stok.sto_renkDetayli)
                 {
-                    BedenHareketleriFObj bdnhrktSiparisObj = new BedenHareketleriFObj(MikroDbService)
+                    BedenHareketleriFObj bedenHareketi = new BedenHareketleriFObj(MikroDbService)
                     {
                         BdnHar_Tipi = 11,
-                        BdnHar_Har_uid = shfObj.Id,
+                        BdnHar_Har_uid = stokHareketi.Id,
                         BdnHar_HarGor = _x.Miktar,
                         BdnHar_BedenNo = (short)MikroDbService.FindBedenNo(_x.RenkKodu, _x.BedenKodu)
                     };
-                    MikroDbService.Save(bdnhrktSiparisObj);
+                    MikroDbService.Save(bedenHareketi);
                 }
 
-                j++;
+                satirNo++;
             }
 
             // This second pass runs after all rows exist, so order updates see the complete
