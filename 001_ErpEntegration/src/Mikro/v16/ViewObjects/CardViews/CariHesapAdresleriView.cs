@@ -235,22 +235,22 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.CardViews
         {
             // The lookup is keyed by customer code and AdresNo; the meaning of the trailing
             // argument 1 is not shown here.
-            CariHesapAdresleriFObj xCariHesapAdresleriFObj = MikroDbService.GetObject<CariHesapAdresleriFObj>(new object[]{CariKodu, AdresNo}, 1);
+            CariHesapAdresleriFObj kayitliAdres = MikroDbService.GetObject<CariHesapAdresleriFObj>(new object[]{CariKodu, AdresNo}, 1);
             // An empty customer code on the result is treated as "not found" and the record is
             // inserted through base.ToDb instead.
-            if (xCariHesapAdresleriFObj.adr_cari_kod!="")
+            if (kayitliAdres.adr_cari_kod!="")
             {
-                xCariHesapAdresleriFObj.adr_cari_kod = CariKodu;
+                kayitliAdres.adr_cari_kod = CariKodu;
                 // The update path keeps the address number the record was found by.
-                xCariHesapAdresleriFObj.adr_adres_no = AdresNo;
+                kayitliAdres.adr_adres_no = AdresNo;
                 // Only street, avenue, country, province and district are copied on update. Phone,
                 // GPS, visit and other fields set on this view are not saved in that case.
-                xCariHesapAdresleriFObj.adr_cadde = Cadde;
-                xCariHesapAdresleriFObj.adr_sokak = Sokak;
-                xCariHesapAdresleriFObj.adr_ulke = ulke;
-                xCariHesapAdresleriFObj.adr_il = Il;
-                xCariHesapAdresleriFObj.adr_ilce = Ilce;
-                MikroDbService.Save(xCariHesapAdresleriFObj);
+                kayitliAdres.adr_cadde = Cadde;
+                kayitliAdres.adr_sokak = Sokak;
+                kayitliAdres.adr_ulke = ulke;
+                kayitliAdres.adr_il = Il;
+                kayitliAdres.adr_ilce = Ilce;
+                MikroDbService.Save(kayitliAdres);
             }
             else
             {
