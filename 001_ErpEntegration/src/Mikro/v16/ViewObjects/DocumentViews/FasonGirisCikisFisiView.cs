@@ -89,15 +89,15 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 
         protected internal override  void ToDb()
         {
-            int Satir = 0;
-            int Evrakno = 0;
+            int satirNo = 0;
+            int evrakSira = 0;
             // Every line shares the document number. It is the first line's number if already set,
             // otherwise the current maximum plus one. There must be at least one detail line, or
             // FirstOrDefault returns null here.
             if (DetailViews.FirstOrDefault().FObj.sth_evrakno_sira != 0)
-                Evrakno = DetailViews.FirstOrDefault().FObj.sth_evrakno_sira;
+                evrakSira = DetailViews.FirstOrDefault().FObj.sth_evrakno_sira;
             else
-                Evrakno = MikroDbService.MaxSiraBul(DetailViews.FirstOrDefault().FObj, MikroDbService.GetIndex<StokHareketleriFObj>(5)) + 1;
+                evrakSira = MikroDbService.MaxSiraBul(DetailViews.FirstOrDefault().FObj, MikroDbService.GetIndex<StokHareketleriFObj>(5)) + 1;
             foreach (var item in DetailViews)
             {
                 var stok = MikroAppService.MikroDbService.GetObject<StoklarFObj>(new object[] { item.FObj.sth_stok_kod });
@@ -126,8 +126,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 }
 
                 // Line numbers start at 0 and follow the order of DetailViews.
-                item.FObj.sth_satirno = Satir;
-                item.FObj.sth_evrakno_sira = Evrakno;
+                item.FObj.sth_satirno = satirNo;
+                item.FObj.sth_evrakno_sira = evrakSira;
                 item.FObj.sth_vergi_pntr = stok.sto_toptan_vergi;
                 MikroDbService.Save(item.GetFObj());
 
@@ -161,15 +161,15 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     };
                     MikroDbService.Save(bedenHareket);
                 }
-                Satir++;
+                satirNo++;
             }
 
-            var tipprecessed = false;
+            var mevcutSatirGuncellendi = false;
             // Work-order totals are kept per material code. All lines with the same code are
             // summed into one status row.
             foreach (var item in DetailViews.GroupBy(g => g.Kodu))
             {
-                tipprecessed = false;
+                mevcutSatirGuncellendi = false;
                 if (Header.sth_evraktip == (byte)12)
                 {
                     // The lookup key is 0, material code, work order and supplier. An empty
@@ -177,7 +177,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     var ismerkezHareket = MikroAppService.MikroDbService.GetObject<IsemriMalzemeDurumlariFObj>(new object[] { 0, item.Key, IsemriKodu, FasoncuKodu });
                     if (ismerkezHareket.ish_isemri != "")
                     {
-                        tipprecessed = true;
+                        mevcutSatirGuncellendi = true;
                         // These values are added to the existing totals, so saving the same slip
                         // twice counts it twice.
                         ismerkezHareket.ish_uret_miktar += item.Sum(s => s.Miktar);
@@ -199,7 +199,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 
                 // A new status row is created for non-type-12 slips, or when no existing row was
                 // found.
-                if (!tipprecessed)
+                if (!mevcutSatirGuncellendi)
                 {
                     var ismerkezHareket = new IsemriMalzemeDurumlariFObj(MikroDbService)
                     {
