@@ -72,7 +72,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.Editors
             Exception ex = LocalValidateFor(value);
             if (ex != null)
             {
-                SentValidateError(ex);
+                SendValidateError(ex);
             }
             if (FProperty != null)
                 FProperty.SetValue(MainFObject, value, null);
@@ -90,7 +90,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.Editors
         /// With no handler, or a handler that leaves IgnoreException unset, the error is thrown to
         /// the caller.
         /// </summary>
-        private void SentValidateError(Exception exception)
+        private void SendValidateError(Exception exception)
         {
             if (m_OnValidateError != null)
             {
@@ -118,7 +118,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.Editors
             Exception ex = LocalValidateFor(GetValue());
             if (ex != null)
             {
-                SentValidateError(ex);
+                SendValidateError(ex);
                 return false;
             }
             return true;

@@ -10,7 +10,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.Editors
     /// </summary>
     public abstract class BaseEditor
     {
-        private EditorValidateError _oValidateError;
+        private EditorValidateError _onValidateError;
         private object _value;
 
         protected PropertyInfo VProperty { get; private set; }
@@ -19,8 +19,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.Editors
 
         public event EditorValidateError OnValidateError
         {
-            add { _oValidateError += value; }
-            remove { _oValidateError -= value; }
+            add { _onValidateError += value; }
+            remove { _onValidateError -= value; }
         }
 
         protected ViewBase View { get; private set; }
@@ -53,7 +53,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.Editors
             var ex = LocalValidateFor(value);
             if (ex != null)
             {
-                SentValidateError(ex);
+                SendValidateError(ex);
                 return;
             }
             if (FProperty != null)
@@ -70,13 +70,13 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.Editors
             return value != null && value != DBNull.Value && (FProperty == null || !TypeHelper.IsDefaultValue(FProperty.PropertyType, value));
         }
 
-        private void SentValidateError(Exception exception)
+        private void SendValidateError(Exception exception)
         {
-            if (_oValidateError != null)
+            if (_onValidateError != null)
             {
-                var ev = new EditorValidateErrorEventArgs(exception);
-                _oValidateError(this, ev);
-                if (ev.IgnoreException) return;
+                var args = new EditorValidateErrorEventArgs(exception);
+                _onValidateError(this, args);
+                if (args.IgnoreException) return;
             }
             throw exception;
         }
@@ -99,7 +99,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.Editors
             var ex = LocalValidateFor(GetValue());
             if (ex != null)
             {
-                SentValidateError(ex);
+                SendValidateError(ex);
                 return false;
             }
             return true;
