@@ -23,20 +23,20 @@ namespace ErpEntegration.Mikro.v16
         private void ReadConfMethod()
         {
             List<ConfigurationInfo> infos = new List<ConfigurationInfo>();
-            foreach (MethodInfo mi in this.GetType().GetMethods())
+            foreach (MethodInfo method in this.GetType().GetMethods())
             {
-                var attributes = mi.GetCustomAttributes(typeof(ConfigurationInfo), true);
+                var attributes = method.GetCustomAttributes(typeof(ConfigurationInfo), true);
                 if (!attributes.Any())
                     continue;
                 
-                var methodAttribute = mi.GetCustomAttributes(typeof(ConfigurationInfo), true)[0] as ConfigurationInfo;
+                var methodAttribute = method.GetCustomAttributes(typeof(ConfigurationInfo), true)[0] as ConfigurationInfo;
                 if (methodAttribute == null)
                     continue;
 
                 infos.Add(methodAttribute);
                 // Keyed by attribute instance; two methods sharing an Id both enter, and lookup
                 // returns whichever is found first.
-                ConfMethods.Add(methodAttribute, mi);
+                ConfMethods.Add(methodAttribute, method);
             }
         }
 
