@@ -203,10 +203,10 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.CardViews
             if (SaticiKodu != "")
             {
                 // The supplier account is looked up by its code.
-                var Sc = this.MikroDbService.GetObject<CariHesaplarFObj>(new object[] { SaticiKodu }, 2);
+                var satici = this.MikroDbService.GetObject<CariHesaplarFObj>(new object[] { SaticiKodu }, 2);
                 // The supplier account's currency replaces whatever currency was entered for the
                 // import file.
-                FObj.ith_dovizcinsi = Sc.cari_doviz_cinsi;
+                FObj.ith_dovizcinsi = satici.cari_doviz_cinsi;
 
             }
             
