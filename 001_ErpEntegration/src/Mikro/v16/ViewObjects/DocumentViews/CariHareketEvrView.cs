@@ -83,13 +83,13 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         {
             // The account is loaded by the endorsement code, because its title is needed when
             // cha_tpoz is 1.
-            CariHesaplarFObj _cariobj = this.MikroDbService.GetObject<CariHesaplarFObj>(new object[] { FObj.cha_ciro_cari_kodu }, 2);
+            CariHesaplarFObj ciroCari = this.MikroDbService.GetObject<CariHesaplarFObj>(new object[] { FObj.cha_ciro_cari_kodu }, 2);
             if (FObj.cha_tpoz == 1)
             {
                 FObj.cha_kod = KasaBankaPer;
                 // Uses the account's first title, cut to at most 40 characters. A 55-character
                 // title keeps its first 40.
-                FObj.cha_aciklama = _cariobj.cari_unvan1.Length > 40 ? _cariobj.cari_unvan1.Substring(0, 40) : _cariobj.cari_unvan1;
+                FObj.cha_aciklama = ciroCari.cari_unvan1.Length > 40 ? ciroCari.cari_unvan1.Substring(0, 40) : ciroCari.cari_unvan1;
             }
             else
                 FObj.cha_kod = CariKodu;
@@ -109,12 +109,12 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         {
             if (e.Object.cha_cari_cins == 0)
             {
-                StokHareketleriFObj _sto = new StokHareketleriFObj(this.MikroDbService);
-                _sto.sth_evraktip = 4;
-                _sto.sth_tip = 1;
-                _sto.sth_cins = 0;
-                _sto.sth_normal_iade = 0;
-                _sto.sth_cari_kodu = CariKodu;
+                StokHareketleriFObj stokHareketi = new StokHareketleriFObj(this.MikroDbService);
+                stokHareketi.sth_evraktip = 4;
+                stokHareketi.sth_tip = 1;
+                stokHareketi.sth_cins = 0;
+                stokHareketi.sth_normal_iade = 0;
+                stokHareketi.sth_cari_kodu = CariKodu;
             }
         }
     }
