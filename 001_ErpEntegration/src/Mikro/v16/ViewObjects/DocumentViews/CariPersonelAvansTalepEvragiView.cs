@@ -44,7 +44,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             // saved.
             foreach (CariPersonelAvansTalepEvragiDetailView detObj in DetailViews)
             {
-                PersonelAvansTalepleriFObj FObj =
+                PersonelAvansTalepleriFObj kayitli =
                     MikroAppService.MikroDbService.GetObject<PersonelAvansTalepleriFObj>(new object[]
                                                                                          {
                                                                                              detObj.FObj.pat_personelkod,
@@ -56,7 +56,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             }
             foreach (CariPersonelAvansTalepEvragiDetailView detObj in DetailViews)
             {
-                PersonelAvansTalepleriFObj FObj =
+                PersonelAvansTalepleriFObj kayitli =
                     MikroAppService.MikroDbService.GetObject<PersonelAvansTalepleriFObj>(new object[]
                                                                                          {
                                                                                              detObj.FObj.pat_personelkod,
@@ -66,7 +66,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                                                                                          2);
                 // Example with max 5: a row whose key is already stored gets 6, and a row with a
                 // new key gets 6 as well. Either way, max becomes 6 for the next row.
-                if (FObj.Id != Guid.Empty)
+                if (kayitli.Id != Guid.Empty)
                 {
                     detObj.FObj.pat_satirno = max + 1;
                 }
