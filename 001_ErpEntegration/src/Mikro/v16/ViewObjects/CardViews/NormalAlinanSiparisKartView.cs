@@ -489,15 +489,15 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.CardViews
             // Index 6 is the one used both to find the highest sequence number and to test whether
             // the series and sequence already exist.
             DbIndex evrakIndex = this.FObj.DbIndexs[6];
-            int onceki_sira_no;
+            int yeniSiraNo;
             bool evrak_var_mi;
             // A zero sequence means "assign the next one": for example, if the highest saved is
             // 41, this order gets 42. A caller-supplied non-zero sequence is instead rejected when
             // that document already exists.
             if (this.FObj.sip_evrakno_sira == 0)
             {
-                onceki_sira_no = this.MikroDbService.MaxSiraBul(this.FObj, evrakIndex) + 1;
-                this.FObj.sip_evrakno_sira = onceki_sira_no;
+                yeniSiraNo = this.MikroDbService.MaxSiraBul(this.FObj, evrakIndex) + 1;
+                this.FObj.sip_evrakno_sira = yeniSiraNo;
             }
             else
             {
