@@ -505,35 +505,35 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.CardViews
         {
             // The lookup is by code alone, wrapped in a one-element key array. If Kodu was changed
             // after loading, the card stored under the new code is found, or none is.
-            var frm = this.MikroDbService.GetObject<StoklarFObj>(new object[] { this.Kodu }, 1);
+            var kayitliStok = this.MikroDbService.GetObject<StoklarFObj>(new object[] { this.Kodu }, 1);
             // A fetched object whose code is empty stands for "no card with this code", and
             // control falls to the insert path. A null code is not an empty string, so a lookup
             // returning null for the code would also take the update branch.
-            if (frm.sto_kod != "")
+            if (kayitliStok.sto_kod != "")
             {
                 // Only the fields assigned below are copied onto the stored card; every other
                 // value set on this view is dropped when the card already exists. To make another
                 // field updatable on existing cards, add its assignment here as well as its
                 // property.
-                frm.sto_kod = Kodu;
-                frm.sto_isim = Ismi;
+                kayitliStok.sto_kod = Kodu;
+                kayitliStok.sto_isim = Ismi;
                 // The first unit name is read through the Birimler sub-view, which wraps the same
                 // FObj, so it is the value set through either Birimler.BirimAdi1 or the sub-view
                 // held by a caller.
-                frm.sto_birim1_ad = this.Birimler.BirimAdi1;
+                kayitliStok.sto_birim1_ad = this.Birimler.BirimAdi1;
                 // The main group, category, brand and accounting group codes are taken from this
                 // view's own properties, which read FObj.
-                frm.sto_anagrup_kod = this.StokAnaGrupKodu;
-                frm.sto_kategori_kodu = this.StokKategoriKodu;
-                frm.sto_marka_kodu = this.MarkaKodu;
-                frm.sto_muhgrup_kodu = this.MuhGrupKodu;
+                kayitliStok.sto_anagrup_kod = this.StokAnaGrupKodu;
+                kayitliStok.sto_kategori_kodu = this.StokKategoriKodu;
+                kayitliStok.sto_marka_kodu = this.MarkaKodu;
+                kayitliStok.sto_muhgrup_kodu = this.MuhGrupKodu;
                 // The detail tracking type is stored as its byte value, matching the cast used by
                 // SubViewTakipDetaylar.DetayTakibi. Enum members beyond 255 would be truncated by
                 // this cast.
-                frm.sto_detay_takip = (byte)this.TakipDetaylari.DetayTakibi;
+                kayitliStok.sto_detay_takip = (byte)this.TakipDetaylari.DetayTakibi;
                 // Saves the fetched object, not FObj, so any defaults or derived values that exist
                 // only on FObj are not written for an existing card.
-                this.MikroDbService.Save(frm);
+                this.MikroDbService.Save(kayitliStok);
             }
             else
             {
