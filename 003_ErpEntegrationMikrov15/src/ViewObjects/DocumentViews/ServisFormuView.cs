@@ -112,12 +112,12 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             Vm.ObjectExists<ServisFormuView, int>(this, x => x.Depo, typeof(DepolarFObj), true);
 
             // The work order number is the single key value passed to the lookup.
-            var iskod = MikroDbService.GetObject<ServisIsemirleriFObj>(new object[]
+            var isemri = MikroDbService.GetObject<ServisIsemirleriFObj>(new object[]
                 {
                     IsEmriNo
                 }, 2);
 
-            Vm.Property(this, t => t.IsEmriNo, i => IsEmriNo == iskod.sis_kodu, IsEmriNo + " nolu servis işemri bulunamadı.");
+            Vm.Property(this, t => t.IsEmriNo, i => IsEmriNo == isemri.sis_kodu, IsEmriNo + " nolu servis işemri bulunamadı.");
         }
 
         /// <summary>
@@ -142,14 +142,14 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         protected internal override void ToDb()
         {
 
-            var iskod = MikroDbService.GetObject<ServisIsemirleriFObj>(new object[]
+            var isemri = MikroDbService.GetObject<ServisIsemirleriFObj>(new object[]
                 {
                     IsEmriNo
                 }, 2);
 
             // The work order is stored by its record id, not by its code, so the
             // lookup must succeed here.
-            FObj.srvh_isemri_uid = iskod.Id;
+            FObj.srvh_isemri_uid = isemri.Id;
             // Date part of BaslamaTarihi plus time part of BaslamaSaati; for example a date of
             // 5 March and a time of 14:30:00 give 5 March 14:30:00.
             FObj.srvh_baslama_saati = BaslamaTarihi.Date + BaslamaSaati.TimeOfDay;
