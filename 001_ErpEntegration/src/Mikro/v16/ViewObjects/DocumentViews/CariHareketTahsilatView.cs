@@ -27,10 +27,10 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         protected override void Conf_Default()
         {
             base.Conf_Default();
-            const byte tip = 4;
-            const byte caritip = 0; ;
-            Header.cha_kasa_hizmet = tip;
-            Header.cha_cari_cins = caritip;
+            const byte kasaHizmet = 4;
+            const byte cariCins = 0;
+            Header.cha_kasa_hizmet = kasaHizmet;
+            Header.cha_cari_cins = cariCins;
             Header.cha_d_kur = 1;
             Header.cha_karsid_kur = 1;
             Header.cha_belge_tarih = System.DateTime.Now.Date;
