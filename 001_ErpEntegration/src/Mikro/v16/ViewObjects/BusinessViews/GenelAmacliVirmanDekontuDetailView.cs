@@ -101,7 +101,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
                 {HesapCinsiType.DonYayHizmet, typeof (DonemlereYayilanHizmetlerFObj)},
                 {HesapCinsiType.FirmaReelKrediKarti, typeof (FirmaKrediKartiTanimlariFObj)}
             };
-            int grupControl = 0;
+            int enBuyukGrup = 0;
             int dovizCinsi = 0;
             {
                 // Only current accounts take their group limit and currency from the database; the
@@ -115,32 +115,32 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
                     // Groups whose currency value is 255 are not counted, so three entries with
                     // one at 255 give a highest allowed group of 1.
                     var count = list.Count(c => c.Value != 255);
-                    grupControl = count - 1;
+                    enBuyukGrup = count - 1;
                     // When no entry matches Grup, FirstOrDefault yields a default pair and the
                     // expected currency becomes 0.
                     dovizCinsi = list.FirstOrDefault(w => w.Key == Grup).Value;
                 }
                 else if (typeCheck[Cinsi] == typeof(BankalarFObj))
                 {
-                    grupControl = 10;
+                    enBuyukGrup = 10;
                 }
                 else if (typeCheck[Cinsi] == typeof(CariPersonelTanimlariFObj))
                 {
-                    grupControl = 4;
+                    enBuyukGrup = 4;
                 }
                 else if (typeCheck[Cinsi] == typeof(IthalatDosyalariFObj))
                 {
-                    grupControl = 9;
+                    enBuyukGrup = 9;
                 }
                 else if (typeCheck[Cinsi] == typeof(FinansalSozlesmelerFObj) ||
                          typeCheck[Cinsi] == typeof(DonemlereYayilanHizmetlerFObj) ||
                          typeCheck[Cinsi] == typeof(FirmaKrediKartiTanimlariFObj))
                 {
-                    grupControl = 1;
+                    enBuyukGrup = 1;
                 }
                 else if (typeCheck[Cinsi] == typeof(KrediSozlesmesiTanimlariFObj))
                 {
-                    grupControl = 3;
+                    enBuyukGrup = 3;
                 }
             }
 
@@ -153,7 +153,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
 
             // Groups are counted from zero, so a group is accepted only up to the highest index
             // worked out above.
-            Vm.Property(this, x => x.Grup, i => Grup <= grupControl,
+            Vm.Property(this, x => x.Grup, i => Grup <= enBuyukGrup,
                 "Seçilen hesap cinsinin " + Grup + " nolu grubu bulunmamaktadır.");
             Vm.Property(this, x => x.Meblag, i => Meblag > 0, "Meblağ sıfır yada sıfırdan küçük olamaz.");
             // For kinds other than current accounts dovizCinsi stays 0, so only currency 0 passes
