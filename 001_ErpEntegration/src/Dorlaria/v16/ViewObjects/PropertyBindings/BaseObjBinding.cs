@@ -41,10 +41,10 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.PropertyBindings
 
         internal override Exception ExistException()
         {
-            var exx = base.ExistException();
-            if (exx == null && !DestObjectExistsCheck(GetValue()))
+            var ex = base.ExistException();
+            if (ex == null && !DestObjectExistsCheck(GetValue()))
                 return new Exception("Kayıt bulunamadı");
-            return exx;
+            return ex;
         }
         protected override bool ValidateFor(object value)
         {

@@ -53,12 +53,12 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.PropertyBindings
         }
         internal override Exception ExistException()
         {
-            var exx = base.ExistException();
+            var ex = base.ExistException();
             // The range check runs only after the required check passes, so only one error is
             // reported.
-            if (exx == null && !MinumumDateCheck(GetValue()))
+            if (ex == null && !MinumumDateCheck(GetValue()))
                 return new Exception("Tarih izin verilen aralık dışında !");
-            return exx;
+            return ex;
         }
     }
 }
