@@ -231,7 +231,7 @@ namespace ErpEntegration.Mikro.v16
         /// </summary>
         public FirmalarFObj GetFirma(int firmaNo)
         {
-            return GetObject<FirmalarFObj>((object)firmaNo);
+            return GetObject<FirmalarFObj>(firmaNo);
         }
 
         /// <summary>
