@@ -518,7 +518,7 @@ namespace ErpEntegration.Mikro.v16
             if (stokHareketi.sth_kons_uid != Guid.Empty) return;
             double kalan = stokHareketi.sth_miktar;
             var konsinyeler = Kayitlar<KonsinyeHareketleriFObj>(new[] { "kon_tip", "kon_normal_iade", "kon_cari_kod", "kon_stok_kod" },
-                new object[] { stokHareketi.sth_tip, 0, stokHareketi.sth_cari_kodu, stokHareketi.sth_stok_kod });
+                new object[] { stokHareketi.sth_tip, (int)NormalIade.Normal, stokHareketi.sth_cari_kodu, stokHareketi.sth_stok_kod });
             foreach (var konsinye in konsinyeler.OrderBy(k => k.kon_tarih).ThenBy(k => k.kon_evrakno_sira).ThenBy(k => k.kon_satirno))
             {
                 if (kalan <= 0) break;
@@ -540,7 +540,7 @@ namespace ErpEntegration.Mikro.v16
         {
             double kalan = stokHareketi.sth_miktar;
             var siparisler = Kayitlar<SiparislerFObj>(new[] { "sip_tip", "sip_musteri_kod", "sip_stok_kod", "sip_kapat_fl" },
-                new object[] { stokHareketi.sth_tip == 1 ? 0 : 1, stokHareketi.sth_cari_kodu, stokHareketi.sth_stok_kod, false });
+                new object[] { stokHareketi.sth_tip == (int)StokFisHareketTipiEnum.Cikarilir ? 0 : 1, stokHareketi.sth_cari_kodu, stokHareketi.sth_stok_kod, false });
             foreach (var siparis in siparisler.OrderBy(x => x.sip_tarih).ThenBy(x => x.sip_evrakno_sira).ThenBy(x => x.sip_satirno))
             {
                 if (kalan <= 0) break;
