@@ -60,7 +60,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             Header.sth_malkbl_sevk_tarihi = DateTime.Now.Date;
             Header.sth_tarih = DateTime.Now.Date;
             Header.sth_belge_tarih = DateTime.Now.Date;
-            Header.sth_har_doviz_cinsi = (byte)0;
+            Header.sth_har_doviz_cinsi = 0;
             Header.sth_stok_doviz_kuru = 1;
             Header.sth_har_doviz_kuru = 1;
             Header.sth_alt_doviz_kuru = 1;
