@@ -638,7 +638,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     var konsinye = new KonsinyeHareketleriFObj(MikroDbService);
                     if (view.Key.sth_kons_uid != Guid.Empty)
                     {
-                        konsinye = MikroDbService.GetObject<KonsinyeHareketleriFObj>(new object[] { view.Key.sth_kons_uid }, 0);
+                        konsinye = MikroDbService.GetObject<KonsinyeHareketleriFObj>(new object[] { view.Key.sth_kons_uid }, (int)INDEX_NO.KONSINYE_HAREKETLERI_UID);
                         MikroDbService.KonsinyeTeslimUpdate(konsinye, view.Key);
                     }
 

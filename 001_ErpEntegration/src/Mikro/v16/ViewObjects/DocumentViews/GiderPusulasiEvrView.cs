@@ -522,7 +522,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     // when the line refers to one.
                     if (stokHareketVeBeden.Key.sth_kons_uid != Guid.Empty)
                     {
-                        konsinye = this.MikroDbService.GetObject<KonsinyeHareketleriFObj>(new object[] { stokHareketVeBeden.Key.sth_kons_uid }, 0);
+                        konsinye = this.MikroDbService.GetObject<KonsinyeHareketleriFObj>(new object[] { stokHareketVeBeden.Key.sth_kons_uid }, (int)INDEX_NO.KONSINYE_HAREKETLERI_UID);
                         this.MikroDbService.KonsinyeTeslimUpdate(konsinye, stokHareketVeBeden.Key);
                     }
                     if (stokHareketVeBeden.Value != null)

@@ -134,7 +134,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 // with an exception.
                 if (Header.kon_normal_iade == 1 && det.KonsinyeUid != Guid.Empty)
                 {
-                    KonsinyeHareketleriFObj kons = MikroDbService.GetObject<KonsinyeHareketleriFObj>(new object[] { det.KonsinyeUid }, 0);
+                    KonsinyeHareketleriFObj kons = MikroDbService.GetObject<KonsinyeHareketleriFObj>(new object[] { det.KonsinyeUid }, (int)INDEX_NO.KONSINYE_HAREKETLERI_UID);
                     if (kons.Id == Guid.Empty)
                         throw new Exception(det.KonsinyeUid + " konsinye id'sine ait hareket bulunamadı.");
                     MikroDbService.KonsinyeIadeUpdate(kons, det.Miktar);
