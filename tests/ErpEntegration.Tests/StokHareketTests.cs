@@ -509,7 +509,7 @@ namespace ErpEntegration.Tests
 
             var lines = app.MikroDbService.FindObjects<SayimSonuclariFObj>(x => x.sym_depono == 3).OrderBy(x => x.sym_satirno).ToList();
             Assert.Equal(new[] { "STK1:0:5", "STK2:1:2" }, lines.Select(x => x.sym_Stokkodu + ":" + x.sym_satirno + ":" + x.sym_miktar1));
-            Assert.All(lines, x => Assert.Equal((7, "0", "0", "0", 1), (x.sym_evrakno, x.sym_reyonkodu, x.sym_koridorkodu, x.sym_rafkodu, (int)x.sym_birim_pntr)));
+            Assert.All(lines, x => Assert.Equal((7, "0", "0", "0", 1), (x.sym_evrakno, x.sym_reyonkodu, x.sym_koridorkodu, x.sym_rafkodu, x.sym_birim_pntr)));
         }
 
         [Fact]
