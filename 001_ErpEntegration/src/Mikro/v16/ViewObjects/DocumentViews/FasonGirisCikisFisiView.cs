@@ -107,7 +107,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     // and quantity 4 give 10. Lines with neither value keep their costs unset.
                     var tutar = item.Tutar > 0 ? item.Tutar : item.BirimFiyat * item.Miktar;
 
-                    if (Header.sth_evraktip == (byte)12)
+                    if (Header.sth_evraktip == 12)
                     {
                         // On type 12 slips the material and labour costs follow the same rule: the
                         // total if positive, otherwise the unit cost times quantity.
@@ -134,8 +134,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 // && binds tighter than ||. An extra record is written for type 12 subcontract
                 // lines with an amount, or for type 12 in-house lines that carry a work-centre
                 // code.
-                if (Header.sth_evraktip == (byte)12 && Header.sth_cins == (byte)8 /*Fason*/ && item.FObj.sth_tutar > 0 ||
-                    Header.sth_evraktip == (byte)12 && Header.sth_cins == (byte)7 /*Ic Hizmet Uretimi*/ && !String.IsNullOrEmpty(item.IsMerkeziKodu))
+                if (Header.sth_evraktip == 12 && Header.sth_cins == (byte)8 /*Fason*/ && item.FObj.sth_tutar > 0 ||
+                    Header.sth_evraktip == 12 && Header.sth_cins == 7 /*Ic Hizmet Uretimi*/ && !String.IsNullOrEmpty(item.IsMerkeziKodu))
                 {
                     // Only subcontract lines carry the price. In-house lines store 0 and keep just
                     // the work-centre code.
@@ -150,7 +150,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 }
 
                 // A size movement is written only when the item tracks both size and colour.
-                if (stok.sto_bedenli_takip == true && stok.sto_renkDetayli == true)
+                if (stok.sto_bedenli_takip && stok.sto_renkDetayli)
                 {
                     var bedenHareket = new BedenHareketleriFObj(MikroDbService)
                     {
@@ -170,7 +170,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             foreach (var item in DetailViews.GroupBy(g => g.Kodu))
             {
                 mevcutSatirGuncellendi = false;
-                if (Header.sth_evraktip == (byte)12)
+                if (Header.sth_evraktip == 12)
                 {
                     // The lookup key is 0, material code, work order and supplier. An empty
                     // ish_isemri is taken to mean no row exists yet.
