@@ -20,7 +20,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             get { return acikKapali; }
             // A zero value sets cha_tpoz to 0 and any other value sets it to 1. The enum value
             // itself is kept only in this view.
-            set { acikKapali = value; FObj.cha_tpoz = (byte)((int)value == 0 ? 0 : 1); }
+            set { acikKapali = value; FObj.cha_tpoz = (byte)(value == 0 ? 0 : 1); }
         }
         public DisTicaretTuru DisTicaretTuru { get { return (DisTicaretTuru)FObj.cha_ticaret_turu; } set { FObj.cha_ticaret_turu = (byte)value; } }
         /// <summary>

@@ -47,7 +47,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             Header.cha_belge_tarih = DateTime.Now.Date;
             Header.cha_tarihi = DateTime.Now.Date;
             // The due date is today, stored as the integer form that ToOpInteger returns.
-            Header.cha_vade = (int)MikroAppService.ToOpInteger(DateTime.Now.Date);
+            Header.cha_vade = MikroAppService.ToOpInteger(DateTime.Now.Date);
 
             // The lookup date comes from Tarih, which reads FObj rather than Header.
             Header.cha_altd_kur = MikroAppService.MikroDbService.KurBul(this.Tarih, 1, 1);

@@ -337,7 +337,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             var stokHareketleri = new Dictionary<StokHareketleriFObj, BedenHareketleriFObj>();
             foreach (var view in DetailViews)
             {
-                if ((FaturaCinsType)view.Cinsi==FaturaCinsType.Stok)
+                if (view.Cinsi==FaturaCinsType.Stok)
                 {
                     DefaultValueStokHar(view.GetFObj() as StokHareketleriFObj);
                     // Header movement type 1 gives stock document type 3; any other value gives 4.

@@ -496,7 +496,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 
             foreach (var hareket in DetailViews)
             {
-                byte cinsi = (byte)8;
+                byte cinsi = 8;
                 byte kasaHizmet = 0;
                 byte dovizCins = 0;
                 byte ticaretTuru = 0;
@@ -528,7 +528,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                             }
                         case GirisCikisTeslimatTipi.MASARAF_FATURASI:
                             {
-                                cinsi = (byte)8;
+                                cinsi = 8;
                                 kasaHizmet = 5;
                                 var masFobj = MikroDbService.GetObject<MasrafHesaplariFObj>(hareket.Kodu);
                                 dovizCins = masFobj.his_dovcinsi;

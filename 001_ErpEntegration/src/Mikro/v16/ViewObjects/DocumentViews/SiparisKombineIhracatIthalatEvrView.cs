@@ -69,7 +69,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 // given.
                 if (FObj.sip_tip == 0 && FObj.sip_cins == 3)
                 {
-                    var ihracatDosyalari = MikroAppService.MikroDbService.GetObject<IhracatDosyalariFObj>(new object[] { (object)FObj.sip_Exp_Imp_Kodu }, 2);
+                    var ihracatDosyalari = MikroAppService.MikroDbService.GetObject<IhracatDosyalariFObj>(new object[] { FObj.sip_Exp_Imp_Kodu }, 2);
                     value = ihracatDosyalari.ihr_Satici;
                 }                
             } }
@@ -114,7 +114,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 Vm.ObjectExists(this, x => x.Exp_Imp_Kodu, typeof(IhracatDosyalariFObj), true);
             }
             // The company record is read when validators are created.
-            FirmalarFObj firma = MikroDbService.GetObject<FirmalarFObj>(new object[] { (object)FirmaNo }, 2);
+            FirmalarFObj firma = MikroDbService.GetObject<FirmalarFObj>(new object[] { FirmaNo }, 2);
             Vm.Property(this, x => x.FirmaNo, i => FirmaNo == firma.fir_sirano, string.Concat(FirmaNo, " nolu firma bulunamadı."));
         }
 

@@ -83,7 +83,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             Vm.ObjectExists(this, x => x.Depo, typeof(DepolarFObj), true);
             Vm.NotNull(this, x => x.BelgeTarihi);
             // Validation passes only when the loaded record's number matches FirmaNo.
-            FirmalarFObj firma = MikroDbService.GetObject<FirmalarFObj>(new object[] { (object)FirmaNo }, 2);
+            FirmalarFObj firma = MikroDbService.GetObject<FirmalarFObj>(new object[] { FirmaNo }, 2);
             Vm.Property(this, x => x.FirmaNo, i => FirmaNo == firma.fir_sirano, string.Concat(FirmaNo, " nolu firma bulunamadı."));
         }
 

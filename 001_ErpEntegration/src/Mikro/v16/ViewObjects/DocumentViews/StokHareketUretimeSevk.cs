@@ -18,7 +18,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         /// </summary>
         public void MalzemePlaniniYukle()
         {
-            IList<UretimMalzemePlanlamaFObj> planlamalar = MikroAppService.MikroDbService.FindObjects<UretimMalzemePlanlamaFObj>(x => x.upl_isemri == Header.sth_isemri_gider_kodu && (int)x.upl_uretim_tuket==1);
+            IList<UretimMalzemePlanlamaFObj> planlamalar = MikroAppService.MikroDbService.FindObjects<UretimMalzemePlanlamaFObj>(x => x.upl_isemri == Header.sth_isemri_gider_kodu && x.upl_uretim_tuket==1);
         }
     }
 }

@@ -133,7 +133,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             Header.sth_stok_doviz_kuru = 1;
             // Defaults to unit pointer 1 and zero discount flags, unlike the production document
             // which sets flags 2 to 10 to 1.
-            Header.sth_birim_pntr = (byte)1;
+            Header.sth_birim_pntr = 1;
             Header.sth_malkbl_sevk_tarihi = DateTime.Now.Date;
         }
 
