@@ -111,7 +111,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
 
             // The order is fetched regardless of document type, and the amount is capped at what
             // is still unpaid. Example: total 1000, paid 600, so at most 400 may be entered.
-            var odemeEmri = MikroDbService.GetObject<OdemeEmirleriFObj>(new object[] { (int)Cinsi, FObj.cha_trefno }, 2);
+            var odemeEmri = MikroDbService.GetObject<OdemeEmirleriFObj>(new object[] { Cinsi, FObj.cha_trefno }, 2);
             Vm.Property(this, x => x.Meblag,
                 i => Meblag <= (odemeEmri.sck_tutar - odemeEmri.sck_odenen), "Odeme emrinin kalan tutarından büyük meblağ giremezsiniz.");
         }

@@ -20,7 +20,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
             // A line built from an account movement starts as an accounting-account item; set
             // Cinsi to change which record the other properties map to.
             Cinsi = FaturaCinsType.MuhHesabi;
-            _cariHarBObj = (CariHesapHareketleriFObj)fView;
+            _cariHarBObj = fView;
         }
 
         public FaturaItemView(FObjects.Work.StokHareketleriFObj fView):base(fView)
