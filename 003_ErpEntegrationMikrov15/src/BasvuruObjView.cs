@@ -355,7 +355,7 @@ namespace ErpEntegration.Mikro.v16
         public new T Value
         {
             get { return (T)GetValue(); }
-            set { SetValue((object)value); }
+            set { SetValue(value); }
         }
     }
 }

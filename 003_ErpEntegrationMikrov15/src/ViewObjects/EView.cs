@@ -64,7 +64,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects
         {
             get
             {
-                return ((MikroFObj)base.FObj) as T;
+                return base.FObj as T;
             }
         }
 

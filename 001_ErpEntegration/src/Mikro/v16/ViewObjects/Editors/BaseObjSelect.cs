@@ -88,7 +88,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.Editors
             base.SetValue(value);
             // Compares boxed objects by reference, so this is true even for equal values and the
             // lookup always runs; a missing record leaves DbcId as it is.
-            if (GetValue() != value as object)
+            if (GetValue() != value)
             {
                 var destObjFObj = FindDestFObject(value);
                 if (destObjFObj != null)
@@ -139,7 +139,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.Editors
         protected override void SetValue(object value)
         {
             base.SetValue(value);
-            if (GetValue() != value as object)
+            if (GetValue() != value)
             {
                 _fProperty.SetValue(MainFObject, value, null);
             }
