@@ -130,25 +130,23 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             else
             evrakSira = MikroDbService.MaxSiraBul(DetailViews.FirstOrDefault().FObj, MikroDbService.GetIndex<StokHareketleriFObj>(5)) + 1;
            
-            // Each line is cast to the sales detail view. A line of any other type becomes null
-            // and fails on first use.
             foreach (var item in DetailViews)
-            {var _x=item as StokHareketSatisIrsaliyeDetailView;
-                StoklarFObj stokKarti = MikroDbService.GetObject<ErpEntegration.Mikro.v16.FObjects.Work.StoklarFObj>(new object[] { _x.FObj.sth_stok_kod }, 1);
+            {
+                StoklarFObj stokKarti = MikroDbService.GetObject<ErpEntegration.Mikro.v16.FObjects.Work.StoklarFObj>(new object[] { item.FObj.sth_stok_kod }, 1);
                 // The alternate cost is the amount divided by FObj's alternate rate, not the
                 // header's. For example, an amount of 100 at a rate of 4 gives 25. A rate of 0
                 // gives infinity, since the values are doubles.
                 StokHareketleriFObj stokHareketi = new StokHareketleriFObj(MikroDbService)
                 {
-                    sth_stok_kod = _x.FObj.sth_stok_kod,
+                    sth_stok_kod = item.FObj.sth_stok_kod,
                     sth_belge_no = BelgeNo,
                     sth_proje_kodu = ProjeKodu,
                     sth_cari_srm_merkezi = SorumlulukMerkezi,
                     sth_plasiyer_kodu = Plasiyer,
-                    sth_parti_kodu = _x.PartiKodu,
-                    sth_lot_no = _x.LotNo,
-                    sth_miktar = _x.FObj.sth_miktar,
-                    sth_miktar2 = _x.FObj.sth_miktar,
+                    sth_parti_kodu = item.PartiKodu,
+                    sth_lot_no = item.LotNo,
+                    sth_miktar = item.FObj.sth_miktar,
+                    sth_miktar2 = item.FObj.sth_miktar,
                     sth_tip = Header.sth_tip,
                     sth_cins = Header.sth_cins,
                     sth_evraktip = Header.sth_evraktip,
@@ -178,22 +176,22 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     sth_isk_mas8 = Header.sth_isk_mas8,
                     sth_isk_mas9 = Header.sth_isk_mas9,
                     sth_isk_mas10 = Header.sth_isk_mas10,
-                    sth_aciklama = _x.Aciklama,
-                    sth_stok_srm_merkezi = _x.StokSorumlulukMerkezi,
+                    sth_aciklama = item.Aciklama,
+                    sth_stok_srm_merkezi = item.StokSorumlulukMerkezi,
                     sth_isemri_gider_kodu = "",
 
-                    sth_tutar = _x.FObj.sth_tutar,
-                    sth_maliyet_alternatif = _x.FObj.sth_tutar / FObj.sth_alt_doviz_kuru,
-                    sth_maliyet_orjinal = _x.FObj.sth_tutar,
-                    sth_maliyet_ana = _x.FObj.sth_tutar,
-                    sth_vergi_pntr=_x.FObj.sth_vergi_pntr,
-                    sth_vergi=MikroAppService.VergiColculation((VergiTipi)_x.FObj.sth_vergi_pntr,_x.FObj.sth_tutar),
+                    sth_tutar = item.FObj.sth_tutar,
+                    sth_maliyet_alternatif = item.FObj.sth_tutar / FObj.sth_alt_doviz_kuru,
+                    sth_maliyet_orjinal = item.FObj.sth_tutar,
+                    sth_maliyet_ana = item.FObj.sth_tutar,
+                    sth_vergi_pntr=item.FObj.sth_vergi_pntr,
+                    sth_vergi=MikroAppService.VergiColculation((VergiTipi)item.FObj.sth_vergi_pntr,item.FObj.sth_tutar),
                     sth_adres_no=1,
-                    sth_sip_uid=_x.SiparisID
+                    sth_sip_uid=item.SiparisID
                 };
                 MikroDbService.Save(stokHareketi);
 
-                StoklarFObj stok = MikroAppService.MikroDbService.GetObject<StoklarFObj>(new object[] { _x.FObj.sth_stok_kod }, 1);
+                StoklarFObj stok = MikroAppService.MikroDbService.GetObject<StoklarFObj>(new object[] { item.FObj.sth_stok_kod }, 1);
                 // A size movement record is written only when the stock tracks both size and
                 // colour detail.
                 if (stok.sto_bedenli_takip && stok.sto_renkDetayli)
@@ -202,8 +200,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     {
                         BdnHar_Tipi = 11,
                         BdnHar_Har_uid = stokHareketi.Id,
-                        BdnHar_HarGor = _x.Miktar,
-                        BdnHar_BedenNo = (short)MikroDbService.FindBedenNo(_x.RenkKodu, _x.BedenKodu)
+                        BdnHar_HarGor = item.Miktar,
+                        BdnHar_BedenNo = (short)MikroDbService.FindBedenNo(item.RenkKodu, item.BedenKodu)
                     };
                     MikroDbService.Save(bedenHareketi);
                 }
@@ -214,8 +212,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             // This second pass runs after all rows exist, so order updates see the complete
             // dispatch note.
             foreach (var item in DetailViews)
-            {var x=item as StokHareketSatisIrsaliyeDetailView;
-                MikroDbService.IrsaliyeSiparisOtomatikUpdate(x.GetFObj() as StokHareketleriFObj);
+            {
+                MikroDbService.IrsaliyeSiparisOtomatikUpdate(item.GetFObj() as StokHareketleriFObj);
             }
         }
     }
