@@ -17,10 +17,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
     {
         public CariHareketTediyeView(MikroAppService mikroAppService, byte evrtip,byte tip) : base(mikroAppService, 4)
         {
-            var h = this.Header;
             // Both values come from the caller and are written onto the header after base
             // construction has finished.
-            h.cha_evrak_tip = evrtip; h.cha_tip = tip; 
+            Header.cha_evrak_tip = evrtip; Header.cha_tip = tip; 
         }
 
         public DateTime Tarih { get { return this.FObj.cha_tarihi; } set { this.FObj.cha_tarihi = value; } }

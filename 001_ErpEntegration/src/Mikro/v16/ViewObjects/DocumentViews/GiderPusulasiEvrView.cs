@@ -196,8 +196,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     cariHar.Add(objDetay);
                 }
             }
-            var list = cariHar;
-            return list;
+            return cariHar;
         }
         #region Events
 
