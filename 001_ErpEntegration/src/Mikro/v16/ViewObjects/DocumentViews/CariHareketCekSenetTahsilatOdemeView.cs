@@ -47,7 +47,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 
             // cha_kasa_hizmet and cha_cari_cins always get the same value. Document type 5 gives
             // 4. Any other type gives 2 and also sets group numbers 2 and 1.
-            byte kasaHizmetVeCariCins = 0;
+            byte kasaHizmetVeCariCins;
 
             if (FObj.cha_evrak_tip == 5)
             {

@@ -231,7 +231,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             // Any enum name shorter than four characters makes this count negative. Only Yok and
             // Tam skip the Substring call.
             var tevkifatCount = TevkifatTuru.ToString().Length - 4;
-            string tevkifat = "";
+            string tevkifat;
             switch (TevkifatTuru)
             {
                 case TevkifatTuru.Yok:

@@ -118,7 +118,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             Header.sth_giris_depo_no = Depo;
             Header.sth_alt_doviz_kuru = MikroAppService.MikroDbService.KurBul(Tarih,1,1);
 
-            int evrakSira = 0;
+            int evrakSira;
             int satirNo = 0;
 
 
