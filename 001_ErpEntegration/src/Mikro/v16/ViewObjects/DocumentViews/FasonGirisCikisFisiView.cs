@@ -73,7 +73,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             base.CreateValidators();
 
             // The supplier account is checked only for subcontract (cins 8) slips.
-            if (Header.sth_cins == 8)
+            if (Header.sth_cins == (int)DrCIns.Fason)
             {
                 Vm.ObjectExists<FasonGirisCikisFisiView, string>(this, x => x.FasoncuKodu, typeof(CariHesaplarFObj));
             }
@@ -134,12 +134,12 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 // && binds tighter than ||. An extra record is written for type 12 subcontract
                 // lines with an amount, or for type 12 in-house lines that carry a work-centre
                 // code.
-                if (Header.sth_evraktip == 12 && Header.sth_cins == (byte)8 /*Fason*/ && item.FObj.sth_tutar > 0 ||
+                if (Header.sth_evraktip == 12 && Header.sth_cins == (int)DrCIns.Fason && item.FObj.sth_tutar > 0 ||
                     Header.sth_evraktip == 12 && Header.sth_cins == 7 /*Ic Hizmet Uretimi*/ && !String.IsNullOrEmpty(item.IsMerkeziKodu))
                 {
                     // Only subcontract lines carry the price. In-house lines store 0 and keep just
                     // the work-centre code.
-                    var sth_halrehfiyati = Header.sth_cins == (byte)8/*Fason*/ ? item.FObj.sth_tutar : 0;
+                    var sth_halrehfiyati = Header.sth_cins == (int)DrCIns.Fason ? item.FObj.sth_tutar : 0;
                     var halRehberTakip = new StokHareketleriEkFObj(MikroDbService)
                     {
                         sthek_related_uid = item.FObj.Id,
