@@ -51,11 +51,11 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
 
             if (FObj.cha_evrak_tip == 5)
             {
-                kasaHizmetVeCariCins = 4;
+                kasaHizmetVeCariCins = (byte)HesapCinsiType.Kasa;
             }
             else
             {
-                kasaHizmetVeCariCins = 2;
+                kasaHizmetVeCariCins = (byte)HesapCinsiType.Banka;
                 FObj.cha_grupno = 2;
                 FObj.cha_karsidgrupno = 1;
             }

@@ -96,11 +96,11 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
             // cari_cins follows AcikKapali: bank gives 2, cash gives 4 and personnel gives 1. Any
             // other value leaves it unchanged, which is 0 after defaults.
             if (acikKapali == FaturaAcikKapali.BankadanKapanacak)
-                FObj.cha_cari_cins = 2;
+                FObj.cha_cari_cins = (byte)HesapCinsiType.Banka;
             else if (acikKapali == FaturaAcikKapali.KasadanKapanacak)
-                FObj.cha_cari_cins = 4;
+                FObj.cha_cari_cins = (byte)HesapCinsiType.Kasa;
             else if (acikKapali == FaturaAcikKapali.CariPersoneldenKapanacak)
-                FObj.cha_cari_cins = 1;
+                FObj.cha_cari_cins = (byte)HesapCinsiType.CariPersonel;
             base.ToDb();
             OnEvrakObjectSave += new SaveEvent<CariHesapHareketleriFObj>(CariHareketEvrView_OnEvrakObjectSave);
         }

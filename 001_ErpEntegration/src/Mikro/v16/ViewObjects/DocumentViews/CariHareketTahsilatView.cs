@@ -27,8 +27,8 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
         protected override void Conf_Default()
         {
             base.Conf_Default();
-            const byte kasaHizmet = 4;
-            const byte cariCins = 0;
+            const byte kasaHizmet = (byte)HesapCinsiType.Kasa;
+            const byte cariCins = (byte)HesapCinsiType.CariHesap;
             Header.cha_kasa_hizmet = kasaHizmet;
             Header.cha_cari_cins = cariCins;
             Header.cha_d_kur = 1;
