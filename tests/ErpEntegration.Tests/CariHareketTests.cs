@@ -303,10 +303,14 @@ namespace ErpEntegration.Tests
 
             talep.PersonelKodu = "P01";
             Kaydet(talep);
-            // Each line is numbered one past the highest row number stored for the staff and year.
-            Assert.Equal(new[] { $"P01/{DateTime.Now.Year}/1/3/1000", $"P01/{DateTime.Now.Year}/2/4/500" },
+            // A staff member's first line in a year is 0; each further one is one past the highest stored.
+            Assert.Equal(new[] { $"P01/{DateTime.Now.Year}/0/3/1000", $"P01/{DateTime.Now.Year}/1/4/500" },
                 app.MikroDbService.FindObjects<PersonelAvansTalepleriFObj>(x => x.pat_personelkod == "P01").OrderBy(x => x.pat_satirno)
                     .Select(x => $"{x.pat_personelkod}/{x.pat_maliyil}/{x.pat_satirno}/{x.pat_avansayi}/{x.pat_avanstutari}"));
+
+            var loaded = app.Programlar.Conf_47800();
+            Assert.True(loaded.LoadDocument("P01", DateTime.Now.Year).IsSuccess);
+            Assert.Equal(new[] { "3/1000", "4/500" }, loaded.DetailViews.Select(x => $"{x.AvansAyi}/{x.AvansTutari}").OrderBy(x => x));
         }
 
         [Fact]

@@ -264,12 +264,12 @@ namespace ErpEntegration.Mikro.v16
         }
 
         /// <summary>
-        /// The highest line number of a staff member's advance requests in a financial year; 0
-        /// when there is none.
+        /// The highest line number of a staff member's advance requests in a financial year; -1
+        /// when there is none, so the first line is 0.
         /// </summary>
         public int MaksimumPersonelAvansSatirno(string personelKod, int maliyil)
         {
-            return LoadScalarValue<int>("SELECT MAX(pat_satirno) FROM PERSONEL_AVANS_TALEPLERI WHERE pat_personelkod = @p0 AND pat_maliyil = @p1",
+            return LoadScalarValue<int>("SELECT COALESCE(MAX(pat_satirno), -1) FROM PERSONEL_AVANS_TALEPLERI WHERE pat_personelkod = @p0 AND pat_maliyil = @p1",
                 personelKod, maliyil);
         }
 
