@@ -124,14 +124,10 @@ namespace ErpEntegration.Mikro.v16.FObjects.Work
             get { return PropertyField<Byte>("itlp_doviz_cinsi"); }
             internal set { SetPropertyField<Byte>("itlp_doviz_cinsi", value);}
         }
-		/// <summary>
-		/// Unlike the Double exchange rates in the contract records, this rate is typed Byte, so it
-		/// holds only whole numbers from 0 to 255.
-		/// </summary>
-		public Byte itlp_doviz_kuru
+		public Double itlp_doviz_kuru
         {
-            get { return PropertyField<Byte>("itlp_doviz_kuru"); }
-            internal set { SetPropertyField<Byte>("itlp_doviz_kuru", value);}
+            get { return PropertyField<Double>("itlp_doviz_kuru"); }
+            internal set { SetPropertyField<Double>("itlp_doviz_kuru", value);}
         }
 		public Double itlp_birim_fiyat
         {
