@@ -48,12 +48,7 @@ namespace ErpEntegration.Mikro.v16.FObjects.Work
         /// </summary>
         public DateTime urr_revizyon_tarihi { get { return PropertyField<DateTime>("urr_revizyon_tarihi"); } internal set { SetPropertyField<DateTime>("urr_revizyon_tarihi", value); } }
         public string urr_revizyon_aciklama { get { return PropertyField<string>("urr_revizyon_aciklama"); } internal set { SetPropertyField<string>("urr_revizyon_aciklama", value); } }
-        /// <summary>
-        /// This is the only DBCno column typed as Guid here; the ones on lines 86, 125 and 148 are
-        /// Int16. The generic argument and the property type must agree with each other. Keep them
-        /// matched to whatever type the stored value actually has when editing this line.
-        /// </summary>
-        public Guid urr_rec_DBCno { get { return PropertyField<Guid>("urr_rec_DBCno"); } internal set { SetPropertyField<Guid>("urr_rec_DBCno", value); } }
+        public Int16 urr_rec_DBCno { get { return PropertyField<Int16>("urr_rec_DBCno"); } internal set { SetPropertyField<Int16>("urr_rec_DBCno", value); } }
         public Guid urr_rec_Guid { get { return PropertyField<Guid>("urr_rec_Guid"); } internal set { SetPropertyField<Guid>("urr_rec_Guid", value); } }
         public int urr_rec_SpecRECno { get { return PropertyField<int>("urr_rec_SpecRECno"); } internal set { SetPropertyField<int>("urr_rec_SpecRECno", value); } }
         public bool urr_rec_iptal { get { return PropertyField<bool>("urr_rec_iptal"); } internal set { SetPropertyField<bool>("urr_rec_iptal", value); } }
