@@ -422,6 +422,50 @@ CREATE INDEX ODEME_PLANLARI_00 ON ODEME_PLANLARI (odp_Guid);
 CREATE INDEX ODEME_PLANLARI_01 ON ODEME_PLANLARI (odp_no);
 CREATE INDEX ODEME_PLANLARI_02 ON ODEME_PLANLARI (odp_no);
 CREATE INDEX ODEME_PLANLARI_03 ON ODEME_PLANLARI (odp_kodu);
+CREATE TABLE STOK_SATIS_FIYAT_LISTE_TANIMLARI (
+    sfl_Guid UNIQUEIDENTIFIER PRIMARY KEY,
+    sfl_DbcId SMALLINT,
+    sfl_SpecRecNo INT,
+    sfl_Iptal BIT,
+    sfl_FileId SMALLINT,
+    sfl_Hidden BIT,
+    sfl_Kilitli BIT,
+    sfl_Degisti BIT,
+    sfl_CheckSum INT,
+    sfl_CreateUser SMALLINT,
+    sfl_CreateDate DATETIME,
+    sfl_UpdateUser SMALLINT,
+    sfl_UpdateDate DATETIME,
+    sfl_Special1 NVARCHAR(4),
+    sfl_Special2 NVARCHAR(4),
+    sfl_Special3 NVARCHAR(4),
+    sfl_sirano INT,
+    sfl_aciklama NVARCHAR(50),
+    sfl_fiyatuygulama TINYINT,
+    sfl_fiyatformul NVARCHAR(50),
+    sfl_odepluygulama TINYINT,
+    sfl_odeplformul NVARCHAR(50),
+    sfl_sabit_odeme_plani INT,
+    sfl_kdvdahil BIT,
+    sfl_ilktarih DATETIME,
+    sfl_sontarih DATETIME,
+    sfl_yerineuygulanacakfiyat INT,
+    sfl_kurhesaplamasekli TINYINT,
+    sfl_doviz_uygulama TINYINT,
+    sfl_sabit_doviz TINYINT,
+    sfl_iskonto_uygulama TINYINT,
+    sfl_sabit_iskonto NVARCHAR(50),
+    sfl_sabit_kur FLOAT,
+    sfl_kampanya_uygulama TINYINT,
+    sfl_sabit_kampanya NVARCHAR(50),
+    sfl_kampanya_vade_gozardi BIT,
+    sfl_kampanya_iskonto_gozardi BIT,
+    sfl_otvdahil BIT,
+    sfl_oivdahil BIT
+);
+CREATE INDEX STOK_SATIS_FIYAT_LISTE_TANIMLARI_00 ON STOK_SATIS_FIYAT_LISTE_TANIMLARI (sfl_Guid);
+CREATE INDEX STOK_SATIS_FIYAT_LISTE_TANIMLARI_01 ON STOK_SATIS_FIYAT_LISTE_TANIMLARI (sfl_sirano);
+CREATE INDEX STOK_SATIS_FIYAT_LISTE_TANIMLARI_02 ON STOK_SATIS_FIYAT_LISTE_TANIMLARI (sfl_sirano);
 CREATE TABLE STOKLAR (
     sto_Guid UNIQUEIDENTIFIER PRIMARY KEY,
     sto_DbcId SMALLINT,

@@ -234,7 +234,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.CardViews
             
             // The sub-view is built fresh from the same FObj, so these checks read the values as
             // they stand on the card at validation time.
-            Vm.ObjectExists(Detaylar, x => x.CariSatisFiyatKodu, typeof(StoklarFObj), true);
+            Vm.ObjectExists(Detaylar, x => x.CariSatisFiyatKodu, typeof(StokSatisFiyatListeTanimlariFObj), true);
             Vm.ObjectExists(Detaylar, x => x.odemePlanNo, typeof(OdemePlanlariFObj), true);
             Vm.ObjectExists(Detaylar, x => x.CariSatisiskontoKodu, typeof(StokCariIskontoTanimlariFObj), true);
         }
