@@ -192,14 +192,10 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.CardViews
             public SubViewUrfsFarkiHesapKodlari(HizmetHesaplariFObj fObj) : base(fObj)
             {
             }
-            /// <summary>
-            /// This maps to the same column as the parent's SatisMuhKodu, so setting either one
-            /// changes both.
-            /// </summary>
             public string SatisMuhKoduUfrs
             {
-                get { return FObj.hiz_sat_muh_kod; }
-                set { FObj.hiz_sat_muh_kod = value; }
+                get { return FObj.hiz_sat_ufrs_fark_muh_kod; }
+                set { FObj.hiz_sat_ufrs_fark_muh_kod = value; }
             }
 
             public string SatisIadeMuhKoduUfrs
@@ -220,14 +216,10 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.CardViews
                 set { FObj.hiz_mal_yan_ufrs_fark_muh_kod = value; }
             }
 
-            /// <summary>
-            /// Both this and AlisIskontoMuhKoduUfrs map to hiz_muh_aIiskufrs_fark_muhkod, so the
-            /// last one written wins.
-            /// </summary>
             public string SatisIskontoMuhKoduUfrs
             {
-                get { return FObj.hiz_muh_aIiskufrs_fark_muhkod; }
-                set { FObj.hiz_muh_aIiskufrs_fark_muhkod = value; }
+                get { return FObj.hiz_muh_sat_ufrs_fark_isk_kod; }
+                set { FObj.hiz_muh_sat_ufrs_fark_isk_kod = value; }
             }
 
             public string AlisIskontoMuhKoduUfrs
