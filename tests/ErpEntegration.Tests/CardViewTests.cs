@@ -106,10 +106,11 @@ namespace ErpEntegration.Tests
         }
 
         [Fact]
-        public void CariKartiMuhasebeArtikeliFistenAranir()
+        public void CariKartiMuhasebeArtikeliFistenFiyatListesiTanimlardanAranir()
         {
             MikroAppService app = TestDatabase.Start();
             Ekle(app, "MUHASEBE_FISLERI", "fis_Guid, fis_hesap_kod", "01");
+            Ekle(app, "STOK_SATIS_FIYAT_LISTE_TANIMLARI", "sfl_Guid, sfl_sirano", 1);
             var view = app.Programlar.Conf_41110();
             view.Kodu = "120.01";
             view.Unvan1 = "Deniz Ticaret";
@@ -117,8 +118,13 @@ namespace ErpEntegration.Tests
             Reddedilir(app, view, "MuhasebeKodArtikeli");
 
             view.MuhasebeKodArtikeli = "01";
+            view.Detaylar.CariSatisFiyatKodu = 2;
+            Reddedilir(app, view, "CariSatisFiyatKodu");
+
+            view.Detaylar.CariSatisFiyatKodu = 1;
             var saved = IkiKezKaydet(app, view, () => view.Unvan1 = "Deniz Ticaret AŞ");
             Assert.Equal("Deniz Ticaret AŞ", saved.cari_unvan1);
+            Assert.Equal(1, saved.cari_satis_fk);
             Assert.Equal(31, saved.FileId);
         }
 
@@ -133,8 +139,13 @@ namespace ErpEntegration.Tests
             Reddedilir(app, view, "AdresNo");
 
             view.AdresNo = 1;
-            var saved = IkiKezKaydet(app, view, () => view.Il = "İzmir");
-            Assert.Equal("İzmir", saved.adr_il);
+            var saved = IkiKezKaydet(app, view, () =>
+            {
+                view.Il = "İzmir"; view.PostaKodu = "35210"; view.TelefonNo1 = "2324440000";
+                view.GPSEnlem = 38.42; view.Ziyaretperyodu = CariZiyaretPeriyodu.HaftadaBir; view.ZiyaretGunu2_3 = true;
+            });
+            Assert.Equal(new object[] { "İzmir", "35210", "2324440000", 38.42, (byte)CariZiyaretPeriyodu.HaftadaBir, true },
+                new object[] { saved.adr_il, saved.adr_posta_kodu, saved.adr_tel_no1, saved.adr_gps_enlem, saved.adr_ziyaretperyodu, saved.adr_ziygunu2_3 });
             Assert.Equal(32, saved.FileId);
         }
 
@@ -165,8 +176,15 @@ namespace ErpEntegration.Tests
             Reddedilir(app, view, "Kodu");
 
             view.Kodu = "HZM1";
+            view.SatisMuhKodu = "600.01";
+            view.SatisIskontoMuhKodu = "610.01";
+            view.URFSFarkiHesapKodlari.SatisMuhKoduUfrs = "600.99";
+            view.URFSFarkiHesapKodlari.SatisIskontoMuhKoduUfrs = "610.99";
+            view.URFSFarkiHesapKodlari.AlisIskontoMuhKoduUfrs = "159.99";
             var saved = IkiKezKaydet(app, view, () => view.Adi = "Yurt içi nakliye");
             Assert.Equal("Yurt içi nakliye", saved.hiz_isim);
+            Assert.Equal(new[] { "600.01", "600.99", "610.01", "610.99", "159.99" }, new[] { saved.hiz_sat_muh_kod,
+                saved.hiz_sat_ufrs_fark_muh_kod, saved.hiz_muh_sat_isk_kod, saved.hiz_muh_sat_ufrs_fark_isk_kod, saved.hiz_muh_aIiskufrs_fark_muhkod });
             Assert.Equal(61, saved.FileId);
         }
 

@@ -243,13 +243,37 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.CardViews
                 kayitliAdres.adr_cari_kod = CariKodu;
                 // The update path keeps the address number the record was found by.
                 kayitliAdres.adr_adres_no = AdresNo;
-                // Only street, avenue, country, province and district are copied on update. Phone,
-                // GPS, visit and other fields set on this view are not saved in that case.
                 kayitliAdres.adr_cadde = Cadde;
                 kayitliAdres.adr_sokak = Sokak;
                 kayitliAdres.adr_ulke = ulke;
                 kayitliAdres.adr_il = Il;
                 kayitliAdres.adr_ilce = Ilce;
+                kayitliAdres.adr_aprint_fl = YaziciyaBasilacakmi;
+                kayitliAdres.adr_posta_kodu = PostaKodu;
+                kayitliAdres.adr_Adres_kodu = AdresKodu;
+                kayitliAdres.adr_tel_ulke_kodu = ulkeTelefonKodu;
+                kayitliAdres.adr_tel_bolge_kodu = BolgeTelefonKodu;
+                kayitliAdres.adr_tel_no1 = TelefonNo1;
+                kayitliAdres.adr_tel_no2 = TelefonNo2;
+                kayitliAdres.adr_tel_faxno = FaxNo;
+                kayitliAdres.adr_tel_modem = ModemNo;
+                kayitliAdres.adr_yon_kodu = YonKodu;
+                kayitliAdres.adr_uzaklik_kodu = UzaklikKodu;
+                kayitliAdres.adr_temsilci_kodu = TemsilciKodu;
+                kayitliAdres.adr_ozel_not = ozelNot;
+                kayitliAdres.adr_ziyaretperyodu = (byte)Ziyaretperyodu;
+                kayitliAdres.adr_ziyaretgunu = ZiyaretGunu;
+                kayitliAdres.adr_gps_enlem = GPSEnlem;
+                kayitliAdres.adr_gps_boylam = GPSBoylam;
+                kayitliAdres.adr_ziyarethaftasi = (byte)ZiyaretHaftasi;
+                kayitliAdres.adr_ziygunu2_1 = ZiyaretGunu2_1;
+                kayitliAdres.adr_ziygunu2_2 = ZiyaretGunu2_2;
+                kayitliAdres.adr_ziygunu2_3 = ZiyaretGunu2_3;
+                kayitliAdres.adr_ziygunu2_4 = ZiyaretGunu2_4;
+                kayitliAdres.adr_ziygunu2_5 = ZiyaretGunu2_5;
+                kayitliAdres.adr_ziygunu2_6 = ZiyaretGunu2_6;
+                kayitliAdres.adr_ziygunu2_7 = ZiyaretGunu2_7;
+                kayitliAdres.adr_efatura_alias = EfaturaAlis;
                 MikroDbService.Save(kayitliAdres);
             }
             else
