@@ -260,10 +260,11 @@ namespace ErpEntegration.Tests
         }
 
         [Fact]
-        public void GiderPusulasiVergisizSatiriStokKartininVergisiVeKuruylaKaydeder()
+        public void GiderPusulasiVergisizBedenliSatiriStokKartininVergisiVeKuruylaKaydeder()
         {
             MikroAppService app = Baslat();
-            Ekle(app, "STOKLAR", "sto_Guid, sto_kod, sto_toptan_vergi, sto_doviz_cinsi", "STK3", 4, 1);
+            // STK3 is kept by size and colour; the slip's line, which has neither, is written all the same.
+            Ekle(app, "STOKLAR", "sto_Guid, sto_kod, sto_toptan_vergi, sto_doviz_cinsi, sto_bedenli_takip, sto_renkDetayli", "STK3", 4, 1, true, true);
             var pusula = app.Programlar.Conf_66301();
             pusula.Seri = "G";
             pusula.KasaKodu = "K1";

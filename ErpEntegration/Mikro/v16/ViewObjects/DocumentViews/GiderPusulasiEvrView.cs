@@ -371,12 +371,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     objDetay.Vergi = (VergiTipi)stok.sto_toptan_vergi;
                     objDetay.FObj.sth_vergi = MikroAppService.VergiColculation(objDetay.Vergi, objDetay.FObj.sth_tutar);
                 }
-                // Only stock that is not both size-tracked and colour-detailed is collected. Lines
-                // that are excluded here are not written by this method.
-                if (!(stok.sto_bedenli_takip && stok.sto_renkDetayli))
-                {
-                    stokHareketBeden.Add(objDetay.GetFObj() as StokHareketleriFObj, new BedenHareketleriFObj(MikroDbService));
-                }
+                // Every line is collected. A slip line holds no colour or size, so its size record
+                // stays empty and is not written.
+                stokHareketBeden.Add(objDetay.GetFObj() as StokHareketleriFObj, new BedenHareketleriFObj(MikroDbService));
             }
             // Gider Çalışma Cari ismi geçiyor.
             var aciklama = Header.cha_tpoz != 0 ? MikroDbService.GetObject<CariHesaplarFObj>(new Object[] { Header.cha_ciro_cari_kodu }, 1).cari_unvan1 : "";
