@@ -280,6 +280,35 @@ namespace ErpEntegration.Tests
         }
 
         [Fact]
+        public void MasrafVeHizmetSatirlariVergileriyleKaydedilirGeriYuklenipDogrulanir()
+        {
+            MikroAppService app = Baslat();
+            Ekle(app, "MASRAF_HESAPLARI", "his_Guid, his_kod", "M1");
+            Ekle(app, "HIZMET_HESAPLARI", "hiz_Guid, hiz_kod, hiz_KDV", "HZ1", 3);
+            var fatura = app.Programlar.Conf_62205();
+            fatura.Seri = "A";
+            fatura.CariKodu = "320.01";
+            foreach (var (cinsi, kodu, vergi) in new[] { (FaturaCinsType.Masraf, "M1", VergiTipi.VergisiTanimsiz), (FaturaCinsType.Masraf, "M1", VergiTipi.Yok), (FaturaCinsType.Hizmet, "HZ1", VergiTipi.VergisiTanimsiz) })
+            {
+                var satir = fatura.DetailViews.AddNewObject();
+                satir.Cinsi = cinsi; satir.Kodu = kodu; satir.Miktar = 1; satir.Meblag = 100; satir.Vergi = vergi;
+            }
+            var result = fatura.SaveAllActionTran();
+            Assert.True(result.IsSuccess, result.Exception?.Message);
+
+            // An expense line with no tax given takes 18 %, an exempt one stays exempt; the
+            // service line takes its card's 8 %.
+            var satirlar = app.MikroDbService.FindObjects<CariHesapHareketleriFObj>(x => x.cha_evrakno_seri == "A").OrderBy(x => x.cha_satir_no).ToList();
+            Assert.Equal(new[] { (4, 118.0), (1, 100.0), (3, 108.0) }, satirlar.Select(x => ((int)x.cha_vergipntr, Math.Round(x.cha_meblag, 6))));
+
+            // Loaded back, each line is of the kind it was saved as and passes its checks.
+            var loaded = app.Programlar.Conf_62205();
+            Assert.True(loaded.LoadDocument("A", 1).IsSuccess);
+            Assert.Equal(new[] { FaturaCinsType.Masraf, FaturaCinsType.Masraf, FaturaCinsType.Hizmet }, loaded.DetailViews.Select(x => x.Cinsi));
+            Assert.Empty(loaded.Validate());
+        }
+
+        [Fact]
         public void SatisSartlariFisiSiradakiNumarayaKaydedilirBilinmeyenStokReddedilir()
         {
             MikroAppService app = Baslat();

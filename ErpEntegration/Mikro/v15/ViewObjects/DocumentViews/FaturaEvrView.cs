@@ -448,10 +448,9 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
                                 hizmet = 5;
                                 masraf = MikroDbService.GetObject<MasrafHesaplariFObj>(new object[] { item.Kodu }, 2) as MasrafHesaplariFObj;
                                 dovCins = masraf.his_dovcinsi;
-                                // For expense lines, "Yok" is treated as no choice made and
-                                // becomes Kdv18; for service lines the undefined marker is used
-                                // instead.
-                                if (item.Vergi == VergiTipi.Yok)
+                                // An expense card holds no tax, so an expense line whose tax is
+                                // undefined becomes Kdv18.
+                                if (item.Vergi == VergiTipi.VergisiTanimsiz)
                                     vtypePntr = VergiTipi.Kdv18;
                                 else 
                                 {

@@ -17,9 +17,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
         // use single view for all detail items (cost items,buying items,stok items)
         public FaturaItemView(FObjects.Work.CariHesapHareketleriFObj fView):base(fView.MikroDbService)
         {
-            // A line built from an account movement starts as an accounting-account item; set
-            // Cinsi to change which record the other properties map to.
-            Cinsi = FaturaCinsType.MuhHesabi;
+            // A line built from an account movement, as a loaded invoice hands it over, is an
+            // expense line when the movement is an expense row and a service line otherwise.
+            Cinsi = fView.cha_kasa_hizmet == (byte)HesapCinsiType.Masraf ? FaturaCinsType.Masraf : FaturaCinsType.Hizmet;
             _cariHarBObj = fView;
         }
 

@@ -413,10 +413,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                                     MikroDbService.GetObject<MasrafHesaplariFObj>(
                                         new object[] {view.Kodu}, 1);
                                 karsiDovCins = masraf.his_dovcinsi;
-                                // Expense lines with no tax default to Kdv18. Service lines
-                                // instead take the tax from the service card when the line's tax
-                                // is undefined.
-                                if (view.Vergi == VergiTipi.Yok) vergi = VergiTipi.Kdv18;
+                                // An expense card holds no tax, so an expense line whose tax is
+                                // undefined defaults to Kdv18.
+                                if (view.Vergi == VergiTipi.VergisiTanimsiz) vergi = VergiTipi.Kdv18;
                                 else
                                 {
                                     vergi = view.Vergi;

@@ -533,7 +533,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                                 var masFobj = MikroDbService.GetObject<MasrafHesaplariFObj>(hareket.Kodu);
                                 dovizCins = masFobj.his_dovcinsi;
                                 
-                                if (hareket.Vergi == VergiTipi.Yok)
+                                if (hareket.Vergi == VergiTipi.VergisiTanimsiz)
                                     vergi = VergiTipi.Kdv18;
                                 else
                                    vergi = hareket.Vergi;
