@@ -141,9 +141,15 @@ namespace ErpEntegration.Tests
             Assert.Equal(lines[0].Id, ek.sthek_related_uid);
             var beden = app.MikroDbService.FindObjects<BedenHareketleriFObj>(x => x.BdnHar_Har_uid == lines[1].Id).Single();
             Assert.Equal((43, 2d, 11), (beden.BdnHar_BedenNo, beden.BdnHar_HarGor, beden.BdnHar_Tipi));
-            var materials = app.MikroDbService.FindObjects<IsemriMalzemeDurumlariFObj>(x => x.ish_isemri == "IE1").OrderBy(x => x.ish_stokhizm_gid_kod);
-            Assert.Equal(new[] { "STK1:4:10:2.5", "STK2:2:9:2.25" },
-                materials.Select(x => x.ish_stokhizm_gid_kod + ":" + x.ish_sevk_miktar + ":" + x.ish_sevk_deger0 + ":" + x.ish_sevk_deger1));
+            Func<IEnumerable<string>> materials = () => app.MikroDbService.FindObjects<IsemriMalzemeDurumlariFObj>(x => x.ish_isemri == "IE1")
+                .OrderBy(x => x.ish_stokhizm_gid_kod).Select(x => x.ish_stokhizm_gid_kod + ":" + x.ish_sevk_miktar + ":" + x.ish_sevk_deger0 + ":" + x.ish_sevk_deger1);
+            Assert.Equal(new[] { "STK1:4:10:2.5", "STK2:2:9:2.25" }, materials());
+
+            var loaded = app.Programlar.Conf_233110();
+            Assert.True(loaded.LoadDocument("U", 1).IsSuccess);
+            loaded.DetailViews.Single(x => x.Kodu == "STK1").Miktar = 6;
+            Assert.True(loaded.SaveAllActionTran().IsSuccess);
+            Assert.Equal(new[] { "STK1:6:10:2.5", "STK2:2:9:2.25" }, materials());
         }
 
         [Fact]

@@ -101,7 +101,10 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
                 evrakSira = DetailViews.FirstOrDefault().FObj.sth_evrakno_sira;
             else
                 evrakSira = MikroDbService.MaxSiraBul(DetailViews.FirstOrDefault().FObj, MikroDbService.GetIndex<StokHareketleriFObj>(5)) + 1;
-            
+            // The lines already stored, as they were before this save, so each adds only its change
+            // to the work order's material-status rows.
+            var kayitliSatirlar = DetailViews.Where(d => d.FObj.Id != 0).Select(d => (StokHareketleriFObj)MikroDbService.GetObject(typeof(StokHareketleriFObj), d.FObj.Id)).ToList();
+
             foreach(StokHareketUretimDetailView detailView in DetailViews)
             {
                 var stok = MikroAppService.MikroDbService.GetObject<StoklarFObj>(new object[] { detailView.FObj.sth_stok_kod }, 2);
@@ -159,13 +162,14 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
             foreach (var detailGroupedGid in DetailViews.GroupBy(g => g.Kodu))
             {
                 IsemriMalzemeDurumlariFObj malzemeDurumlariFObj= MikroAppService.MikroDbService.GetObject<IsemriMalzemeDurumlariFObj>(new object[] { 0, detailGroupedGid.Key, IsemriKodu, "" }, 2);
-                double miktar = detailGroupedGid.Sum(s => s.Miktar);
-                double tutar = detailGroupedGid.Sum(s => s.FObj.sth_tutar);
-                double tutarAlternatif = detailGroupedGid.Sum(s => s.FObj.sth_maliyet_alternatif);
-                double tutarOrj = detailGroupedGid.Sum(s => s.FObj.sth_maliyet_orjinal);
+                var kayitli = kayitliSatirlar.Where(s => s.sth_stok_kod == detailGroupedGid.Key).ToList();
+                double miktar = detailGroupedGid.Sum(s => s.Miktar) - kayitli.Sum(s => s.sth_miktar);
+                double tutar = detailGroupedGid.Sum(s => s.FObj.sth_tutar) - kayitli.Sum(s => s.sth_tutar);
+                double tutarAlternatif = detailGroupedGid.Sum(s => s.FObj.sth_maliyet_alternatif) - kayitli.Sum(s => s.sth_maliyet_alternatif);
+                double tutarOrj = detailGroupedGid.Sum(s => s.FObj.sth_maliyet_orjinal) - kayitli.Sum(s => s.sth_maliyet_orjinal);
                 // An Id of 0 means no status row exists yet, so one is created. Otherwise the
-                // totals are added to the stored values, so saving the same document twice counts
-                // it twice.
+                // change is added to the stored values, so saving the same document again counts
+                // it once.
                 if (malzemeDurumlariFObj.Id == 0)
                 {
                     IsemriMalzemeDurumlariFObj ismFObj = new IsemriMalzemeDurumlariFObj(MikroDbService);

@@ -113,6 +113,10 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                     MikroDbService.MaxSiraBul(DetailViews.FirstOrDefault().FObj,
                         MikroDbService.GetIndex<StokHareketleriFObj>(4)) + 1;
 
+            // The lines as stored before this save (an empty record for a new line), so a line
+            // already stored adds only its change to the work-order material records.
+            var kayitliSatirlar = DetailViews.Select(d => (StokHareketleriFObj)MikroDbService.GetObject(typeof(StokHareketleriFObj), d.FObj.Id)).ToList();
+
             foreach (var detail in DetailViews)
             {
                 var stokKart =
@@ -179,10 +183,11 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.DocumentViews
                 var ismerkeziMalzemeKaydi =
                     MikroAppService.MikroDbService.GetObject<IsemriMalzemeDurumlariFObj>(
                         new object[] { 0, gruplanmisUretim.Key, IsemriKodu, "" }, 1);
-                var mevcutUretilen = gruplanmisUretim.Sum(s => s.Miktar);
-                var mevcutTutar = gruplanmisUretim.Sum(s => s.FObj.sth_tutar);
-                var mevcutTutarAltDoviz = gruplanmisUretim.Sum(s => s.FObj.sth_maliyet_alternatif);
-                var mevcutTutarOrjinalDoviz = gruplanmisUretim.Sum(s => s.FObj.sth_maliyet_orjinal);
+                var kayitli = kayitliSatirlar.Where(s => s.sth_stok_kod == gruplanmisUretim.Key).ToList();
+                var mevcutUretilen = gruplanmisUretim.Sum(s => s.Miktar) - kayitli.Sum(s => s.sth_miktar);
+                var mevcutTutar = gruplanmisUretim.Sum(s => s.FObj.sth_tutar) - kayitli.Sum(s => s.sth_tutar);
+                var mevcutTutarAltDoviz = gruplanmisUretim.Sum(s => s.FObj.sth_maliyet_alternatif) - kayitli.Sum(s => s.sth_maliyet_alternatif);
+                var mevcutTutarOrjinalDoviz = gruplanmisUretim.Sum(s => s.FObj.sth_maliyet_orjinal) - kayitli.Sum(s => s.sth_maliyet_orjinal);
 
                 // An empty work-order code on the fetched record is treated as not found, so a new
                 // record is created with these totals instead of adding to an existing one.
