@@ -36,7 +36,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
         public string EvrakAciklama10 { get { return EvrakAciklamalari.egk_evracik10; } set { EvrakAciklamalari.egk_evracik10 = value; } }
         /// <summary>
         /// The constructor fixes the movement, return and document type codes and the description
-        /// file number. Validators are registered last, after those codes are set.
+        /// file number.
         /// </summary>
         public StokHareketSatisIrsaliyeEvrakView(MikroAppService mikroAppService) : base(mikroAppService, 5)
         {
@@ -53,8 +53,6 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
             Header.sth_har_doviz_kuru = 1;
             FObj.sth_birim_pntr = 1;
             FObj.sth_disticaret_turu = 0;
-            // Validators runs from the constructor here, not through a CreateValidators override.
-            Validators();
         }
 
         /// <summary>
@@ -79,18 +77,15 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.DocumentViews
             FObj.sth_isk_mas9 = 1;
             FObj.sth_isk_mas10 = 1;
         }
-        protected void Validators()
+        protected override void CreateValidators()
         {
             Vm.ObjectExists(this, x => x.CariKodu, typeof(CariHesaplarFObj));
             Vm.ObjectExists(this, x => x.Depo, typeof(DepolarFObj),true);
             Vm.NotNull(this,x=>x.BelgeTarihi);
-            // The company record is read each time the rule is checked, using the FirmaNo
-            // current at that moment.
-            Vm.Property(this,x=>x.FirmaNo,i=>
-            {
-                var firma = MikroDbService.GetObject<FirmalarFObj>(new object[] {FirmaNo},2);
-                return firma != null && FirmaNo == firma.fir_sirano;
-            }, FirmaNo+" nolu firma bulunamadı.");
+            // The company record and the message are read when the view is validated, using the
+            // FirmaNo the caller set.
+            var firma = MikroDbService.GetObject<FirmalarFObj>(new object[] {FirmaNo},2);
+            Vm.Property(this,x=>x.FirmaNo,i=> FirmaNo == firma.fir_sirano, FirmaNo+" nolu firma bulunamadı.");
         }
         /// <summary>
         /// The receiving warehouse is copied from the outgoing warehouse before saving. Each detail
