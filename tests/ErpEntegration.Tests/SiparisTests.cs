@@ -321,7 +321,7 @@ namespace ErpEntegration.Tests
             var first = order.DetailViews.AddNewObject();
             first.Kodu = "STK1"; first.Miktar = 4; first.BrFiyat = 12.5; first.Vergi = 4; first.IskDeger1 = 5; first.OdemePlanKoduDetail = "P30";
             var second = order.DetailViews.AddNewObject();
-            second.SiparisHareketTipi = 3; second.Kodu = "MAS1"; second.Tutar = 40; second.Miktar = 2; second.Vergi = 3; second.DovizCinsi = 1;
+            second.SiparisHareketTipi = 3; second.Kodu = "MAS1"; second.Tutar = 40; second.Miktar = 2; second.Vergi = 3; second.MasDeger1 = 10; second.DovizCinsi = 1;
             Reddedilir(app, order, "Adres No Bulunamadı.", "SIPARISLER", "EVRAK_ACIKLAMALARI");
 
             order.AdresNo = 0;
@@ -330,7 +330,8 @@ namespace ErpEntegration.Tests
             Assert.Equal(new[] { "0/0 C-1/0 50 1 4 7", "0/0 C-1/1 40 0 1 0" },
                 lines.Select(x => Satir(x) + " " + x.sip_tutar + " " + x.sip_birim_pntr + " " + x.sip_vergi_pntr + " " + x.sip_opno));
             Assert.Equal(8.1, lines[0].sip_vergi, 6);
-            Assert.Equal(3.2, lines[1].sip_vergi, 6);
+            // Movement type 3 is stored with pointer 1 and taxed by it: no tax on the line nor on its expense.
+            Assert.Equal("0 1 0", lines[1].sip_vergi + " " + lines[1].sip_masvergi_pntr + " " + lines[1].sip_masvergi);
             Assert.Equal(new[] { 1, 30.5 }, lines.Select(x => x.sip_doviz_kuru));
             Assert.Equal("21/0/0 C-1", Aciklama(app));
             Assert.Equal(new[] { "0/0/0/0", "1/0/1/0" }, new[] { order, app.Programlar.Conf_22250() }.Select(x => Kodlar(x)));

@@ -199,6 +199,9 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.BusinessViews
             // 90. Expenses are taxed separately below.
             var IskToplam = IskDeger1 + IskDeger2 + IskDeger3 + IskDeger4 + IskDeger5 + IskDeger6;
             var MasToplam = MasDeger1 + MasDeger2 + MasDeger3 + MasDeger4;
+            // Hareket tipi 3 takes tax pointer 1 before the tax is computed, so the stored tax uses
+            // the stored pointer.
+            if (FObj.sip_harekettipi == 3) FObj.sip_vergi_pntr = 1;
             FObj.sip_vergi =
                 MikroAppService.VergiColculation((VergiTipi)FObj.sip_vergi_pntr, FObj.sip_tutar - IskToplam);
 
@@ -210,10 +213,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.BusinessViews
                 FObj.sip_masvergi = MikroAppService.VergiColculation((VergiTipi)FObj.sip_masvergi_pntr,MasToplam);
             }
             
-            // Both tax computations run before the pointer is changed for hareket tipi 3. The tax
-            // stored for those lines therefore uses the previous pointer, not 1.
             FObj.sip_doviz_kuru = MikroDbService.KurBul(FObj.sip_tarih, FObj.sip_doviz_cinsi, 1);
-            if (FObj.sip_harekettipi == 3) FObj.sip_vergi_pntr = 1;
             // Hareket tipi 0 gets unit pointer 1, and every other type gets 0.
             if (FObj.sip_harekettipi != 0) FObj.sip_birim_pntr = 0;
             else FObj.sip_birim_pntr = 1;

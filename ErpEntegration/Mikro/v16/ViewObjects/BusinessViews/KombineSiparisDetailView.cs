@@ -299,8 +299,9 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
             // is the total minus their sum: 100 - (10 + 5) = 85.
             double toplamIskonto = IskDeger1 + IskDeger2 + IskDeger3 + IskDeger4 + IskDeger5 + IskDeger6;
             double toplamMasraf = MasDeger1 + MasDeger2 + MasDeger3 + MasDeger4;
-            // The tax is worked out before the tax pointer is changed for movement type 3, so it
-            // still uses the pointer set on the line.
+            // Movement type 3 takes tax pointer 1 before the tax is worked out, so the stored
+            // pointer and the stored tax refer to the same rate.
+            if (FObj.sip_harekettipi == 3) FObj.sip_vergi_pntr = 1;
             FObj.sip_vergi = MikroAppService.VergiColculation((VergiTipi)FObj.sip_vergi_pntr, FObj.sip_tutar - toplamIskonto);
 
             if (toplamMasraf > 0)
@@ -311,9 +312,6 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
                 FObj.sip_masvergi = MikroAppService.VergiColculation((VergiTipi)FObj.sip_masvergi_pntr, toplamMasraf);
             }
             FObj.sip_doviz_kuru = MikroDbService.KurBul(FObj.sip_tarih, FObj.sip_doviz_cinsi);
-            // For movement type 3 the tax pointer becomes 1 after the tax has been worked out, so
-            // the stored pointer and the stored tax can refer to different rates.
-            if (FObj.sip_harekettipi == 3) FObj.sip_vergi_pntr = 1;
             // The unit pointer is 1 only for movement type 0 and is 0 for every other type.
             if (FObj.sip_harekettipi != 0)
            FObj.sip_birim_pntr = 0;
