@@ -354,18 +354,21 @@ namespace ErpEntegration.Tests
         }
 
         [Fact]
-        public void ProformaSiparisKaydedildigiTarihinKurunuYazar()
+        public void ProformaSiparisKaydedildigiTarihinKurunuVeOdemePlaniniYazar()
         {
             MikroAppService app = TestDatabase.Start();
             Kurlar(app);
             Ekle(app, "CARI_HESAPLAR", "cari_Guid, cari_kod", "120.01");
+            Ekle(app, "ODEME_PLANLARI", "odp_Guid, odp_no, odp_kodu", 7, "P30");
 
             var order = app.Programlar.Conf_31150();
-            order.Seri = "P"; order.CariKodu = "120.01"; order.Tarih = DateTime.Today.AddDays(1);
+            order.Seri = "P"; order.CariKodu = "120.01"; order.Tarih = DateTime.Today.AddDays(1); order.OdemePlanKodu = "P30";
             order.DetailViews.AddNewObject().Kodu = "STK1";
 
             Kaydet(order);
-            Assert.Equal(31, Hepsi<ProformaSiparislerFObj>(app).Single().pro_altdovizkuru);
+            var saved = Hepsi<ProformaSiparislerFObj>(app).Single();
+            // A line without its own plan code keeps the order's plan.
+            Assert.Equal("31 7", saved.pro_altdovizkuru + " " + saved.pro_opno);
         }
 
         [Fact]

@@ -161,13 +161,12 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.BusinessViews
             var odplanobj = MikroDbService.GetObject<OdemePlanlariFObj>(new object[] { _odemeplankodudetail }, 3);
 
             // A matching plan supplies its number. Without a match, the code itself must parse as
-            // an integer or Convert.ToInt32 throws, and an empty or null code gives plan 0.
+            // an integer or Convert.ToInt32 throws, and an empty or null code keeps the order's plan.
             if (odplanobj.odp_kodu != "")
                 FObj.pro_opno = odplanobj.odp_no; 
            else
             {
                 if (!string.IsNullOrEmpty(_odemeplankodudetail)) FObj.pro_opno = Convert.ToInt32(_odemeplankodudetail);
-                else FObj.pro_opno = 0;
                 
             }
             base.ToDb();
