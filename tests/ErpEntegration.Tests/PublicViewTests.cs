@@ -5,6 +5,7 @@ using ErpEntegration.Mikro.v16.FObjects.Work;
 using ErpEntegration.Mikro.v16.ViewObjects;
 using ErpEntegration.Mikro.v16.ViewObjects.CardViews;
 using ErpEntegration.Mikro.v16.ViewObjects.DocumentViews;
+using ErpEntegration.Mikro.v16.ViewObjects.PropertyBindings;
 using Xunit;
 using static ErpEntegration.Tests.TestDatabase;
 
@@ -28,13 +29,19 @@ namespace ErpEntegration.Tests
         {
             MikroAppService app = TestDatabase.Start();
             var view = new IsEmirleriView(app);
+            var bindings = new BindingCollection(view).CreateBindingManager<IsEmirleriView, IsemirleriFObj>();
+            bindings.AddSimpleBinding(v => v.isEmriismi, f => f.is_Ismi);
             view.isEmriKodu = "IE1";
-            view.isEmriismi = "Masa üretimi";
+            bindings.SetValue(v => v.isEmriismi, "Masa üretimi");
 
             Assert.True(view.SaveAllActionTran().IsSuccess);
             var saved = app.MikroDbService.GetObject<IsemirleriFObj>("IE1");
             Assert.Equal(view.FObj.Id, saved.Id);
             Assert.Equal(60, saved.FileId);
+            Assert.Equal("Masa üretimi", saved.is_Ismi);
+            var rule = new Rule<IsemirleriFObj>();
+            rule.AdExp(x => x.is_Ismi == "Masa üretimi");
+            Assert.True(rule.Check(saved));
         }
 
         [Fact]

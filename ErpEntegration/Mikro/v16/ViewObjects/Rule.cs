@@ -5,12 +5,12 @@ using System.Linq.Expressions;
 namespace ErpEntegration.Mikro.v16.ViewObjects
 {
     /// <summary>
-    /// Expressions is null until assigned, so AdExp throws until a list is set.
+    /// A record passes the rule when every expression added holds for it.
     /// </summary>
     public class Rule<T>
         where T : MikroFObj 
     {
-        private List<Expression<Func<T, Boolean>>> _expressions;
+        private List<Expression<Func<T, Boolean>>> _expressions = new List<Expression<Func<T, Boolean>>>();
         public List<Expression<Func<T, Boolean>>> Expressions
         {
             get { return _expressions; }

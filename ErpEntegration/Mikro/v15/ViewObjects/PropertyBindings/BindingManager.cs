@@ -21,6 +21,7 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.PropertyBindings
         /// visitor returns.
         /// </summary>
         private Dictionary<string, Object> UndefinedValues;
+        private readonly List<BaseBinding> _bindings = new List<BaseBinding>();
 
         /// <summary>
         /// Kurucu metod
@@ -95,10 +96,12 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.PropertyBindings
         }
 
         /// <summary>
-        /// Subscribes the binding's validation errors so they are forwarded to the view.
+        /// Stores the binding for FindBinding and subscribes its validation errors so they are
+        /// forwarded to the view.
         /// </summary>
         private void AddBinding(BaseBinding baseBinding)
         {
+            _bindings.Add(baseBinding);
             /* Tüm eklenen bindingleri hata mesajı üretmesi için kontrol et */
             baseBinding.OnValidateError += baseBinding_OnValidateError;
         }
@@ -121,7 +124,8 @@ namespace ErpEntegration.Mikro.v15.ViewObjects.PropertyBindings
         /// <returns></returns>
         public BaseBinding FindBinding<TKey>(Expression<Func<TView, TKey>> expression)
         {
-            return null;
+            var name = RelationVisitor.FindProperties(expression)[0].Name;
+            return _bindings.Find(x => x.VProperty.Name == name);
         }
 
         /// <summary>

@@ -14,6 +14,7 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.PropertyBindings
         public ViewBase View;
 
         private Dictionary<string, object> UndefinedValues = null;
+        private readonly List<BaseBinding> _bindings = new List<BaseBinding>();
 
         public BindingManager(ViewBase view)
         {
@@ -52,11 +53,11 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.PropertyBindings
         }
 
         /// <summary>
-        /// Only the error event is wired; the binding is not stored, so FindBinding has nothing to
-        /// return.
+        /// Stores the binding for FindBinding and sends its validation errors on to the view.
         /// </summary>
         private void AddBinding(BaseBinding baseBinding)
         {
+            _bindings.Add(baseBinding);
             baseBinding.OnValidateError += baseBinding_OnValidateError;
         }
 
@@ -70,11 +71,13 @@ namespace ErpEntegration.Mikro.v16.ViewObjects.PropertyBindings
 
 
         /// <summary>
-        /// Always returns null, so GetValue and SetValue always use UndefinedValues.
+        /// The binding added for the view property of the expression, matched by name; null when
+        /// there is none, so GetValue and SetValue use UndefinedValues.
         /// </summary>
         public BaseBinding FindBinding<TKey>(Expression<Func<TView, TKey>> expression)
         {
-            return null;
+            string name = RelationVisitor.FindProperties(expression)[0].Name;
+            return _bindings.Find(x => x.VProperty.Name == name);
         }
 
         public string GetValue(Expression<Func<TView, string>> expression)
